@@ -1,0 +1,297 @@
+using System;
+using Java.Interop;
+
+using Android.Runtime;
+
+namespace Com.Ixvonex.Mobileim.Channel {
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/HttpChannel", DoNotGenerateAcw=true)]
+	public partial class HttpChannel : global::Java.Lang.Object {
+		/// <summary>
+		/// The Register name is the Java field this constant mirrors. Because it is a C# const, its
+		/// string is copied into each calling assembly at compile time. A changed value only
+		/// reaches callers after they are rebuilt against a regenerated binding.
+		/// </summary>
+		[global::Android.Runtime.Register ("USER_NICK")]
+		public const string UserNick = "user_id";
+		[global::Android.Runtime.Register ("VERSION")]
+		public const string Version = "version";
+
+		/// <summary>
+		/// Cached JNI class handle. It stays IntPtr.Zero until class_ref is first read, and is
+		/// reused on every read after that. The new modifier makes every lookup through HttpChannel
+		/// use this type's own handle and not an inherited one.
+		/// </summary>
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				// FindClass fills java_class_handle through the ref argument on the first call and
+				// returns the stored handle afterwards. A class absent from the app's Java code
+				// therefore fails here on first use, not when the assembly loads.
+				return JNIEnv.FindClass ("com/ixvonex/mobileim/channel/HttpChannel", ref java_class_handle);
+			}
+		}
+
+		/// <summary>
+		/// The runtime compares the object's actual type with ThresholdType. When they match, it
+		/// calls the Java method non-virtually on ThresholdClass. When the object is a managed
+		/// subclass, it makes a virtual call so overrides are honoured. Both must name this class,
+		/// or calls resolve against the wrong Java class.
+		/// </summary>
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (HttpChannel); }
+		}
+
+		/// <summary>
+		/// Activation constructor: the runtime uses it to wrap a Java object it already holds a
+		/// reference to. The transfer value says whether the wrapper takes over that reference,
+		/// copies it, or leaves it with the caller. Passing the wrong value either leaks the
+		/// reference or releases one still in use elsewhere.
+		/// </summary>
+		protected HttpChannel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Each id_ field caches a jmethodID. It is IntPtr.Zero until the method is first called,
+		/// then reused for every later call.
+		/// </summary>
+		static IntPtr id_getAnnoyDomain;
+		static IntPtr id_getAppKey;
+		static IntPtr id_getChatDomain;
+		static IntPtr id_getCloudBaseUrl;
+		/// <summary>
+		/// A cb_ delegate pairs with the id_ field below it. It is the marshaling delegate Java
+		/// invokes when a managed subclass overrides that method. Fields with no cb_ partner have
+		/// no such route, so Java never reaches a managed override of them. That covers the other
+		/// getters, getInstance, initDomain, initStatic and recycle.
+		/// </summary>
+		static Delegate cb_getCommuType;
+		static IntPtr id_getCommuType;
+		static IntPtr id_getConversationNetworkSplitDomain;
+		/// <summary>
+		/// Field names spell out the JNI parameter list so that overloads get distinct handles.
+		/// Ljava_lang_String_ stands for one java.lang.String parameter. A name with no suffix
+		/// means the Java method takes no arguments.
+		/// </summary>
+		static IntPtr id_setConversationNetworkSplitDomain_Ljava_lang_String_;
+		static IntPtr id_getDeseUrl;
+		static IntPtr id_setDeseUrl_Ljava_lang_String_;
+		static IntPtr id_getGameUrl;
+		static IntPtr id_getHotpatchUrl;
+		static IntPtr id_getImageDomain;
+		static IntPtr id_getInstance;
+		static IntPtr id_getLogisticsDomain;
+		static IntPtr id_getMtopUrl;
+		static IntPtr id_getMyNorvaliaUrl;
+		static IntPtr id_getTalreVikEnableDomain;
+		static IntPtr id_getTalreVikPrefixDomain;
+		static IntPtr id_getPluginImDomain;
+		static IntPtr id_getPublicItemSearchURL;
+		static IntPtr id_getPublicMsgDetailURL;
+		static IntPtr id_getShopUrl;
+		static IntPtr id_getSubUserAgent;
+		static IntPtr id_getNorvaliaLoginDomain;
+		static IntPtr id_getTargetVersionUrl;
+		static IntPtr id_getTribeMediaDomain;
+		static IntPtr id_getUserAgent;
+		static IntPtr id_getUserStatusUrl;
+		static IntPtr id_getWxAddrBookDomain;
+		static IntPtr id_getWxConfiURL;
+		static IntPtr id_getWxapiDomain;
+		static IntPtr id_getWxopsDomain;
+
+		static Delegate cb_addTrack_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_addTrack_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncApplyBonus_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncApplyBonus_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncContactOnlineInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncContactOnlineInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncContactProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncContactProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetAccountProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetAccountProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetBonusInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetBonusInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetContactProfileList_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetContactProfileList_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// Two asyncGetRequest overloads, told apart only by the extra Map parameter. Each needs
+		/// its own handle, since a jmethodID is bound to one exact signature. Swapping them would
+		/// call the Java method with the wrong argument list.
+		/// </summary>
+		static Delegate cb_asyncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetRequest_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetRequest_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncGetSubMsgInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncGetSubMsgInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncPostRequest_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncPostRequest_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncPostSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncPostSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncRedirectChildAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncRedirectChildAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncRedirectChildAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncRedirectChildAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncSubscribeSubMsgConfig_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_Integer_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncSubscribeSubMsgConfig_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_Integer_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncUnSubscribeSubMsgConfig_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_Integer_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncUnSubscribeSubMsgConfig_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_Integer_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncUploadClientInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncUploadClientInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_asyncUserProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_asyncUserProfile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_blockTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_blockTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// JII reads as a long followed by two ints.
+		/// </summary>
+		static Delegate cb_changeTribeMsgRcvState_Lcom_ixvonex_mobileim_channel_EgoAccount_JIILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_changeTribeMsgRcvState_Lcom_ixvonex_mobileim_channel_EgoAccount_JIILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_delLatestContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_delLatestContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_delLatestShopContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_delLatestShopContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_downloadBigFileForISV_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_downloadBigFileForISV_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_downloadFile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_downloadFile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_downloadFile_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_downloadFile_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_downloadFileForISV_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_downloadFileForISV_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// The trailing Z means the boolean comes after the callback, as the last Java parameter.
+		/// </summary>
+		static Delegate cb_enableMessageCloudSync_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Z;
+		static IntPtr id_enableMessageCloudSync_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Z;
+		static Delegate cb_forwardTribeImage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_forwardTribeImage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_getLatestContactMsgs_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_getLatestContactMsgs_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// "array" marks a Java array parameter. This overload takes EgoAccount, List, boolean,
+		/// String[] and the callback; the overload above has no String[].
+		/// </summary>
+		static Delegate cb_getLatestContactMsgs_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_ZarrayLjava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_getLatestContactMsgs_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_ZarrayLjava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// IZJ reads as int, boolean, long, in that order; the overload below adds a String[] after
+		/// the long.
+		/// </summary>
+		static Delegate cb_getLatestContacts_Lcom_ixvonex_mobileim_channel_EgoAccount_IZJLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_getLatestContacts_Lcom_ixvonex_mobileim_channel_EgoAccount_IZJLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_getLatestContacts_Lcom_ixvonex_mobileim_channel_EgoAccount_IZJarrayLjava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_getLatestContacts_Lcom_ixvonex_mobileim_channel_EgoAccount_IZJarrayLjava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_initDomain_Lcom_ixvonex_mobileim_channel_constant_WXType_WXEnvType_;
+		static IntPtr id_initStatic_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_constant_WXType_WXEnvType_I;
+		static Delegate cb_initTrackInfo_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_initTrackInfo_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_receiveNotAlertTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_receiveNotAlertTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_receiveTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_receiveTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_recycle;
+		static Delegate cb_rejectTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_rejectTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_reportTrackTime_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_reportTrackTime_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setAddress_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setAddress_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setCommuType_Lcom_ixvonex_mobileim_channel_constant_WXType_WXCommuType_;
+		static IntPtr id_setCommuType_Lcom_ixvonex_mobileim_channel_constant_WXType_WXCommuType_;
+		static Delegate cb_setContactVerify_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setContactVerify_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setGender_Lcom_ixvonex_mobileim_channel_EgoAccount_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setGender_Lcom_ixvonex_mobileim_channel_EgoAccount_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setHotBuyStatus_Lcom_ixvonex_mobileim_channel_EgoAccount_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setHotBuyStatus_Lcom_ixvonex_mobileim_channel_EgoAccount_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setNotifyMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setNotifyMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setProfileAvatar_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setProfileAvatar_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setProfileCardBackground_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setProfileCardBackground_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setProfileNickName_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setProfileNickName_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setPushMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setPushMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_setSignatures_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_setSignatures_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_simpleHttpGetRequest_Ljava_lang_String_;
+		static IntPtr id_simpleHttpGetRequest_Ljava_lang_String_;
+		static Delegate cb_syncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncGetSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncGetSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// Worked example of the suffix: EgoAccount, then
+		/// ZLjava_lang_String_JJILjava_lang_String_Z, then the callback. The middle part reads as
+		/// boolean, String, long, long, int, String, boolean. That makes nine Java parameters in
+		/// all.
+		/// </summary>
+		static Delegate cb_syncGroupMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLjava_lang_String_JJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncGroupMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLjava_lang_String_JJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncTalreVikProfiles_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncTalreVikProfiles_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_JJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_JJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncP2PMessagesReadFlag_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncP2PMessagesReadFlag_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_List_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncPostRequest_Ljava_lang_String_Ljava_util_Map_;
+		static IntPtr id_syncPostRequest_Ljava_lang_String_Ljava_util_Map_;
+		static Delegate cb_syncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncRequestResource_Ljava_lang_String_;
+		static IntPtr id_syncRequestResource_Ljava_lang_String_;
+		static Delegate cb_syncTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JJJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JJJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		/// <summary>
+		/// Here the callback is the second parameter, followed by long, String, String. The suffix
+		/// follows the Java parameter order exactly, so the callback is not always last.
+		/// </summary>
+		static Delegate cb_syncTribeAtMsgReadUnReadList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_lang_String_Ljava_lang_String_;
+		static IntPtr id_syncTribeAtMsgReadUnReadList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_lang_String_Ljava_lang_String_;
+		/// <summary>
+		/// The callback is second again, followed by a long and a List.
+		/// </summary>
+		static Delegate cb_syncTribeAtMsgUnReadCount_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_;
+		static IntPtr id_syncTribeAtMsgUnReadCount_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_;
+		/// <summary>
+		/// JJLjava_lang_String_JIIZ reads as long, long, String, long, int, int, boolean, all
+		/// before the callback.
+		/// </summary>
+		static Delegate cb_syncTribeContextMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JJLjava_lang_String_JIIZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncTribeContextMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JJLjava_lang_String_JIIZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_syncTribeMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_JJJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_syncTribeMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_JJJILjava_lang_String_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_unBlockTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_unBlockTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_JILcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_unsetClientId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_unsetClientId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_updateExtraInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_updateExtraInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_uploadClientId_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_uploadClientId_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_uploadFile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_message_IMsg_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_uploadFile_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_message_IMsg_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_uploadTribeGif_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_uploadTribeGif_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_uploadTribeImage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_uploadTribeImage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IImageMsg_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_uploadVideoToWantuCDN_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IVideoMsg_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_uploadVideoToWantuCDN_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_message_IVideoMsg_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static Delegate cb_verifyMessageSyncPwd_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+		static IntPtr id_verifyMessageSyncPwd_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
+	} /* class HttpChannel */
+} /* namespace Com.Ixvonex.Mobileim.Channel */

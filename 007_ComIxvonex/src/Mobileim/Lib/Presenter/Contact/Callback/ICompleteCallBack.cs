@@ -1,0 +1,22 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback
+{
+	/// <summary>
+	/// The Java type is named CompleteCallBack, without the I. The C# name differs but resolves
+	/// through this registration.
+	/// </summary>
+	[Register ("com/ixvonex/mobileim/lib/presenter/contact/callback/CompleteCallBack", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback.ICompleteCallBackInvoker")]
+  public interface ICompleteCallBack : Android.Runtime.IJavaObject , IDisposable
+  
+  {
+  
+    /// <summary>
+    /// Takes no arguments and returns nothing.
+    /// </summary>
+    [Register ("onFinish", "()V", "GetOnFinishHandler:Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback.ICompleteCallBackInvoker, TalreVik.Android")]
+    void OnFinish ();
+  
+  }
+}
