@@ -201,6 +201,18 @@ namespace Android.Runtime {
 				(local.Value ?? shared).Add (call);
 		}
 
+		/// <summary>
+		/// Records a call on a stand-in Android or Java member that has no Java behind it here: the member
+		/// is named by its JNI class, name and signature, its arguments given as managed values.
+		/// </summary>
+		public static void Called (string className, string method, string signature, params object [] args)
+		{
+			var call = new JavaCall { Kind = "call", Class = className, Method = method, Signature = signature,
+				Args = (args ?? new object [0]).Select (RenderElement).ToArray () };
+			lock (gate)
+				(local.Value ?? shared).Add (call);
+		}
+
 		internal static List<string> ParameterTypes (string sig)
 		{
 			var list = new List<string> ();
