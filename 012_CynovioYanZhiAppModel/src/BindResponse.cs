@@ -1,4 +1,3 @@
-using Cynovio.FastDb.Ef.Db;
 
 namespace Cynovio.YanZhi.AppModel
 {

@@ -1,4 +1,3 @@
-using Cynovio.FastDb.Ef.Db;
 using System;
 
 namespace Cynovio.YanZhi.AppModel

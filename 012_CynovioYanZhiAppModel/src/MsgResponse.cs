@@ -1,4 +1,3 @@
-using Cynovio.FastDb.Ef.Db;
 using System;
 using System.Collections.Generic;
 

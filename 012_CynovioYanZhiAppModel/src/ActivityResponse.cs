@@ -1,0 +1,9 @@
+namespace Cynovio.YanZhi.AppModel
+{
+    /// <summary>
+    /// One activity in an announcement's page (AnnounceResponse.Activitys).
+    /// </summary>
+    public class ActivityResponse
+    {
+    }
+}

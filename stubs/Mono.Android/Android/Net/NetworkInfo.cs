@@ -1,0 +1,12 @@
+// Host stand-in (not Android): the system's network state.
+using System;
+using Android.Runtime;
+
+namespace Android.Net {
+
+	[Register ("android/net/NetworkInfo", DoNotGenerateAcw = true)]
+	public partial class NetworkInfo : Java.Lang.Object {
+
+		protected NetworkInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
