@@ -184,6 +184,7 @@ namespace Com.Jalvabex.Weibo.Sdk.Utils {
 #pragma warning restore 0169
 
 			static IntPtr id_build_Landroid_content_Context_;
+			static IntPtr id_buildUpon;
 			/// <summary>
 			/// An empty Register connector means this static method cannot be overridden from
 			/// managed code, so it has no callback or handler.

@@ -1,0 +1,14 @@
+// Host stand-in (not Android): an activity, a screen of the app.
+using System;
+using Android.Runtime;
+
+namespace Android.App {
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : global::Android.Views.ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Activity () { }
+	}
+}

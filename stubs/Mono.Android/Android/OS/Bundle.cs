@@ -1,0 +1,21 @@
+// Host stand-in (not Android): a map of keys to values handed between components; the host keeps its entries.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.OS {
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed partial class Bundle : Java.Lang.Object {
+
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Bundle () : base (Host.NewEntry ("android/os/Bundle", new Dictionary<object, object> ()), JniHandleOwnership.TransferLocalRef) { }
+
+		Dictionary<object, object> Map => Host.ValueOf (Handle) as Dictionary<object, object> ?? new Dictionary<object, object> ();
+
+		public void PutString (string key, string value) { Map [key] = value; }
+		public void PutInt (string key, int value) { Map [key] = value; }
+		public string GetString (string key) { return Map.TryGetValue (key, out var v) ? v as string : null; }
+	}
+}

@@ -1,0 +1,10 @@
+// Host stand-in (not Android): the attributes of a view from its layout.
+using System;
+using Android.Runtime;
+
+namespace Android.Util {
+
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	public partial interface IAttributeSet : IJavaObject {
+	}
+}

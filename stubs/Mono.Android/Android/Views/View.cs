@@ -1,0 +1,16 @@
+// Host stand-in (not Android): a view on the screen.
+using System;
+using Android.Runtime;
+
+namespace Android.Views {
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object {
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public View (global::Android.Content.Context context) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) { }
+	}
+}

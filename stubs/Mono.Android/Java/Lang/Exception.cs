@@ -1,0 +1,15 @@
+// Host stand-in (not Android): a checked Java exception.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public partial class Exception : Throwable {
+
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Exception () { }
+		public Exception (string message) : base (message) { }
+	}
+}
