@@ -98,7 +98,7 @@ namespace YanZhi {
 		public sealed class ShareAndPayResult {
 			public bool PaySupported, PayLaunched, Registered, Sent;
 			public Bundle QzoneParams;
-			public string WeiboMD5, AlipayMD5;
+			public string QzoneOutcome, WeiboMD5, AlipayMD5;
 		}
 
 		/// <summary>015-c: the Weibo share API and pay, a Qzone mood, and the SDKs' MD5.</summary>
@@ -116,7 +116,11 @@ namespace YanZhi {
 			r.QzoneParams = new Bundle ();
 			r.QzoneParams.PutInt (QzonePublish.PublishToQzoneKeyType, QzonePublish.PublishToQzoneTypePublishmood);
 			r.QzoneParams.PutString (QzonePublish.PublishToQzoneSummary, text);
-			new QzonePublish (activity, new QQToken (qqAppId)).PublishToQzone (activity, r.QzoneParams, new QzoneListener ());
+			var qzoneListener = new QzoneListener ();
+			new QzonePublish (activity, new QQToken (qqAppId)).PublishToQzone (activity, r.QzoneParams, qzoneListener);
+			// The Qzone library answers once: the user closes its page without publishing.
+			Host.CallBack (qzoneListener, "onCancel", "()V");
+			r.QzoneOutcome = qzoneListener.Outcome;
 
 			r.WeiboMD5 = Com.Jalvabex.Weibo.Sdk.Utils.MD5.Hexdigest (text);
 			r.AlipayMD5 = Com.Alipay.Share.Sdk.Openapi.Algorithm.MD5.GetMD5 (text);
@@ -130,7 +134,7 @@ namespace YanZhi {
 				Program.Arg (input, 2, "demo-qq-app-id"), Program.Arg (input, 3, "Hello from YanZhi"));
 			Console.WriteLine ($"Weibo pay: supported={r.PaySupported}, launched={r.PayLaunched}");
 			Console.WriteLine ($"Weibo share API: registered={r.Registered}, request sent={r.Sent}");
-			Console.WriteLine ($"Qzone mood: {Host.Render (r.QzoneParams.Handle)}");
+			Console.WriteLine ($"Qzone mood: {Host.Render (r.QzoneParams.Handle)}, listener got: {r.QzoneOutcome}");
 			Console.WriteLine ($"MD5: weibo={Shown (r.WeiboMD5)}, alipay={Shown (r.AlipayMD5)}");
 			return 0;
 		}
@@ -154,9 +158,11 @@ namespace YanZhi {
 		}
 
 		sealed class QzoneListener : Java.Lang.Object, IUiListener {
-			public void OnCancel () { }
-			public void OnComplete (Java.Lang.Object value) { }
-			public void OnError (UiError error) { }
+			public string Outcome { get; private set; } = "nothing";
+
+			public void OnCancel () { Outcome = "cancelled"; }
+			public void OnComplete (Java.Lang.Object value) { Outcome = "published"; }
+			public void OnError (UiError error) { Outcome = "error"; }
 		}
 
 		/// <summary>A plain request to the Weibo share API.</summary>

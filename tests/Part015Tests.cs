@@ -50,6 +50,7 @@ namespace YanZhi.Tests {
 			Assert.False (r.Sent);
 			Assert.Null (r.WeiboMD5);
 			Assert.Equal ("mood", r.QzoneParams.GetString ("summary"));
+			Assert.Equal ("cancelled", r.QzoneOutcome);
 			Assert.Equal ("\"order=7\"", Call ("launchWeiboPay").Args [1]);
 			Assert.Equal ("{\"req_type\"=3, \"summary\"=\"mood\"}", Call ("publishToQzone").Args [1]);
 			Assert.Equal (new [] { "\"mood\"" }, Call ("getMD5").Args);

@@ -6,13 +6,20 @@ using Android.Runtime;
 namespace Android.OS {
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed partial class Bundle : Java.Lang.Object {
+	public partial class Bundle : Java.Lang.Object {
 
-		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Bundle () : base (Host.NewEntry ("android/os/Bundle", new Dictionary<object, object> ()), JniHandleOwnership.TransferLocalRef) { }
 
-		Dictionary<object, object> Map => Host.ValueOf (Handle) as Dictionary<object, object> ?? new Dictionary<object, object> ();
+		Dictionary<object, object> Map {
+			get {
+				var e = Host.Get (Handle);
+				if (e != null && !(e.Value is Dictionary<object, object>))
+					e.Value = new Dictionary<object, object> ();
+				return e?.Value as Dictionary<object, object> ?? new Dictionary<object, object> ();
+			}
+		}
 
 		public void PutString (string key, string value) { Map [key] = value; }
 		public void PutInt (string key, int value) { Map [key] = value; }
