@@ -1,4 +1,5 @@
 // Host stand-in (not Android): the system's network state.
+// Host stand-in (not Android): the state of a network connection.
 using System;
 using Android.Runtime;
 
@@ -8,5 +9,11 @@ namespace Android.Net {
 	public partial class NetworkInfo : Java.Lang.Object {
 
 		protected NetworkInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/net/NetworkInfo$DetailedState", DoNotGenerateAcw = true)]
+		public sealed partial class DetailedState : Java.Lang.Enum {
+
+			internal DetailedState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
 	}
 }
