@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an intent.
-// Host stand-in (not Android): a message that starts an activity or carries a result.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): the system's network state.
-// Host stand-in (not Android): the state of a network connection.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a view.
-// Host stand-in (not Android): a view on the screen.
 using System;
 using Android.Runtime;
 

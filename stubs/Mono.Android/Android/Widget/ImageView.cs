@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an image view and its scale types.
-// Host stand-in (not Android): a view that shows an image.
 using System;
 using Android.Runtime;
 

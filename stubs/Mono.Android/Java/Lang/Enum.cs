@@ -1,6 +1,4 @@
 // Host stand-in (not Android): the base of Java enum types.
-// Host stand-in (not Android): the base of bound Java enums.
-// Host stand-in (not Android): the base of a Java enum; its constants are static fields of the class.
 using System;
 using Android.Runtime;
 
