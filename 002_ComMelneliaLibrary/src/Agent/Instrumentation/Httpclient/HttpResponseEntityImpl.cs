@@ -3,7 +3,6 @@ using Android.Runtime;
 using System.IO;
 using Java.Interop;
 using Com.Melnelia.Library.Agent.Instrumentation.IO;
-using Java.Security;
 
 namespace Com.Melnelia.Library.Agent.Instrumentation.Httpclient {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.Security;
 
 namespace Com.Melnelia.Library.Agent.Instrumentation.Httpclient {
 	/// <summary>

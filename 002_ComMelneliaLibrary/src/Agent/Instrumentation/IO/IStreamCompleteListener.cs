@@ -1,10 +1,15 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Com.Melnelia.Library.Agent.Instrumentation.IO;
 
 namespace Com.Melnelia.Library.Agent.Instrumentation.IO {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.melnelia.library.agent.instrumentation.io']/interface[@name='StreamCompleteListener']"
+	/// <summary>
+	/// Both callbacks take the same event type, so a listener can tell success from failure only by
+	/// which method is called.
+	/// </summary>
 	[Register ("com/melnelia/library/agent/instrumentation/io/StreamCompleteListener", "", "Com.Melnelia.Library.Agent.Instrumentation.IO.IStreamCompleteListenerInvoker")]
 	public partial interface IStreamCompleteListener : IJavaObject {
 

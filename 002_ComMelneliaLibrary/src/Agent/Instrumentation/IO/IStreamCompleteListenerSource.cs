@@ -1,10 +1,15 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Com.Melnelia.Library.Agent.Instrumentation.IO;
 
 namespace Com.Melnelia.Library.Agent.Instrumentation.IO {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.melnelia.library.agent.instrumentation.io']/interface[@name='StreamCompleteListenerSource']"
+	/// <summary>
+	/// Listeners cross to Java as IJavaObject peers, so a managed listener needs a Java peer before
+	/// the source can hold it.
+	/// </summary>
 	[Register ("com/melnelia/library/agent/instrumentation/io/StreamCompleteListenerSource", "", "Com.Melnelia.Library.Agent.Instrumentation.IO.IStreamCompleteListenerSourceInvoker")]
 	public partial interface IStreamCompleteListenerSource : IJavaObject {
 

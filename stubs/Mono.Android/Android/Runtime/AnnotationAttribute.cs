@@ -1,0 +1,16 @@
+// Host stand-in (not Android): names the Java annotation a C# attribute binds.
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false)]
+	public sealed class AnnotationAttribute : Attribute {
+
+		public AnnotationAttribute (string javaName)
+		{
+			JavaName = javaName;
+		}
+
+		public string JavaName { get; }
+	}
+}

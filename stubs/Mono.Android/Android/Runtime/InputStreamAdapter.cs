@@ -1,0 +1,26 @@
+// Host stand-in (not Android): a java.io.InputStream that reads from a .NET Stream.
+using System;
+using System.IO;
+
+namespace Android.Runtime {
+
+	[Register ("mono/android/runtime/InputStreamAdapter", DoNotGenerateAcw = true)]
+	public partial class InputStreamAdapter : Java.IO.InputStream {
+
+		public InputStreamAdapter (Stream stream)
+		{
+			BaseStream = stream;
+		}
+
+		public Stream BaseStream { get; }
+
+		public override int Read () => BaseStream.ReadByte ();
+
+		public static IntPtr ToLocalJniHandle (Stream value)
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			return new InputStreamAdapter (value).Handle;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+// Host stand-in (not Android): java.io.InputStream.
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+
+	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
+	public abstract partial class InputStream : Java.Lang.Object {
+
+		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected InputStream () { }
+
+		public abstract int Read ();
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): java.net.HttpURLConnection.
+using System;
+using Android.Runtime;
+
+namespace Java.Net {
+
+	[Register ("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
+	public abstract partial class HttpURLConnection : Java.Net.URLConnection {
+
+		protected HttpURLConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
