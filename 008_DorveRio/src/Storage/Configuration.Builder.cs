@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Media;
 
 using DorveRio.Common;
 using DorveRio.Http;
@@ -127,7 +126,6 @@ namespace DorveRio.Storage
             /// Entry point called from Java when a managed subclass overrides build(). The
             /// signature must match the Java method plus the JNIEnv and this pointers.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Build (IntPtr jnienv, IntPtr native__this)
             {
                 // DoNotTransfer is used because the incoming this reference belongs to the JNI
@@ -180,7 +178,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for an overridden chunkSize.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_ChunkSize_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 // The Java caller keeps ownership of the this reference.
@@ -229,7 +226,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for connectTimeout.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_ConnectTimeout_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 // The this reference is borrowed, not owned.
@@ -278,7 +274,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for dns.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Dns_Lcom_dorverio_dns_DnsManager_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Borrowed this reference.
@@ -329,7 +324,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for proxy.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Proxy_Lcom_dorverio_http_ProxyConfiguration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Borrowed this reference.
@@ -381,7 +375,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for putThreshhold.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_PutThreshhold_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 // Borrowed this reference.
@@ -432,7 +425,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for recorder(Recorder).
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Recorder_Lcom_dorverio_storage_Recorder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Borrowed this reference.
@@ -488,7 +480,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for recorder(Recorder, KeyGenerator).
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Recorder_Lcom_dorverio_storage_Recorder_Lcom_dorverio_storage_KeyGenerator_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
             {
                 // Borrowed this reference.
@@ -540,7 +531,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for responseTimeout.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_ResponseTimeout_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 // Borrowed this reference.
@@ -588,7 +578,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for retryMax.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_RetryMax_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 // Borrowed this reference.
@@ -636,7 +625,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for urlConverter.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_UrlConverter_Lcom_dorverio_http_UrlConverter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Borrowed this reference.
@@ -687,7 +675,6 @@ namespace DorveRio.Storage
             /// <summary>
             /// Java-to-managed bridge for zone.
             /// </summary>
-            [global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
             static IntPtr n_Zone_Lcom_dorverio_common_Zone_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 // Borrowed this reference.

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Android.Media;
 
 using DorveRio.Common;
 using DorveRio.Http;

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.io.ByteArrayOutputStream.
+// Host stand-in (not Android): a Java byte-array output stream.
 using System;
 using Android.Runtime;
 
@@ -8,7 +8,5 @@ namespace Java.IO {
 	public partial class ByteArrayOutputStream : Java.IO.OutputStream {
 
 		protected ByteArrayOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public override void Write (int oneByte) { Host.Called ("java/io/ByteArrayOutputStream", "write", "(I)V", oneByte); }
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.io.IOException.
+// Host stand-in (not Android): an I/O failure.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.io.InputStream.
+// Host stand-in (not Android): a Java input stream.
 using System;
 using Android.Runtime;
 

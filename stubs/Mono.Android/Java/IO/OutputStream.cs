@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.io.OutputStream.
+// Host stand-in (not Android): a Java output stream.
 using System;
 using Android.Runtime;
 
@@ -11,6 +11,6 @@ namespace Java.IO {
 
 		protected OutputStream () { }
 
-		public abstract void Write (int oneByte);
+		public virtual void Write (int oneByte) { Host.Called ("java/io/OutputStream", "write", "(I)V", oneByte); }
 	}
 }

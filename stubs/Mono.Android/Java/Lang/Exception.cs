@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.lang.Exception.
+// Host stand-in (not Android): a Java exception.
 using System;
 using Android.Runtime;
 
@@ -8,7 +8,7 @@ namespace Java.Lang {
 	public partial class Exception : Java.Lang.Throwable {
 
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
+		public Exception () { }
 		public Exception (string message) : base (message) { }
 	}
 }

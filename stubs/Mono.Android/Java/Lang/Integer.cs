@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.lang.Integer, a boxed int.
+// Host stand-in (not Android): a boxed Java int.
 using System;
 using Android.Runtime;
 
@@ -7,6 +7,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Java.Lang.Number {
 
-		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): java.lang.Number, the base of the boxed numbers.
+// Host stand-in (not Android): a Java number.
 using System;
 using Android.Runtime;
 
