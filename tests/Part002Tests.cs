@@ -39,6 +39,18 @@ public class Part002Tests {
 	public void CountedStreams_002b ()
 	{
 		Host.Reset ();
+		Assert.Equal (0, Jobs002.CountedStreams (new [] { "abc", "closed" }));
+		Assert.Equal (3, Host.Calls.Count (c => c.Method == "read"));
+		Assert.Equal (new [] { "97", "98", "99" }, Host.Calls.Where (c => c.Method == "write").Select (c => c.Args [0]));
+		Assert.Equal (2, Host.Calls.Count (c => c.Method == "addStreamCompleteListener"));
+		Assert.Equal (new [] { "com.melnelia.library.agent.instrumentation.io.CountingInputStream", "3" },
+			Host.Calls.First (c => c.Class.EndsWith ("StreamCompleteEvent")).Args);
+	}
+
+	[Fact]
+	public void StreamComplete_RaisedWithSenderAndEvent ()
+	{
+		Host.Reset ();
 		var stream = new CountingInputStream (new MemoryStream (new byte [] { 1, 2, 3 }));
 		object sender = null;
 		StreamCompleteEvent got = null;
