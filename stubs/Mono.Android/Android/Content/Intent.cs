@@ -1,4 +1,5 @@
 // Host stand-in (not Android): an intent.
+// Host stand-in (not Android): a message that starts an activity or carries a result.
 using System;
 using Android.Runtime;
 
@@ -8,5 +9,7 @@ namespace Android.Content {
 	public partial class Intent : Java.Lang.Object {
 
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Intent () { }
 	}
 }

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a java.io.InputStream that reads from a .NET Stream.
+// Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream; the host keeps its bytes.
 using System;
 using System.IO;
 
@@ -15,12 +16,18 @@ namespace Android.Runtime {
 		public Stream BaseStream { get; }
 
 		public override int Read () => BaseStream.ReadByte ();
+	public partial class InputStreamAdapter : Java.Lang.Object {
+
+		protected InputStreamAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public static IntPtr ToLocalJniHandle (Stream value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
 			return new InputStreamAdapter (value).Handle;
+			var bytes = new MemoryStream ();
+			value.CopyTo (bytes);
+			return Host.NewEntry ("java/io/InputStream", bytes.ToArray ());
 		}
 	}
 }

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a view.
+// Host stand-in (not Android): a view on the screen.
 using System;
 using Android.Runtime;
 
@@ -8,5 +9,9 @@ namespace Android.Views {
 	public partial class View : Java.Lang.Object {
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public View (global::Android.Content.Context context) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) { }
 	}
 }

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a Java exception.
+// Host stand-in (not Android): a checked Java exception.
 using System;
 using Android.Runtime;
 
@@ -8,6 +9,10 @@ namespace Java.Lang {
 	public partial class Exception : Java.Lang.Throwable {
 
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	public partial class Exception : Throwable {
+
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
 		public Exception () { }
 		public Exception (string message) : base (message) { }
 	}
