@@ -1,9 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.OS;
-using Com.Quabetia.Bradetro.Android.Misc;
 using Android.Graphics.Drawables;
-using Com.Quabetia.Bradetro.Android.Utils;
 using Android.Views;
 using Java.Lang;
 

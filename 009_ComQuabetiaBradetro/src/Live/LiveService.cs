@@ -417,12 +417,12 @@ namespace Com.Quabetia.Bradetro.Live
 		static void n_StartLive_Landroid_content_Intent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			LiveService __this = GetObject<LiveService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Content.Intent p0 = GetObject<Android.Content.Intent>(native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Intent p0 = GetObject<global::Android.Content.Intent>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.StartLive(p0);
 		}
 
 		[Register("startLive", "(Landroid/content/Intent;)V", "GetStartLive_Landroid_content_Intent_Handler")]
-		public virtual void StartLive(Android.Content.Intent p0)
+		public virtual void StartLive(global::Android.Content.Intent p0)
 		{
 			if (id_startLive_Landroid_content_Intent_ == IntPtr.Zero)
 				id_startLive_Landroid_content_Intent_ = JNIEnv.GetMethodID(class_ref, "startLive", "(Landroid/content/Intent;)V");
@@ -540,7 +540,7 @@ namespace Com.Quabetia.Bradetro.Live
 		/// spelled that way and has to stay as it is for FindClass to resolve.
 		/// </summary>
 		[Register("com/quabetia/bradetro/live/LiveService$StartLiveCreateTask", DoNotGenerateAcw = true)]
-		public class StartLiveCreateTask : Android.OS.AsyncTask
+		public class StartLiveCreateTask : global::Android.OS.AsyncTask
 		{
 			internal static IntPtr java_class_handle;
 			static Delegate cb_doInBackground_arrayLjava_lang_Object_;
@@ -670,7 +670,7 @@ namespace Com.Quabetia.Bradetro.Live
 		}
 
 		[Register("com/quabetia/bradetro/live/LiveService$StartLivePalyTask", DoNotGenerateAcw = true)]
-		public class StartLivePalyTask : Android.OS.AsyncTask
+		public class StartLivePalyTask : global::Android.OS.AsyncTask
 		{
 			internal static IntPtr java_class_handle;
 			static Delegate cb_doInBackground_arrayLjava_lang_Object_;

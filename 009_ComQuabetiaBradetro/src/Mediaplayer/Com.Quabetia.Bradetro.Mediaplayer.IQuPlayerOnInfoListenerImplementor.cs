@@ -14,7 +14,7 @@ namespace Com.Quabetia.Bradetro.Mediaplayer
 		public IQuPlayerOnInfoListenerImplementor (object sender)
 			: base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/quabetia/bradetro/mediaplayer/QuPlayer_OnInfoListenerImplementor", "()V"), 
-				Android.Runtime.JniHandleOwnership.TransferLocalRef)
+				global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 		{
 			// Completes the Java-side construction started in the base call; the handle must exist
 			// before this runs, so it cannot move into the base initializer.

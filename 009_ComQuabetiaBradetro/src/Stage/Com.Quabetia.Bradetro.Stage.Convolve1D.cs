@@ -20,7 +20,7 @@ namespace Com.Quabetia.Bradetro.Stage
                     colorPrecision_jfieldId = JNIEnv.GetFieldID (class_ref, "colorPrecision", "Ljava/lang/String;");
                 // TransferLocalRef lets GetString release the local reference from GetObjectField
                 // once the string is copied; a null Java field comes back as null.
-                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, colorPrecision_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, colorPrecision_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (colorPrecision_jfieldId == IntPtr.Zero)
@@ -44,7 +44,7 @@ namespace Com.Quabetia.Bradetro.Stage
             get {
                 if (interfacePrecision_jfieldId == IntPtr.Zero)
                     interfacePrecision_jfieldId = JNIEnv.GetFieldID (class_ref, "interfacePrecision", "Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, interfacePrecision_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, interfacePrecision_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (interfacePrecision_jfieldId == IntPtr.Zero)
@@ -65,7 +65,7 @@ namespace Com.Quabetia.Bradetro.Stage
             get {
                 if (name_jfieldId == IntPtr.Zero)
                     name_jfieldId = JNIEnv.GetFieldID (class_ref, "name", "Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, name_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, name_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (name_jfieldId == IntPtr.Zero)
@@ -120,7 +120,7 @@ namespace Com.Quabetia.Bradetro.Stage
             get {
                 if (vTexCoord_jfieldId == IntPtr.Zero)
                     vTexCoord_jfieldId = JNIEnv.GetFieldID (class_ref, "vTexCoord", "Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, vTexCoord_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, vTexCoord_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (vTexCoord_jfieldId == IntPtr.Zero)

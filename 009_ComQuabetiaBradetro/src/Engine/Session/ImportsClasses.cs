@@ -5,7 +5,6 @@ using System;
 using Java.Interop;
 
 using Android.Graphics;
-using Android.Media;
 
 namespace Com.Quabetia.Bradetro.Engine.Session
 {

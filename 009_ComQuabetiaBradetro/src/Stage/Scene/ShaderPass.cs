@@ -4,7 +4,6 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 
 namespace Com.Quabetia.Bradetro.Stage.Scene {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.quabetia.bradetro.stage.scene']/class[@name='ShaderPass']"

@@ -5,7 +5,6 @@ using Android.Content;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
-using Android.Widget;
 using Android.Runtime;
 namespace Com.Quabetia.Bradetro.Widget.Android.App{
 	/// <summary>

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Quabetia.Bradetro.GL {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.quabetia.bradetro.gl']/class[@name='OpenGLException']"
+	[global::Android.Runtime.Register ("com/quabetia/bradetro/gl/OpenGLException", DoNotGenerateAcw=true)]
+	public partial class OpenGLException : global::Java.Lang.Exception {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/quabetia/bradetro/gl/OpenGLException", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (OpenGLException); }
+		}
+
+		protected OpenGLException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

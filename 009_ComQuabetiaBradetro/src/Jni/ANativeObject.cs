@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Quabetia.Bradetro.Jni {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.quabetia.bradetro.jni']/class[@name='ANativeObject']"
+	[global::Android.Runtime.Register ("com/quabetia/bradetro/jni/ANativeObject", DoNotGenerateAcw=true)]
+	public abstract partial class ANativeObject : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/quabetia/bradetro/jni/ANativeObject", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ANativeObject); }
+		}
+
+		protected ANativeObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Quabetia.Bradetro.Stage.Scene {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.quabetia.bradetro.stage.scene']/class[@name='ShaderLayer']"
+	[global::Android.Runtime.Register ("com/quabetia/bradetro/stage/scene/ShaderLayer", DoNotGenerateAcw=true)]
+	public partial class ShaderLayer : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/quabetia/bradetro/stage/scene/ShaderLayer", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ShaderLayer); }
+		}
+
+		protected ShaderLayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,16 @@
+// Host stand-in (not Android): an Android background task.
+using System;
+using Android.Runtime;
+
+namespace Android.OS {
+
+	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
+	public abstract partial class AsyncTask : Java.Lang.Object {
+
+		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected AsyncTask () { }
+
+		protected abstract Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms);
+	}
+}

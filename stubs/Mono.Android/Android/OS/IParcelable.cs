@@ -1,0 +1,10 @@
+// Host stand-in (not Android): an Android parcelable.
+using System;
+using Android.Runtime;
+
+namespace Android.OS {
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public partial interface IParcelable : IJavaObject {
+	}
+}

@@ -1,0 +1,11 @@
+// Host stand-in (not Android): the flags Parcelable.writeToParcel is handed.
+using System;
+
+namespace Android.OS {
+
+	[Flags]
+	public enum ParcelableWriteFlags {
+		None = 0,
+		ReturnValue = 1,
+	}
+}

@@ -1,0 +1,9 @@
+// Host stand-in (not Android): marks a parameter or return value typed by a generated enum.
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = false)]
+	public sealed class GeneratedEnumAttribute : Attribute {
+	}
+}

@@ -1,0 +1,10 @@
+// Host stand-in (not Android): an Android layout attribute set.
+using System;
+using Android.Runtime;
+
+namespace Android.Util {
+
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	public partial interface IAttributeSet : IJavaObject {
+	}
+}

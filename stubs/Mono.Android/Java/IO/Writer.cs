@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a Java character writer.
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+
+	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
+	public partial class Writer : Java.Lang.Object {
+
+		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a Java enum value.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public partial class Enum : Java.Lang.Object {
+
+		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a Java URI.
+using System;
+using Android.Runtime;
+
+namespace Java.Net {
+
+	[Register ("java/net/URI", DoNotGenerateAcw = true)]
+	public partial class URI : Java.Lang.Object {
+
+		protected URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
