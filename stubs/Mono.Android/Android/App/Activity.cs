@@ -1,4 +1,5 @@
 // Host stand-in (not Android): an activity, a screen of the app.
+// Host stand-in (not Android): an Android activity.
 using System;
 using Android.Runtime;
 
@@ -10,5 +11,8 @@ namespace Android.App {
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Activity () { }
+	public partial class Activity : Android.Views.ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

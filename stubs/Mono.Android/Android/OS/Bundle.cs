@@ -1,6 +1,8 @@
 // Host stand-in (not Android): a map of keys to values handed between components; the host keeps its entries.
 using System;
 using System.Collections.Generic;
+// Host stand-in (not Android): an Android bundle.
+using System;
 using Android.Runtime;
 
 namespace Android.OS {

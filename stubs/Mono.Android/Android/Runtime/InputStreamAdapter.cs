@@ -1,5 +1,6 @@
 // Host stand-in (not Android): a java.io.InputStream that reads from a .NET Stream.
 // Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream; the host keeps its bytes.
+// Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream.
 using System;
 using System.IO;
 
@@ -29,5 +30,6 @@ namespace Android.Runtime {
 			value.CopyTo (bytes);
 			return Host.NewEntry ("java/io/InputStream", bytes.ToArray ());
 		}
+		public static IntPtr ToLocalJniHandle (Stream value) => value == null ? IntPtr.Zero : Host.NewEntry ("java/io/InputStream", null);
 	}
 }

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): hands a java.io.InputStream handle back as a .NET Stream.
+// Host stand-in (not Android): reads a java.io.InputStream handle as a managed stream (the host keeps no bytes behind it).
 using System;
 using System.IO;
 
@@ -15,5 +16,6 @@ namespace Android.Runtime {
 				return adapter.BaseStream;
 			throw new NotSupportedException ("No Java stream is behind the host stand-in.");
 		}
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new MemoryStream (new byte [0], false);
 	}
 }

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): the attributes of a view from its layout.
+// Host stand-in (not Android): an Android layout attribute set.
 using System;
 using Android.Runtime;
 

@@ -10,5 +10,8 @@ namespace Android.Views {
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public ContextThemeWrapper () { }
+	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
+
+		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

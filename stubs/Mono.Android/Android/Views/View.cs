@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a view.
+// Host stand-in (not Android): an Android view.
 using System;
 using Android.Runtime;
 

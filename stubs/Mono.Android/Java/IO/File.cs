@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a file path.
+// Host stand-in (not Android): a Java file path.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): the base of Java enum types.
+// Host stand-in (not Android): a Java enum value.
 using System;
 using Android.Runtime;
 
@@ -6,6 +7,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract partial class Enum : Java.Lang.Object {
+	public partial class Enum : Java.Lang.Object {
 
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): something that can be drawn.
+// Host stand-in (not Android): an Android drawable.
 using System;
 using Android.Runtime;
 
