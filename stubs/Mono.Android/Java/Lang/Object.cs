@@ -64,5 +64,8 @@ namespace Java.Lang {
 		protected virtual void Dispose (bool disposing)
 		{
 		}
+
+		public static implicit operator Object (bool value) => new Boolean (value);
+		public static explicit operator bool (Object value) => ((Boolean) value).BooleanValue ();
 	}
 }

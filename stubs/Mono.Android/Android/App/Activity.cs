@@ -1,0 +1,17 @@
+// Host stand-in (not Android): an activity, a screen of the app.
+using System;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.App {
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Activity () { }
+
+		public IWindowManager WindowManager => Java.Lang.Object.GetObject<IWindowManager> (Host.NewEntry ("android/view/WindowManagerImpl", null), JniHandleOwnership.TransferLocalRef);
+	}
+}

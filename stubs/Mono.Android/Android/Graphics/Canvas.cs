@@ -1,0 +1,14 @@
+// Host stand-in (not Android): a surface to draw on; what is drawn is recorded by the drawables.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public partial class Canvas : Java.Lang.Object {
+
+		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Canvas () { }
+	}
+}

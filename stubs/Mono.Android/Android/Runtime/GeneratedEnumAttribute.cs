@@ -1,0 +1,9 @@
+// Host stand-in (not Android): marks a parameter or return value whose int the binding generator turned into an enum.
+using System;
+
+namespace Android.Runtime {
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class GeneratedEnumAttribute : Attribute {
+	}
+}

@@ -1,0 +1,52 @@
+// Host stand-in (not Android): makes the views of a layout resource (Resources.Load) - each element a view
+// of Android.Widget / Android.Views or a full type name, with its layout size, visibility and children.
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using Android.Content;
+using Android.Content.Res;
+using Android.Runtime;
+
+namespace Android.Views {
+
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public partial class LayoutInflater : Java.Lang.Object {
+
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		LayoutInflater (Context context) { Context = context; }
+
+		public static LayoutInflater From (Context context) => new LayoutInflater (context);
+
+		public Context Context { get; }
+
+		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
+		{
+			Host.Called ("android/view/LayoutInflater", "inflate", "(ILandroid/view/ViewGroup;Z)Landroid/view/View;", resource, root, attachToRoot);
+			var view = Create (Resources.Load (resource, "layout").Root);
+			if (root != null && attachToRoot)
+				root.AddView (view);
+			return view;
+		}
+
+		View Create (XElement e)
+		{
+			var name = e.Name.LocalName;
+			var type = name.Contains ('.') ? Host.FindType (name) : null;
+			type ??= typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
+			if (type == null)
+				throw new Java.Lang.Throwable ("android.view.InflateException: Error inflating class " + name);
+			var view = (View) Activator.CreateInstance (type, Context);
+			view.LayoutParameters = new ViewGroup.LayoutParams (
+				Resources.Dimension (Resources.Attr (e, "layout_width"), ViewGroup.LayoutParams.WrapContent),
+				Resources.Dimension (Resources.Attr (e, "layout_height"), ViewGroup.LayoutParams.WrapContent));
+			switch (Resources.Attr (e, "visibility")) {
+			case "gone": view.Visibility = ViewStates.Gone; break;
+			case "invisible": view.Visibility = ViewStates.Invisible; break;
+			}
+			foreach (var child in e.Elements ())
+				((ViewGroup) view).AddView (Create (child));
+			return view;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+// Host stand-in (not Android): the actions of a touch event.
+using System;
+
+namespace Android.Views {
+
+	[Flags]
+	public enum MotionEventActions {
+		Down = 0,
+		Up = 1,
+		Move = 2,
+		Cancel = 3,
+		Outside = 4,
+		PointerDown = 5,
+		PointerUp = 6,
+		Mask = 255,
+	}
+}

@@ -1,0 +1,45 @@
+// Host stand-in (not Android): a view whose rows come from an adapter; a click on a row raises ItemClick.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
+	public abstract partial class AdapterView : ViewGroup {
+
+		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+
+		public const int InvalidPosition = -1;
+		public const int ItemViewTypeHeaderOrFooter = -2;
+
+		public event EventHandler<ItemClickEventArgs> ItemClick;
+
+		public virtual bool PerformItemClick (View view, int position, long id)
+		{
+			if (ItemClick == null)
+				return false;
+			ItemClick (this, new ItemClickEventArgs (this, view, position, id));
+			return true;
+		}
+
+		public abstract void SetSelection (int position);
+
+		public partial class ItemClickEventArgs : EventArgs {
+
+			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent; View = view; Position = position; Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+	}
+}

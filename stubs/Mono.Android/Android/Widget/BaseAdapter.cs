@@ -1,0 +1,23 @@
+// Host stand-in (not Android): the common base of list adapters.
+using System;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/BaseAdapter", DoNotGenerateAcw = true)]
+	public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter {
+
+		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public BaseAdapter () { }
+
+		public abstract int Count { get; }
+		public virtual int ViewTypeCount => 1;
+		public virtual int GetItemViewType (int position) => 0;
+		public abstract View GetView (int position, View convertView, ViewGroup parent);
+		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
+		public virtual bool IsEnabled (int position) => true;
+		public virtual void NotifyDataSetChanged () { Host.Called ("android/widget/BaseAdapter", "notifyDataSetChanged", "()V"); }
+	}
+}

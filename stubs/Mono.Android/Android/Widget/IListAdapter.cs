@@ -1,0 +1,12 @@
+// Host stand-in (not Android): an adapter for a list view.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/ListAdapter", "", "Android.Widget.IListAdapterInvoker")]
+	public partial interface IListAdapter : IAdapter {
+
+		bool IsEnabled (int position);
+	}
+}

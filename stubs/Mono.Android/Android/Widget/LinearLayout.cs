@@ -1,0 +1,18 @@
+// Host stand-in (not Android): a view group that lines its children up.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public partial class LinearLayout : ViewGroup {
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public LinearLayout (Context context) : base (context) { }
+		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
+	}
+}
