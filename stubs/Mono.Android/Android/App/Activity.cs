@@ -2,11 +2,15 @@
 // Host stand-in (not Android): an Android activity.
 using System;
 using Android.Runtime;
+using System;
+using Android.Runtime;
+using Android.Views;
 
 namespace Android.App {
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public partial class Activity : global::Android.Views.ContextThemeWrapper {
+	public partial class Activity : ContextThemeWrapper {
 
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -14,5 +18,7 @@ namespace Android.App {
 	public partial class Activity : Android.Views.ContextThemeWrapper {
 
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public IWindowManager WindowManager => Java.Lang.Object.GetObject<IWindowManager> (Host.NewEntry ("android/view/WindowManagerImpl", null), JniHandleOwnership.TransferLocalRef);
 	}
 }

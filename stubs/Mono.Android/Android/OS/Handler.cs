@@ -1,4 +1,5 @@
 // Host stand-in (not Android): an Android message handler.
+// Host stand-in (not Android): posts work to a looper's queue.
 using System;
 using Android.Runtime;
 
@@ -8,5 +9,16 @@ namespace Android.OS {
 	public partial class Handler : Java.Lang.Object {
 
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		readonly Looper looper;
+
+		public Handler (Looper looper) { this.looper = looper; }
+
+		public bool PostDelayed (Action action, long delayMillis)
+		{
+			Host.Called ("android/os/Handler", "postDelayed", "(Ljava/lang/Runnable;J)Z", "runnable", delayMillis);
+			(looper ?? Looper.MainLooper).Enqueue (action, delayMillis);
+			return true;
+		}
 	}
 }

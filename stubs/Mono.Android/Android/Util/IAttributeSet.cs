@@ -1,5 +1,6 @@
 // Host stand-in (not Android): the attributes of a view from its layout.
 // Host stand-in (not Android): an Android layout attribute set.
+// Host stand-in (not Android): the attributes of a view as its layout gives them.
 using System;
 using Android.Runtime;
 
@@ -7,5 +8,11 @@ namespace Android.Util {
 
 	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
 	public partial interface IAttributeSet : IJavaObject {
+
+		int AttributeCount { get; }
+		string GetAttributeName (int index);
+		int GetAttributeNameResource (int index);
+		string GetAttributeValue (int index);
+		string GetAttributeValue (string namespaceURI, string name);
 	}
 }
