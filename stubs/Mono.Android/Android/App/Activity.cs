@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an activity, a screen of the app.
-// Host stand-in (not Android): an Android activity.
 using System;
 using Android.Runtime;
 using System;

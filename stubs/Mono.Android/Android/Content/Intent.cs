@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an intent.
-// Host stand-in (not Android): an Android intent.
 using System;
 using Android.Runtime;
 

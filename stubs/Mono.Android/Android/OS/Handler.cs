@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an Android message handler.
-// Host stand-in (not Android): posts work to a looper's queue.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): names the Java annotation a C# attribute binds.
-// Host stand-in (not Android): marks a managed attribute as the binding of a Java annotation.
 using System;
 
 namespace Android.Runtime {

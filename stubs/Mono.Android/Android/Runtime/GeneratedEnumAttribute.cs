@@ -1,5 +1,4 @@
 // Host stand-in (not Android): marks a parameter or return value typed by a generated enum.
-// Host stand-in (not Android): marks a parameter or return value whose int the binding generator turned into an enum.
 using System;
 
 namespace Android.Runtime {

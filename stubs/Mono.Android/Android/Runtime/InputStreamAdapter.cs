@@ -1,6 +1,4 @@
 // Host stand-in (not Android): a java.io.InputStream that reads from a .NET Stream.
-// Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream; the host keeps its bytes.
-// Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream.
 using System;
 using System.IO;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): hands a java.io.InputStream handle back as a .NET Stream.
-// Host stand-in (not Android): reads a java.io.InputStream handle as a managed stream (the host keeps no bytes behind it).
 using System;
 using System.IO;
 

@@ -1,6 +1,4 @@
 // Host stand-in (not Android): the attributes of a view from its layout.
-// Host stand-in (not Android): an Android layout attribute set.
-// Host stand-in (not Android): the attributes of a view as its layout gives them.
 using System;
 using Android.Runtime;
 

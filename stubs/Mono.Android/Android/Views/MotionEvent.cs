@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an Android touch event.
-// Host stand-in (not Android): one touch event; the start makes them as a finger would on the host screen.
 using System;
 using Android.Runtime;
 

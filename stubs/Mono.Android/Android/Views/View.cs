@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a view.
-// Host stand-in (not Android): an Android view.
 using System;
 using Android.Runtime;
 // Host stand-in (not Android): a view: its bounds once laid out, layout params, visibility, id, tag and

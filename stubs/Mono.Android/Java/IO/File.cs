@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a file path.
-// Host stand-in (not Android): a Java file path.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): the base of Java enum types.
-// Host stand-in (not Android): a Java enum value.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a Java exception.
-// Host stand-in (not Android): a checked Java exception.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a Java URI.
-// Host stand-in (not Android): a URI reference.
 using System;
 using Android.Runtime;
 

@@ -1,6 +1,4 @@
 // Host stand-in (not Android): something that can be drawn.
-// Host stand-in (not Android): an Android drawable.
-// Host stand-in (not Android): something that can be drawn within its bounds.
 using System;
 using Android.Runtime;
 
