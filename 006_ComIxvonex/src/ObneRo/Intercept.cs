@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Graphics;
-using Java.Lang.Reflect;
 using Com.Ixvonex.NB.Android.Trade.Web.Interception.Base.Intershare;
 using Com.Ixvonex.NB.Android.Trade.Web.Interception.Base.Share;
 using Com.Ixvonex.NB.Android.Trade.Web.Interception.Base;

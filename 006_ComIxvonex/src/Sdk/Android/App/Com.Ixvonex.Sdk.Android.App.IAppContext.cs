@@ -71,7 +71,7 @@ namespace Com.Ixvonex.Sdk.Android.App
 		/// </java-name>
 		[global::Android.Runtime.Register ("getService", "(Ljava/lang/Class;Ljava/util/Map;)Ljava/lang/Object;", "GetGetService_Ljava_lang_Class_Ljava_util_Map_Handler:Com.Ixvonex.Sdk.Android.App.IAppContextInvoker, ObneRo")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		Java.Lang.Object GetService (Java.Lang.Class p0, System.Collections.Generic.IDictionary<string, string> p1);
+		Java.Lang.Object GetService (Java.Lang.Class p0, global::System.Collections.Generic.IDictionary<string, string> p1);
 
 		/// <java-name>
 		/// getServices
@@ -85,13 +85,13 @@ namespace Com.Ixvonex.Sdk.Android.App
 		/// </java-name>
 		[global::Android.Runtime.Register ("getServices", "(Ljava/lang/Class;Ljava/util/Map;)[Ljava/lang/Object;", "GetGetServices_Ljava_lang_Class_Ljava_util_Map_Handler:Com.Ixvonex.Sdk.Android.App.IAppContextInvoker, ObneRo")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		Java.Lang.Object[] GetServices (Java.Lang.Class p0, System.Collections.Generic.IDictionary<string, string> p1);
+		Java.Lang.Object[] GetServices (Java.Lang.Class p0, global::System.Collections.Generic.IDictionary<string, string> p1);
 
 		/// <java-name>
 		/// registerService
 		/// </java-name>
 		[global::Android.Runtime.Register ("registerService", "([Ljava/lang/Class;Ljava/lang/Object;Ljava/util/Map;)Lcom/ixvonex/sdk/android/registry/ServiceRegistration;", "GetRegisterService_arrayLjava_lang_Class_Ljava_lang_Object_Ljava_util_Map_Handler:Com.Ixvonex.Sdk.Android.App.IAppContextInvoker, ObneRo")]
-		Com.Ixvonex.Sdk.Android.Registry.IServiceRegistration RegisterService (Java.Lang.Class[] p0, Java.Lang.Object p1, System.Collections.Generic.IDictionary<string, string> p2);
+		Com.Ixvonex.Sdk.Android.Registry.IServiceRegistration RegisterService (Java.Lang.Class[] p0, Java.Lang.Object p1, global::System.Collections.Generic.IDictionary<string, string> p2);
 
 		/// <java-name>
 		/// unregisterService

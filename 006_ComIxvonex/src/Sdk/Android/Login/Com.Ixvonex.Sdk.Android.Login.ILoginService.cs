@@ -55,13 +55,13 @@ namespace Com.Ixvonex.Sdk.Android.Login
 	/// activity, map and callback must match the descriptor.
 	/// </summary>
 	[global::Android.Runtime.Register ("showQrCodeLogin", "(Landroid/app/Activity;Ljava/util/Map;Lcom/ixvonex/sdk/android/login/callback/LoginCallback;)V", "GetShowQrCodeLogin_Landroid_app_Activity_Ljava_util_Map_Lcom_ixvonex_sdk_android_login_callback_LoginCallback_Handler:Com.Ixvonex.Sdk.Android.Login.ILoginServiceInvoker, ObneRo")]
-		void ShowQrCodeLogin (global::Android.App.Activity p0, System.Collections.Generic.IDictionary<string, string> p1, Com.Ixvonex.Sdk.Android.Login.Callback.ILoginCallback p2);
+		void ShowQrCodeLogin (global::Android.App.Activity p0, global::System.Collections.Generic.IDictionary<string, string> p1, Com.Ixvonex.Sdk.Android.Login.Callback.ILoginCallback p2);
 
 	/// <summary>
 	/// Same parameter shape and descriptor pattern as ShowQrCodeLogin, but registered under the
 	/// Java name showQrLoginConfirm.
 	/// </summary>
 	[global::Android.Runtime.Register ("showQrLoginConfirm", "(Landroid/app/Activity;Ljava/util/Map;Lcom/ixvonex/sdk/android/login/callback/LoginCallback;)V", "GetShowQrLoginConfirm_Landroid_app_Activity_Ljava_util_Map_Lcom_ixvonex_sdk_android_login_callback_LoginCallback_Handler:Com.Ixvonex.Sdk.Android.Login.ILoginServiceInvoker, ObneRo")]
-		void ShowQrLoginConfirm (global::Android.App.Activity p0, System.Collections.Generic.IDictionary<string, string> p1, Com.Ixvonex.Sdk.Android.Login.Callback.ILoginCallback p2);
+		void ShowQrLoginConfirm (global::Android.App.Activity p0, global::System.Collections.Generic.IDictionary<string, string> p1, Com.Ixvonex.Sdk.Android.Login.Callback.ILoginCallback p2);
 	}
 }

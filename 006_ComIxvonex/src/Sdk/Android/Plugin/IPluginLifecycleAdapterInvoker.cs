@@ -121,7 +121,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			base.Dispose (disposing);
 		}
 
-		public static new global::Com.Ixvonex.Sdk.Android.Plugin.IPluginLifecycleAdapter GetObject (System.IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Sdk.Android.Plugin.IPluginLifecycleAdapter GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.Plugin.IPluginLifecycleAdapter> (handle, transfer);
 		}

@@ -200,7 +200,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			base.Dispose (disposing);
 		}
 
-		public static new global::Com.Ixvonex.Sdk.Android.Plugin.IPluginManager GetObject (System.IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Sdk.Android.Plugin.IPluginManager GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.Plugin.IPluginManager> (handle, transfer);
 		}

@@ -36,7 +36,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 				// Every read fetches the Java enum constant again. TransferLocalRef hands the
 				// fresh local reference to the wrapper, so the caller does not delete it. Compare
 				// constants by value, not by managed reference identity.
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STARTED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STARTED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (ASYNC_STARTING_jfieldId == IntPtr.Zero)
 					ASYNC_STARTING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ASYNC_STARTING", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STARTING_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STARTING_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (ASYNC_START_FAILED_jfieldId == IntPtr.Zero)
 					ASYNC_START_FAILED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ASYNC_START_FAILED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_START_FAILED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_START_FAILED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (ASYNC_STOPPED_jfieldId == IntPtr.Zero)
 					ASYNC_STOPPED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ASYNC_STOPPED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOPPED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOPPED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (ASYNC_STOPPING_jfieldId == IntPtr.Zero)
 					ASYNC_STOPPING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ASYNC_STOPPING", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOPPING_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOPPING_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (ASYNC_STOP_FAILED_jfieldId == IntPtr.Zero)
 					ASYNC_STOP_FAILED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ASYNC_STOP_FAILED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOP_FAILED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, ASYNC_STOP_FAILED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (LOADED_jfieldId == IntPtr.Zero)
 					LOADED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "LOADED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, LOADED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, LOADED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (SYNC_STARTED_jfieldId == IntPtr.Zero)
 					SYNC_STARTED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SYNC_STARTED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_STARTED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_STARTED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (SYNC_STARTING_jfieldId == IntPtr.Zero)
 					SYNC_STARTING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SYNC_STARTING", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_STARTING_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_STARTING_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (SYNC_START_FAILED_jfieldId == IntPtr.Zero)
 					SYNC_START_FAILED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SYNC_START_FAILED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_START_FAILED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, SYNC_START_FAILED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 			get {
 				if (UNDEFINED_jfieldId == IntPtr.Zero)
 					UNDEFINED_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "UNDEFINED", "Lcom/ixvonex/sdk/android/plugin/PluginState;");
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, UNDEFINED_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginState> (JNIEnv.GetStaticObjectField (class_ref, UNDEFINED_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace Com.Ixvonex.Sdk.Android.Plugin {
 					INSTANCE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INSTANCE", "Lcom/ixvonex/sdk/android/plugin/PluginSystemInitializer;");
 				// Each read wraps the same Java singleton object again. State lives on the Java
 				// side, not in this wrapper.
-				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginSystemInitializer> (JNIEnv.GetStaticObjectField (class_ref, INSTANCE_jfieldId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Plugin.PluginSystemInitializer> (JNIEnv.GetStaticObjectField (class_ref, INSTANCE_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

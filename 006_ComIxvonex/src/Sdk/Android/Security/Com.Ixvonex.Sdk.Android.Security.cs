@@ -3,8 +3,6 @@ using Android.Runtime;
 using Android.OS;
 using Android.App;
 using Android.Widget;
-using Android.Graphics.Drawables;
-using Java.Util.Logging;
 using Android.Net;
 
 namespace Com.Ixvonex.Sdk.Android.Security {

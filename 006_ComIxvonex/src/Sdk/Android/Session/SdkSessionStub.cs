@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Sdk.Android.Session
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.sdk.android.session']/interface[@name='CredentialService']"
     [global::Android.Runtime.Register ("com/ixvonex/sdk/android/session/CredentialService", DoNotGenerateAcw = true)]
-	public interface ICredentialService : Java.Lang.IObject
+	public interface ICredentialService : IJavaObject
 	{
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.sdk.android.session']/interface[@name='CredentialService']/method[@name='isRefreshTokenExpired' and count(parameter)=0]"
@@ -426,7 +426,7 @@ namespace Com.Ixvonex.Sdk.Android.Session
 	}
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.sdk.android.session']/interface[@name='SessionListener']"
 	[global::Android.Runtime.Register ("com/ixvonex/sdk/android/session/SessionListener", DoNotGenerateAcw = true)]
-	public interface ISessionListener : Java.Lang.IObject
+	public interface ISessionListener : IJavaObject
 	{
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.sdk.android.session']/interface[@name='SessionListener']/method[@name='onStateChanged' and count(parameter)=1 and parameter[1][@type='com.ixvonex.sdk.android.session.model.Session']]"

@@ -3,6 +3,10 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Wireless.Security.Open
 {
+    [Register ("com/ixvonex/wireless/security/open/IComponent", "", "Com.Ixvonex.Wireless.Security.Open.IComponentInvoker")]
+    public partial interface IComponent : IJavaObject {
+    }
+
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.wireless.security.open']/interface[@name='IComponent']"
     [Register("com/ixvonex/wireless/security/open/IComponent", DoNotGenerateAcw=true)]
     internal class IComponentInvoker : global::Java.Lang.Object, global::Com.Ixvonex.Wireless.Security.Open.IComponent

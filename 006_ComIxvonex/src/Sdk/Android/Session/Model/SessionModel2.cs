@@ -147,7 +147,7 @@ namespace Com.Ixvonex.Sdk.Android.Session.Model
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.sdk.android.session.model']/interface[@name='Session']/method[@name='getOtherInfo' and count(parameter)=0]"
 		[Register ("getOtherInfo", "()Ljava/util/Map;", "GetGetOtherInfoHandler:Com.Ixvonex.Sdk.Android.Session.Model.ISessionInvoker, ObneRo")]
-		public System.Collections.Generic.IDictionary<string, Java.Lang.Object> OtherInfo {
+		public global::System.Collections.Generic.IDictionary<string, Java.Lang.Object> OtherInfo {
 			// Returns a typed view over the Java Map, with string keys and Java object values; a
 			// null map gives null.
 			get {

@@ -50,7 +50,7 @@ namespace Com.Ixvonex.Sdk.Android.UI.Bus {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.sdk.android.ui.bus.UIBusInfoRegistry"));
 			return handle;
 		}

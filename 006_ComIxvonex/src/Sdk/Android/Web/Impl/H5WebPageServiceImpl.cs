@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Ixvonex.Sdk.Android.Web.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.sdk.android.web.impl']/class[@name='H5WebPageServiceImpl']"
 	[global::Android.Runtime.Register ("com/ixvonex/sdk/android/web/impl/H5WebPageServiceImpl", DoNotGenerateAcw=true)]
-	public class H5WebPageServiceImpl : global::Java.Lang.Object, global::Com.Ixvonex.Sdk.Android.Web.Impl.IH5WebPageService {
+	public class H5WebPageServiceImpl : global::Java.Lang.Object, global::Com.Ixvonex.Sdk.Android.Web.IH5WebPageService {
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

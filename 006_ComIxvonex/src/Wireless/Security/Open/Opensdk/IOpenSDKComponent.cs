@@ -8,6 +8,10 @@ namespace Com.Ixvonex.Wireless.Security.Open.Opensdk {
 	public partial interface IOpenSDKComponent : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.wireless.security.open.opensdk']/interface[@name='IOpenSDKComponent']/method[@name='analyzeOpenId' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='byte[]'] and parameter[5][@type='java.lang.String']]"
+		/// <summary>
+		/// Returns a boxed java.lang.Long rather than a primitive long. The result can therefore be
+		/// null, so callers must check it before unboxing.
+		/// </summary>
 		[global::Android.Runtime.Register ("analyzeOpenId", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[BLjava/lang/String;)Ljava/lang/Long;", "GetAnalyzeOpenId_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_arrayBLjava_lang_String_Handler:Com.Ixvonex.Wireless.Security.Open.Opensdk.IOpenSDKComponentInvoker, ObneRo")]
 		global::Java.Lang.Long? AnalyzeOpenId (string? p0, string? p1, string? p2, byte[]? p3, string? p4);
 	}

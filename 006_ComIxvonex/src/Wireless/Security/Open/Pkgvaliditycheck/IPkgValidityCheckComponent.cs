@@ -7,6 +7,10 @@ namespace Com.Ixvonex.Wireless.Security.Open.Pkgvaliditycheck {
 	public partial interface IPkgValidityCheckComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.wireless.security.open.pkgvaliditycheck']/interface[@name='IPkgValidityCheckComponent']/method[@name='checkEnvAndFiles' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
+		/// <summary>
+		/// The params array maps to a single Java String[] argument. Calling with no arguments
+		/// passes an empty array, not null.
+		/// </summary>
 		[Register ("checkEnvAndFiles", "([Ljava/lang/String;)I", "GetCheckEnvAndFiles_arrayLjava_lang_String_Handler:Com.Ixvonex.Wireless.Security.Open.Pkgvaliditycheck.IPkgValidityCheckComponentInvoker, ObneRo")]
 		int CheckEnvAndFiles (params string[] p0);
 	}

@@ -8,10 +8,18 @@ namespace Com.Ixvonex.Wireless.Security.Open.Securesignature {
 	public partial interface ISecureSignatureComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.wireless.security.open.securesignature']/interface[@name='ISecureSignatureComponent']/method[@name='getSafeCookie' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		/// <summary>
+		/// All three strings are passed to Java in declaration order. A null C# string becomes a
+		/// Java null.
+		/// </summary>
 		[Register ("getSafeCookie", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetSafeCookie_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Ixvonex.Wireless.Security.Open.Securesignature.ISecureSignatureComponentInvoker, ObneRo")]
 		string GetSafeCookie (string p0, string p1, string p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.wireless.security.open.securesignature']/interface[@name='ISecureSignatureComponent']/method[@name='signRequest' and count(parameter)=2 and parameter[1][@type='com.ixvonex.wireless.security.open.SecurityGuardParamContext'] and parameter[2][@type='java.lang.String']]"
+		/// <summary>
+		/// The first parameter must be a bound SecurityGuardParamContext, because the JNI signature
+		/// names that exact Java class.
+		/// </summary>
 		[Register ("signRequest", "(Lcom/ixvonex/wireless/security/open/SecurityGuardParamContext;Ljava/lang/String;)Ljava/lang/String;", "GetSignRequest_Lcom_ixvonex_wireless_security_open_SecurityGuardParamContext_Ljava_lang_String_Handler:Com.Ixvonex.Wireless.Security.Open.Securesignature.ISecureSignatureComponentInvoker, ObneRo")]
 		string SignRequest (global::Com.Ixvonex.Wireless.Security.Open.SecurityGuardParamContext p0, string p1);
 	}

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Wireless.Security.Open.Simulatordetect
 {
 	[global::Android.Runtime.Register ("com/ixvonex/wireless/security/open/simulatordetect/ISimulatorDetectComponent", "", "Com.Ixvonex.Wireless.Security.Open.Simulatordetect.ISimulatorDetectComponentInvoker")]
-	public partial interface ISimulatorDetectComponent : global::Com.Ixvonex.Wireless.Security.Open.Util.IComponent {
+	public partial interface ISimulatorDetectComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		/// <summary>
 		/// A read-only property bound to the Java getter isSimulator. The Register attribute sits

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Wireless.Security.Open.Staticdataencrypt
 {
 	[global::Android.Runtime.Register ("com/ixvonex/wireless/security/open/staticdataencrypt/IStaticDataEncryptComponent", "", "Com.Ixvonex.Wireless.Security.Open.Staticdataencrypt.IStaticDataEncryptComponentInvoker")]
-	public partial interface IStaticDataEncryptComponent : global::Com.Ixvonex.Wireless.Security.Open.Util.IComponent {
+	public partial interface IStaticDataEncryptComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		#region Methods
 		/// <summary>

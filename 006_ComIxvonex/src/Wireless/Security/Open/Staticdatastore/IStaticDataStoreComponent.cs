@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Wireless.Security.Open.Staticdatastore
 {
 	[global::Android.Runtime.Register ("com/ixvonex/wireless/security/open/staticdatastore/IStaticDataStoreComponent", "", "Com.Ixvonex.Wireless.Security.Open.Staticdatastore.IStaticDataStoreComponentInvoker")]
-	public partial interface IStaticDataStoreComponent : global::Com.Ixvonex.Wireless.Security.Open.Util.IComponent {
+	public partial interface IStaticDataStoreComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		#region Methods
 		/// <summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Wireless.Security.Open.Statickeyencrypt
 {
 	[global::Android.Runtime.Register ("com/ixvonex/wireless/security/open/statickeyencrypt/IStaticKeyEncryptComponent", "", "Com.Ixvonex.Wireless.Security.Open.Statickeyencrypt.IStaticKeyEncryptComponentInvoker")]
-	public partial interface IStaticKeyEncryptComponent : global::Com.Ixvonex.Wireless.Security.Open.Util.IComponent {
+	public partial interface IStaticKeyEncryptComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		#region Methods
 		/// <summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Wireless.Security.Open.Umid
 {
 	[global::Android.Runtime.Register ("com/ixvonex/wireless/security/open/umid/IUMIDComponent", "", "Com.Ixvonex.Wireless.Security.Open.Umid.IUMIDComponentInvoker")]
-	public partial interface IUMIDComponent : global::Com.Ixvonex.Wireless.Security.Open.Util.IComponent {
+	public partial interface IUMIDComponent : global::Com.Ixvonex.Wireless.Security.Open.IComponent {
 
 		/// <summary>
 		/// Bound to the Java getter getSecurityToken, exposed here as a read-only property.

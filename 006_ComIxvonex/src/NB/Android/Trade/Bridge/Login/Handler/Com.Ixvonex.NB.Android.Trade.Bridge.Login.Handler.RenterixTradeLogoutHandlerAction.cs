@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Ixvonex.Sdk.Android.Exception;
 using Com.Ixvonex.NB.Android.Trade.Web.Interception.Base.Handler;
 using Android.App;
 using Com.Ixvonex.Sdk.Android.Session.Model;

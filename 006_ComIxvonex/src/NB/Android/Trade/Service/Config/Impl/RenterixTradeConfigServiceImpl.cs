@@ -6,7 +6,6 @@ using Android.Widget;
 using Java.Interop;
 
 using Com.Ixvonex.NB.Android.Trade.Model;
-using Com.Ixvonex.NB.Android.Trade.Service.Interfaces;
 
 namespace Com.Ixvonex.NB.Android.Trade.Service.Config.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.nb.android.trade.service.config.impl']/class[@name='RenterixTradeConfigServiceImpl']"

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a Java buffer.
+using System;
+using Android.Runtime;
+
+namespace Java.Nio {
+
+	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
+	public abstract partial class Buffer : Java.Lang.Object {
+
+		protected Buffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
