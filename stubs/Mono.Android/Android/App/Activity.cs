@@ -4,6 +4,9 @@ using Android.Runtime;
 using System;
 using Android.Runtime;
 using Android.Views;
+// Host stand-in (not Android): an activity.
+using System;
+using Android.Runtime;
 
 namespace Android.App {
 
@@ -19,5 +22,9 @@ namespace Android.App {
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public IWindowManager WindowManager => Java.Lang.Object.GetObject<IWindowManager> (Host.NewEntry ("android/view/WindowManagerImpl", null), JniHandleOwnership.TransferLocalRef);
+	public partial class Activity : Android.Views.ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Activity () { }
 	}
 }

@@ -26,5 +26,8 @@ namespace Android.OS {
 		public void PutString (string key, string value) { Map [key] = value; }
 		public void PutInt (string key, int value) { Map [key] = value; }
 		public string GetString (string key) { return Map.TryGetValue (key, out var v) ? v as string : null; }
+	public sealed partial class Bundle : Java.Lang.Object {
+
+		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

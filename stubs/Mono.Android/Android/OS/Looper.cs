@@ -5,6 +5,8 @@ using System;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+// Host stand-in (not Android): an Android looper.
+using System;
 using Android.Runtime;
 
 namespace Android.OS {
@@ -46,5 +48,8 @@ namespace Android.OS {
 				next.action ();
 			}
 		}
+	public sealed partial class Looper : Java.Lang.Object {
+
+		protected Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

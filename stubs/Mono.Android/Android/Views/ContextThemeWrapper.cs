@@ -13,5 +13,9 @@ namespace Android.Views {
 	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
 
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
+
+		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public ContextThemeWrapper () { }
 	}
 }

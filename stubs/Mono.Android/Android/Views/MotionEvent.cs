@@ -1,4 +1,5 @@
 // Host stand-in (not Android): an Android touch event.
+// Host stand-in (not Android): a touch event.
 using System;
 using Android.Runtime;
 
@@ -28,5 +29,8 @@ namespace Android.Views {
 		public float GetX () => RawX;
 		public float GetY () => RawY;
 		public void Recycle () { }
+	public sealed partial class MotionEvent : Android.Views.InputEvent {
+
+		protected MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

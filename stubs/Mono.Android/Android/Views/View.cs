@@ -8,6 +8,9 @@ using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Util;
+// Host stand-in (not Android): an Android view.
+using System;
+using Android.Runtime;
 
 namespace Android.Views {
 

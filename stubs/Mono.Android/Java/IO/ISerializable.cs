@@ -1,10 +1,12 @@
 // Host stand-in (not Android): a Java serializable marker.
+// Host stand-in (not Android): the Java serializable marker.
 using System;
 using Android.Runtime;
 
 namespace Java.IO {
 
 	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
+	[Register ("java/io/Serializable", DoNotGenerateAcw = true)]
 	public partial interface ISerializable : IJavaObject {
 	}
 }

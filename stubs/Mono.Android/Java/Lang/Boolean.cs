@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a boxed Java boolean; its value is kept in the host's table.
+// Host stand-in (not Android): a boxed Java boolean.
 using System;
 using Android.Runtime;
 
@@ -12,5 +13,6 @@ namespace Java.Lang {
 		public Boolean (bool value) : base (Host.NewEntry ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
 
 		public bool BooleanValue () => Host.ValueOf (Handle) is bool b && b;
+		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

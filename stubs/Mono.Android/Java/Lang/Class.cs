@@ -6,6 +6,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public partial class Class : Java.Lang.Object {
+	public sealed partial class Class : Java.Lang.Object {
 
 		protected Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

@@ -1,4 +1,5 @@
 // Host stand-in (not Android): the base of Java enum types.
+// Host stand-in (not Android): a Java enum constant.
 using System;
 using Android.Runtime;
 

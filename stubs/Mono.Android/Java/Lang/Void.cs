@@ -1,4 +1,5 @@
 // Host stand-in (not Android): the Java void class.
+// Host stand-in (not Android): the Java Void class.
 using System;
 using Android.Runtime;
 
@@ -6,6 +7,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
 	public partial class Void : Java.Lang.Object {
+	public sealed partial class Void : Java.Lang.Object {
 
 		protected Void (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

@@ -8,5 +8,6 @@ namespace Org.Json {
 	public partial class JSONObject : Java.Lang.Object {
 
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public JSONObject () { }
 	}
 }

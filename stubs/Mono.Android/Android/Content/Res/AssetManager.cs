@@ -1,4 +1,5 @@
 // Host stand-in (not Android): an Android asset manager.
+// Host stand-in (not Android): the asset manager.
 using System;
 using Android.Runtime;
 
@@ -6,6 +7,7 @@ namespace Android.Content.Res {
 
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
 	public partial class AssetManager : Java.Lang.Object {
+	public sealed partial class AssetManager : Java.Lang.Object {
 
 		protected AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
