@@ -143,7 +143,7 @@ namespace Com.Ixvonex.Tcms.Heart
         static IntPtr id_getInstance_Landroid_content_Context_;
 
         [Register("getInstance", "(Landroid/content/Context;)Lcom/ixvonex/tcms/heart/HeartbeatManager;", "")]
-        public static Com.Ixvonex.Tcms.Heart.HeartbeatManager GetInstance(Android.Content.Context p0)
+        public static Com.Ixvonex.Tcms.Heart.HeartbeatManager GetInstance(global::Android.Content.Context p0)
         {
             if (Com.Ixvonex.Tcms.Heart.HeartbeatManager.id_getInstance_Landroid_content_Context_ == IntPtr.Zero)
                 Com.Ixvonex.Tcms.Heart.HeartbeatManager.id_getInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID(Com.Ixvonex.Tcms.Heart.HeartbeatManager.class_ref, "getInstance", "(Landroid/content/Context;)Lcom/ixvonex/tcms/heart/HeartbeatManager;");

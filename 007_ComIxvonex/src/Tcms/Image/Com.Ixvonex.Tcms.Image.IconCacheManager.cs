@@ -130,7 +130,7 @@ namespace Com.Ixvonex.Tcms.Image
         }
 
         [Register("get", "(Ljava/lang/String;)Landroid/graphics/Bitmap;", "GetGet_Ljava_lang_String_Handler")]
-        public virtual Android.Graphics.Bitmap Get(string p0)
+        public virtual global::Android.Graphics.Bitmap Get(string p0)
         {
             if (Com.Ixvonex.Tcms.Image.IconCacheManager.id_get_Ljava_lang_String_ == IntPtr.Zero)
                 Com.Ixvonex.Tcms.Image.IconCacheManager.id_get_Ljava_lang_String_ = JNIEnv.GetMethodID(Com.Ixvonex.Tcms.Image.IconCacheManager.class_ref, "get", "(Ljava/lang/String;)Landroid/graphics/Bitmap;");
@@ -182,7 +182,7 @@ namespace Com.Ixvonex.Tcms.Image
         }
 
         [Register("put", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V", "GetPut_Ljava_lang_String_Landroid_graphics_Bitmap_Handler")]
-        public virtual void Put(string p0, Android.Graphics.Bitmap p1)
+        public virtual void Put(string p0, global::Android.Graphics.Bitmap p1)
         {
             if (Com.Ixvonex.Tcms.Image.IconCacheManager.id_put_Ljava_lang_String_Landroid_graphics_Bitmap_ == IntPtr.Zero)
                 Com.Ixvonex.Tcms.Image.IconCacheManager.id_put_Ljava_lang_String_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID(Com.Ixvonex.Tcms.Image.IconCacheManager.class_ref, "put", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V");

@@ -129,7 +129,7 @@ namespace Com.Ixvonex.Wxlib.Util
         #region Methods
 
         [Register("requestCameraPermission", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestCameraPermission(Android.Support.V4.App.Fragment fragment, IWxCallback callback)
+        public static void RequestCameraPermission(global::Android.Support.V4.App.Fragment fragment, IWxCallback callback)
         {
             if (id_requestCameraPermission == IntPtr.Zero)
                 id_requestCameraPermission = JNIEnv.GetStaticMethodID(class_ref, "requestCameraPermission", FragmentCallbackSignature);
@@ -141,7 +141,7 @@ namespace Com.Ixvonex.Wxlib.Util
         }
 
         [Register("requestOverlayPermission", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestOverlayPermission(Android.Support.V4.App.Fragment fragment, IWxCallback callback)
+        public static void RequestOverlayPermission(global::Android.Support.V4.App.Fragment fragment, IWxCallback callback)
         {
             if (id_requestOverlayPermission == IntPtr.Zero)
                 id_requestOverlayPermission = JNIEnv.GetStaticMethodID(class_ref, "requestOverlayPermission", FragmentCallbackSignature);
@@ -151,7 +151,7 @@ namespace Com.Ixvonex.Wxlib.Util
         }
 
         [Register("requestPermissions", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestPermissions(Android.Support.V4.App.Fragment fragment, IWxCallback callback)
+        public static void RequestPermissions(global::Android.Support.V4.App.Fragment fragment, IWxCallback callback)
         {
             if (id_requestPermissions == IntPtr.Zero)
                 id_requestPermissions = JNIEnv.GetStaticMethodID(class_ref, "requestPermissions", FragmentCallbackSignature);
@@ -161,7 +161,7 @@ namespace Com.Ixvonex.Wxlib.Util
         }
 
         [Register("requestReadSdCardPermission", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestReadSdCardPermission(Android.Support.V4.App.Fragment fragment, IWxCallback callback)
+        public static void RequestReadSdCardPermission(global::Android.Support.V4.App.Fragment fragment, IWxCallback callback)
         {
             if (id_requestReadSdCardPermission == IntPtr.Zero)
                 id_requestReadSdCardPermission = JNIEnv.GetStaticMethodID(class_ref, "requestReadSdCardPermission", FragmentCallbackSignature);
@@ -171,7 +171,7 @@ namespace Com.Ixvonex.Wxlib.Util
         }
 
         [Register("requestSDCardAndRecordPermission", "(Landroid/content/Context;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestSDCardAndRecordPermission(Android.Content.Context context, IWxCallback callback)
+        public static void RequestSDCardAndRecordPermission(global::Android.Content.Context context, IWxCallback callback)
         {
             if (id_requestSDCardAndRecordPermission == IntPtr.Zero)
                 id_requestSDCardAndRecordPermission = JNIEnv.GetStaticMethodID(class_ref, "requestSDCardAndRecordPermission", ContextCallbackSignature);
@@ -181,7 +181,7 @@ namespace Com.Ixvonex.Wxlib.Util
         }
 
         [Register("requestSDCardCameraAndRecordPermission", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/wxlib/util/IWxCallback;)V", "")]
-        public static void RequestSDCardCameraAndRecordPermission(Android.Support.V4.App.Fragment fragment, IWxCallback callback)
+        public static void RequestSDCardCameraAndRecordPermission(global::Android.Support.V4.App.Fragment fragment, IWxCallback callback)
         {
             if (id_requestSDCardCameraAndRecordPermission == IntPtr.Zero)
                 id_requestSDCardCameraAndRecordPermission = JNIEnv.GetStaticMethodID(class_ref, "requestSDCardCameraAndRecordPermission", FragmentCallbackSignature);

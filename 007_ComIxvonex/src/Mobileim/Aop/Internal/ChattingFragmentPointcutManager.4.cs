@@ -75,7 +75,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		}
 
 		[Register ("getCustomUrlView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Ljava/lang/String;Lcom/ixvonex/mobileim/conversation/YWConversation;)Landroid/view/View;", "GetGetCustomUrlView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_Handler")]
-		public virtual unsafe View GetCustomUrlView (Android.Support.V4.App.Fragment p0, YWMessage p1, string p2, YWConversation p3)
+		public virtual unsafe View GetCustomUrlView (global::Android.Support.V4.App.Fragment p0, YWMessage p1, string p2, YWConversation p3)
 		{
 			if (id_getCustomUrlView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ == IntPtr.Zero)
 				id_getCustomUrlView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ = JNIEnv.GetMethodID (class_ref, "getCustomUrlView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Ljava/lang/String;Lcom/ixvonex/mobileim/conversation/YWConversation;)Landroid/view/View;");
@@ -136,7 +136,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		}
 
 		[Register ("getCustomView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Landroid/view/View;ILcom/ixvonex/mobileim/kit/contact/YWContactHeadLoadHelper;)Landroid/view/View;", "GetGetCustomView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Landroid_view_View_ILcom_ixvonex_mobileim_kit_contact_YWContactHeadLoadHelper_Handler")]
-		public virtual unsafe View GetCustomView (Android.Support.V4.App.Fragment p0, YWMessage p1, View p2, int p3, YWContactHeadLoadHelper p4)
+		public virtual unsafe View GetCustomView (global::Android.Support.V4.App.Fragment p0, YWMessage p1, View p2, int p3, YWContactHeadLoadHelper p4)
 		{
 			if (id_getCustomView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Landroid_view_View_ILcom_ixvonex_mobileim_kit_contact_YWContactHeadLoadHelper_ == IntPtr.Zero)
 				id_getCustomView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Landroid_view_View_ILcom_ixvonex_mobileim_kit_contact_YWContactHeadLoadHelper_ = JNIEnv.GetMethodID (class_ref, "getCustomView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Landroid/view/View;ILcom/ixvonex/mobileim/kit/contact/YWContactHeadLoadHelper;)Landroid/view/View;");
@@ -266,7 +266,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		/// GetObject&lt;GoodsInfo&gt; below.
 		/// </summary>
 		[Register ("getGoodsInfoFromUrl", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Ljava/lang/String;Lcom/ixvonex/mobileim/conversation/YWConversation;)Lcom/ixvonex/mobileim/aop/model/GoodsInfo;", "GetGetGoodsInfoFromUrl_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_Handler")]
-		public virtual unsafe GoodsInfo GetGoodsInfoFromUrl (Android.Support.V4.App.Fragment p0, YWMessage p1, string p2, YWConversation p3)
+		public virtual unsafe GoodsInfo GetGoodsInfoFromUrl (global::Android.Support.V4.App.Fragment p0, YWMessage p1, string p2, YWConversation p3)
 		{
 			if (id_getGoodsInfoFromUrl_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ == IntPtr.Zero)
 				id_getGoodsInfoFromUrl_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ = JNIEnv.GetMethodID (class_ref, "getGoodsInfoFromUrl", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Ljava/lang/String;Lcom/ixvonex/mobileim/conversation/YWConversation;)Lcom/ixvonex/mobileim/aop/model/GoodsInfo;");
@@ -314,7 +314,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		}
 
 		[Register ("getImageSavePath", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Ljava/lang/String;", "GetGetImageSavePath_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Handler")]
-		public virtual unsafe string GetImageSavePath (Android.Support.V4.App.Fragment p0, YWMessage p1)
+		public virtual unsafe string GetImageSavePath (global::Android.Support.V4.App.Fragment p0, YWMessage p1)
 		{
 			if (id_getImageSavePath_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_ == IntPtr.Zero)
 				id_getImageSavePath_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_ = JNIEnv.GetMethodID (class_ref, "getImageSavePath", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Ljava/lang/String;");

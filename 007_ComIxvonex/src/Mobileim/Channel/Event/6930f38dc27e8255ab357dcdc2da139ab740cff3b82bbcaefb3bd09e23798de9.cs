@@ -163,7 +163,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Event {
 	/// Java-side stub that forwards listener calls into C# events; sender is the object reported as
 	/// the event source.
 	/// </summary>
-	[Android.Runtime.Register ("mono/com/ixvonex/mobileim/channel/event/IServiceConnectListenerImplementor")]
+	[global::Android.Runtime.Register ("mono/com/ixvonex/mobileim/channel/event/IServiceConnectListenerImplementor")]
 	internal sealed class IServiceConnectListenerImplementor : Java.Lang.Object,
 		global::Com.Ixvonex.Mobileim.Channel.Event.IServiceConnectListener {
 

@@ -63,7 +63,7 @@ namespace Com.Ixvonex.Mobileim.Fundamental.Widget
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixvonex.mobileim.fundamental.widget']/class[@name='WXNetworkImageView']/constructor[@name='WXNetworkImageView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
-		public unsafe WXNetworkImageView (Android.Content.Context p0, Android.Util.IAttributeSet p1, int p2)
+		public unsafe WXNetworkImageView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1, int p2)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle here means the Java side already created the object and is only
@@ -105,7 +105,7 @@ namespace Com.Ixvonex.Mobileim.Fundamental.Widget
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixvonex.mobileim.fundamental.widget']/class[@name='WXNetworkImageView']/constructor[@name='WXNetworkImageView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe WXNetworkImageView (Android.Content.Context p0, Android.Util.IAttributeSet p1)
+		public unsafe WXNetworkImageView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -134,7 +134,7 @@ namespace Com.Ixvonex.Mobileim.Fundamental.Widget
 		static IntPtr id_ctor_Landroid_content_Context_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ixvonex.mobileim.fundamental.widget']/class[@name='WXNetworkImageView']/constructor[@name='WXNetworkImageView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe WXNetworkImageView (Android.Content.Context p0)
+		public unsafe WXNetworkImageView (global::Android.Content.Context p0)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

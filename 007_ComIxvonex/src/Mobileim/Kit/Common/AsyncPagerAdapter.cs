@@ -147,7 +147,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Common
 	/// Wraps Java AsyncPagerAdapter instances that have no managed subclass and forwards the
 	/// abstract members to Java.
 	/// </summary>
-	[Android.Runtime.Register ("com/ixvonex/mobileim/kit/common/AsyncPagerAdapter", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/kit/common/AsyncPagerAdapter", DoNotGenerateAcw=true)]
 	internal class AsyncPagerAdapterInvoker : AsyncPagerAdapter {
 
 		public AsyncPagerAdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

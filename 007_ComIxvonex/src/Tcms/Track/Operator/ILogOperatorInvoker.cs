@@ -129,7 +129,7 @@ namespace Com.Ixvonex.Tcms.Track.Operator {
 		}
 #pragma warning restore 0169
 
-		public unsafe void Init (Android.Content.Context p0)
+		public unsafe void Init (global::Android.Content.Context p0)
 		{
 			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
 				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");

@@ -94,7 +94,7 @@ namespace Com.Ixvonex.Tcms.Track.Operator {
 
 		static IntPtr id_init_Landroid_content_Context_;
 		[Register ("init", "(Landroid/content/Context;)V", "GetInit_Landroid_content_Context_Handler")]
-		public unsafe override void Init (Android.Content.Context p0)
+		public unsafe override void Init (global::Android.Content.Context p0)
 		{
 			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
 				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");

@@ -22,7 +22,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting {
 		/// Hides the inherited GetObject so callers receive the interface type. A Java object that
 		/// lacks a managed peer is wrapped through this invoker.
 		/// </summary>
-		public static new ICustomChattingBubbleStyleAdvice GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new ICustomChattingBubbleStyleAdvice GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return Java.Lang.Object.GetObject<ICustomChattingBubbleStyleAdvice> (handle, transfer);
 		}

@@ -13,7 +13,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation
 
 		IntPtr class_ref;
 
-		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationAdvice2 GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationAdvice2 GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationAdvice2> (handle, transfer);
 		}
@@ -208,7 +208,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation
 
 		IntPtr class_ref;
 
-		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentAdvice GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentAdvice GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentAdvice> (handle, transfer);
 		}
@@ -292,7 +292,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation
 
 		IntPtr class_ref;
 
-		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentBgAdvice GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentBgAdvice GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentBgAdvice> (handle, transfer);
 		}
@@ -368,7 +368,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation
 
 		IntPtr class_ref;
 
-		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentLifeCycleAdvice GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentLifeCycleAdvice GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Conversation.ICustomConversationFragmentLifeCycleAdvice> (handle, transfer);
 		}

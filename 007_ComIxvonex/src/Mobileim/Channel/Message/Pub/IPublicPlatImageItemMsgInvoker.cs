@@ -10,7 +10,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub
     /// Wraps a Java IPublicPlatImageItemMsg; it also carries the members inherited from
     /// IPublicPlatItemMsg, each with its own cached id.
     /// </summary>
-    [Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatImageItemMsg", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatImageItemMsg", DoNotGenerateAcw = true)]
     internal class IPublicPlatImageItemMsgInvoker : global::Java.Lang.Object,
                                                     global::Com.Ixvonex.Mobileim.Channel.Message.Pub.
                                                         IPublicPlatImageItemMsg

@@ -10,7 +10,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub
     /// <summary>
     /// Holds the constants of the Java interface, since a C# interface here cannot carry them.
     /// </summary>
-    [Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
     public abstract class PublicPlatItemMsg : global::Java.Lang.Object
     {
         /// <summary>
@@ -31,7 +31,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub
     /// Older name kept so existing code still compiles; the private constructor leaves it
     /// uninstantiable.
     /// </summary>
-    [Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
     [Obsolete("Use the 'PublicPlatItemMsg' type. This type will be removed in a future release.")]
     public abstract class PublicPlatItemMsgConsts : PublicPlatItemMsg
     {
@@ -44,7 +44,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub
     /// Wraps a Java object that implements IPublicPlatItemMsg and forwards each member to it over
     /// JNI.
     /// </summary>
-    [Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/message/pub/IPublicPlatItemMsg", DoNotGenerateAcw = true)]
     internal class IPublicPlatItemMsgInvoker : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatItemMsg
     {
         /// <summary>

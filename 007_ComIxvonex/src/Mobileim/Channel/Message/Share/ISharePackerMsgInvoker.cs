@@ -26,7 +26,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		/// wraps the handle. The transfer flag says whether this call takes over the caller's
 		/// reference.
 		/// </summary>
-		public static new global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (handle, transfer);
 		}
@@ -59,7 +59,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		/// Validate runs before the base constructor stores the handle. A wrong object fails with
 		/// InvalidCastException before any reference is kept or any class lookup is made.
 		/// </summary>
-		public ISharePackerMsgInvoker (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public ISharePackerMsgInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// This uses the runtime class of the wrapped object rather than the interface class.
 			// Method IDs resolved from it still dispatch virtually to the Java implementation.

@@ -1,6 +1,6 @@
 namespace Com.Ixvonex.Mobileim.Gingko.Presenter.Selfhelpmenu {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 
 	/// <summary>
 	/// Invoker that lets managed code call a Java object implementing the ISelfHelpMenuManager

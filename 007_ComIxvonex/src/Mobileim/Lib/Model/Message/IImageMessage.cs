@@ -124,7 +124,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// harm.
 		/// </summary>
 		IntPtr id_getOriImageSize;
-		public Android.Graphics.Rect OriImageSize {
+		public global::Android.Graphics.Rect OriImageSize {
 			get {
 				const string __id = "getOriImageSize.()Landroid/graphics/Rect;";
 				// A method ID is only valid for the class it was looked up on, so the lookup uses

@@ -11,7 +11,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Cloud
 	/// what ICloudMessageManager uses in its own signatures.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/cloud/AutoCloudChatNotify", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.IAutoCloudChatNotifyInvoker")]
-  public interface IAutoCloudChatNotify : Android.Runtime.IJavaObject , IDisposable
+  public interface IAutoCloudChatNotify : global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

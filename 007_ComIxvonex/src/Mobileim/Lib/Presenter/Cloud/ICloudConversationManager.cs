@@ -11,7 +11,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Cloud
 	/// ICloudConversationManagerInvoker.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/cloud/ICloudConversationManager", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.ICloudConversationManagerInvoker")]
-  public interface ICloudConversationManager : Android.Runtime.IJavaObject , IDisposable
+  public interface ICloudConversationManager : global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

@@ -11,7 +11,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Cloud
 	/// here also changes that type.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/cloud/ICloudMessageManager", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.ICloudMessageManagerInvoker")]
-  public interface ICloudMessageManager : Android.Runtime.IJavaObject , IDisposable
+  public interface ICloudMessageManager : global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

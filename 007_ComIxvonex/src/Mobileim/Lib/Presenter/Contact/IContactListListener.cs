@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Contact
 	/// registered handlers.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/contact/IContactListListener", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Contact.IContactListListenerInvoker")]
-  public interface IContactListListener : Android.Runtime.IJavaObject , IDisposable
+  public interface IContactListListener : global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Message
 {
 	public partial class MessagePresenter
 	{
-		[Android.Runtime.Register ("com/ixvonex/mobileim/lib/presenter/message/MessagePresenter$SendMessageStateNotify", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/ixvonex/mobileim/lib/presenter/message/MessagePresenter$SendMessageStateNotify", DoNotGenerateAcw=true)]
 		public partial class SendMessageStateNotify : Java.Lang.Object, Com.Ixvonex.Mobileim.Channel.Event.IWxCallback, Com.Ixvonex.Wxlib.Util.IWxCallback
 		{
 
@@ -18,7 +18,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Message
 			/// Reads and writes go straight to the Java object's field, so the value is shared with
 			/// Java code and never cached on the managed side.
 			/// </summary>
-			[Android.Runtime.Register ("preProgress")]
+			[global::Android.Runtime.Register ("preProgress")]
 			protected Int32 PreProgress {
 				get {
 					if (preProgress_jfieldId == IntPtr.Zero)

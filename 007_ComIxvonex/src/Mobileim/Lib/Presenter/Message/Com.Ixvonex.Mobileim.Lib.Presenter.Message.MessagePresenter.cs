@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Lib.Presenter.Message
 {
-	[Android.Runtime.Register("com/ixvonex/mobileim/lib/presenter/message/MessagePresenter", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register("com/ixvonex/mobileim/lib/presenter/message/MessagePresenter", DoNotGenerateAcw=true)]
 	public partial class MessagePresenter : Java.Lang.Object, Com.Ixvonex.Mobileim.Lib.Presenter.Message.IMessagePresenter
 	{
 		/// <summary>

@@ -245,7 +245,7 @@ namespace Com.Ixvonex.Mobileim.Gingko.Presenter.Contact.Cache
 
 		static IntPtr id_initGroups_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_;
 		[Register ("initGroups", "(Landroid/content/Context;Lcom/ixvonex/mobileim/channel/EgoAccount;)Z", "GetInitGroups_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_Handler")]
-		public virtual unsafe bool InitGroups (Android.Content.Context p0, Com.Ixvonex.Mobileim.Channel.EgoAccount p1)
+		public virtual unsafe bool InitGroups (global::Android.Content.Context p0, Com.Ixvonex.Mobileim.Channel.EgoAccount p1)
 		{
 			if (id_initGroups_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_ == IntPtr.Zero)
 				id_initGroups_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_ = JNIEnv.GetMethodID (class_ref, "initGroups", "(Landroid/content/Context;Lcom/ixvonex/mobileim/channel/EgoAccount;)Z");
@@ -283,7 +283,7 @@ namespace Com.Ixvonex.Mobileim.Gingko.Presenter.Contact.Cache
 
 		static IntPtr id_initUserInfoMap_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_;
 		[Register ("initUserInfoMap", "(Landroid/content/Context;Lcom/ixvonex/mobileim/channel/EgoAccount;)Z", "GetInitUserInfoMap_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_Handler")]
-		public virtual unsafe bool InitUserInfoMap (Android.Content.Context p0, Com.Ixvonex.Mobileim.Channel.EgoAccount p1)
+		public virtual unsafe bool InitUserInfoMap (global::Android.Content.Context p0, Com.Ixvonex.Mobileim.Channel.EgoAccount p1)
 		{
 			if (id_initUserInfoMap_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_ == IntPtr.Zero)
 				id_initUserInfoMap_Landroid_content_Context_Lcom_ixvonex_mobileim_channel_EgoAccount_ = JNIEnv.GetMethodID (class_ref, "initUserInfoMap", "(Landroid/content/Context;Lcom/ixvonex/mobileim/channel/EgoAccount;)Z");

@@ -12,7 +12,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.Callback
 	/// All three share the Java name and are told apart only by signature.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/cloud/callback/ICloudAtMessageManager", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.Callback.ICloudAtMessageManagerInvoker")]
-  public interface ICloudAtMessageManager : ICloudMessageManager , Android.Runtime.IJavaObject , IDisposable
+  public interface ICloudAtMessageManager : ICloudMessageManager , global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback
 	/// through this registration.
 	/// </summary>
 	[Register ("com/ixvonex/mobileim/lib/presenter/contact/callback/CompleteCallBack", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback.ICompleteCallBackInvoker")]
-  public interface ICompleteCallBack : Android.Runtime.IJavaObject , IDisposable
+  public interface ICompleteCallBack : global::Android.Runtime.IJavaObject , IDisposable
   
   {
   

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): an Android intent.
+using System;
+using Android.Runtime;
+
+namespace Android.Content {
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public partial class Intent : Java.Lang.Object {
+
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

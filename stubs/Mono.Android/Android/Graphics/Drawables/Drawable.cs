@@ -1,0 +1,12 @@
+// Host stand-in (not Android): an Android drawable.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics.Drawables {
+
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public abstract partial class Drawable : Java.Lang.Object {
+
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): an Android edit text.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public partial class EditText : Android.Widget.TextView {
+
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,10 @@
+// Host stand-in (not Android): an Android section indexer.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/SectionIndexer", DoNotGenerateAcw = true)]
+	public partial interface ISectionIndexer : IJavaObject {
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): an Android image view.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget {
+
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public partial class ImageView : Android.Views.View {
+
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

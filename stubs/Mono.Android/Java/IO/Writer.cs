@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a Java writer.
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+
+	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
+	public abstract partial class Writer : Java.Lang.Object {
+
+		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

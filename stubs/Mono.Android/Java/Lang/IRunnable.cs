@@ -1,0 +1,10 @@
+// Host stand-in (not Android): a Java runnable.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	public partial interface IRunnable : IJavaObject {
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a boxed Java number.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Java.Lang.Object {
+
+		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

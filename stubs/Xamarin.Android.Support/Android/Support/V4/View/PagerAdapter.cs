@@ -1,0 +1,12 @@
+// Host stand-in (not Android): the support library's pager adapter.
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V4.View {
+
+	[Register ("android/support/v4/view/PagerAdapter", DoNotGenerateAcw = true)]
+	public abstract partial class PagerAdapter : Java.Lang.Object {
+
+		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
