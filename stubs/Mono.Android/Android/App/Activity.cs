@@ -5,6 +5,7 @@ using System;
 using Android.Runtime;
 using Android.Views;
 // Host stand-in (not Android): an activity.
+// Host stand-in (not Android): an Android activity.
 using System;
 using Android.Runtime;
 
@@ -26,5 +27,8 @@ namespace Android.App {
 
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Activity () { }
+	public partial class Activity : Android.Views.ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

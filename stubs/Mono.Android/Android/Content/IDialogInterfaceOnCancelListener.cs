@@ -5,6 +5,7 @@ using Android.Runtime;
 namespace Android.Content {
 
 	[Register ("android/content/DialogInterface$OnCancelListener", "", "Android.Content.IDialogInterfaceOnCancelListenerInvoker")]
+	[Register ("android/content/DialogInterface$OnCancelListener", DoNotGenerateAcw = true)]
 	public partial interface IDialogInterfaceOnCancelListener : IJavaObject {
 	}
 }

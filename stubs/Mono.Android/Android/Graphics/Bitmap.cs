@@ -6,6 +6,7 @@ namespace Android.Graphics {
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public partial class Bitmap : Java.Lang.Object {
+	public sealed partial class Bitmap : Java.Lang.Object {
 
 		protected Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

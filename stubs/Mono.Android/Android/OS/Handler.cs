@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an Android message handler.
-// Host stand-in (not Android): an Android handler.
 using System;
 using Android.Runtime;
 

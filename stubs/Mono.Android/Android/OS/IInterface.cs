@@ -1,5 +1,4 @@
 // Host stand-in (not Android): the base of a binder interface.
-// Host stand-in (not Android): an Android binder interface.
 using System;
 using Android.Runtime;
 

@@ -5,6 +5,7 @@ using Android.Runtime;
 namespace Android.OS {
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
 	public partial interface IParcelable : IJavaObject {
 	}
 }

@@ -5,6 +5,7 @@ using Android.Runtime;
 namespace Android.OS {
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
 	public partial interface IParcelableCreator : IJavaObject {
 	}
 }

@@ -6,6 +6,7 @@ namespace Android.OS {
 
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
 	public partial class Message : Java.Lang.Object {
+	public sealed partial class Message : Java.Lang.Object {
 
 		protected Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

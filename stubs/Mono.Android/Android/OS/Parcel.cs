@@ -6,6 +6,7 @@ namespace Android.OS {
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public partial class Parcel : Java.Lang.Object {
+	public sealed partial class Parcel : Java.Lang.Object {
 
 		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

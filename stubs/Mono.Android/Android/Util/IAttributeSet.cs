@@ -12,5 +12,7 @@ namespace Android.Util {
 		int GetAttributeNameResource (int index);
 		string GetAttributeValue (int index);
 		string GetAttributeValue (string namespaceURI, string name);
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	public partial interface IAttributeSet : IJavaObject {
 	}
 }

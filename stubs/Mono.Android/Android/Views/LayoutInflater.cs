@@ -5,6 +5,8 @@ using System.Linq;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Content.Res;
+// Host stand-in (not Android): an Android layout inflater.
+using System;
 using Android.Runtime;
 
 namespace Android.Views {
@@ -48,5 +50,8 @@ namespace Android.Views {
 				((ViewGroup) view).AddView (Create (child));
 			return view;
 		}
+	public abstract partial class LayoutInflater : Java.Lang.Object {
+
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an Android touch event.
-// Host stand-in (not Android): a touch event.
 using System;
 using Android.Runtime;
 
@@ -30,6 +29,8 @@ namespace Android.Views {
 		public float GetY () => RawY;
 		public void Recycle () { }
 	public sealed partial class MotionEvent : Android.Views.InputEvent {
+
+	public sealed partial class MotionEvent : Java.Lang.Object {
 
 		protected MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

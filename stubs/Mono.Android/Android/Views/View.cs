@@ -77,5 +77,16 @@ namespace Android.Views {
 
 		public virtual bool DispatchTouchEvent (MotionEvent e) => OnTouchEvent (e);
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		public partial interface IOnClickListener : IJavaObject {
+		}
+
+		[Register ("android/view/View$OnLongClickListener", DoNotGenerateAcw = true)]
+		public partial interface IOnLongClickListener : IJavaObject {
+		}
+
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public partial interface IOnTouchListener : IJavaObject {
+		}
 	}
 }

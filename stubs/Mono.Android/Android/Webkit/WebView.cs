@@ -6,6 +6,7 @@ namespace Android.Webkit {
 
 	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
 	public partial class WebView : Android.Views.View {
+	public partial class WebView : Android.Widget.AbsoluteLayout {
 
 		protected WebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

@@ -4,6 +4,9 @@ using System;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
+// Host stand-in (not Android): an Android list view base.
+using System;
+using Android.Runtime;
 
 namespace Android.Widget {
 
@@ -36,5 +39,8 @@ namespace Android.Widget {
 			void OnScroll (AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
 			void OnScrollStateChanged (AbsListView view, [GeneratedEnum] ScrollState scrollState);
 		}
+	public abstract partial class AbsListView : Android.Widget.AdapterView {
+
+		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,6 +4,9 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
+// Host stand-in (not Android): an Android adapter view.
+using System;
+using Android.Runtime;
 
 namespace Android.Widget {
 
@@ -40,6 +43,12 @@ namespace Android.Widget {
 			public View View { get; }
 			public int Position { get; }
 			public long Id { get; }
+	public abstract partial class AdapterView : Android.Views.ViewGroup {
+
+		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/widget/AdapterView$OnItemSelectedListener", DoNotGenerateAcw = true)]
+		public partial interface IOnItemSelectedListener : IJavaObject {
 		}
 	}
 }

@@ -2,6 +2,9 @@
 using System;
 using Android.Runtime;
 using Android.Views;
+// Host stand-in (not Android): an Android list adapter base.
+using System;
+using Android.Runtime;
 
 namespace Android.Widget {
 
@@ -19,5 +22,8 @@ namespace Android.Widget {
 		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
 		public virtual bool IsEnabled (int position) => true;
 		public virtual void NotifyDataSetChanged () { Host.Called ("android/widget/BaseAdapter", "notifyDataSetChanged", "()V"); }
+	public abstract partial class BaseAdapter : Java.Lang.Object {
+
+		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

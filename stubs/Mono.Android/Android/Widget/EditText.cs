@@ -12,5 +12,8 @@ namespace Android.Widget {
 		public EditText (global::Android.Content.Context context) : base (context) { }
 		public EditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (context, attrs) { }
 		public EditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+	public partial class EditText : Android.Widget.TextView {
+
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

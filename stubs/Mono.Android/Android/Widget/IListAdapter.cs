@@ -8,5 +8,7 @@ namespace Android.Widget {
 	public partial interface IListAdapter : IAdapter {
 
 		bool IsEnabled (int position);
+	[Register ("android/widget/ListAdapter", DoNotGenerateAcw = true)]
+	public partial interface IListAdapter : IJavaObject {
 	}
 }

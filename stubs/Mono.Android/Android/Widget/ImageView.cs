@@ -22,5 +22,8 @@ namespace Android.Widget {
 			[Register ("CENTER_CROP")] public static ScaleType CenterCrop => Constant ("CENTER_CROP");
 			[Register ("FIT_XY")] public static ScaleType FitXy => Constant ("FIT_XY");
 		}
+	public partial class ImageView : Android.Views.View {
+
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

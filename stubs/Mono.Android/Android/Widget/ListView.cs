@@ -4,6 +4,9 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
+// Host stand-in (not Android): an Android list view.
+using System;
+using Android.Runtime;
 
 namespace Android.Widget {
 
@@ -29,5 +32,8 @@ namespace Android.Widget {
 			public Java.Lang.Object Data { get; set; }
 			public bool IsSelectable { get; set; }
 		}
+	public partial class ListView : Android.Widget.AbsListView {
+
+		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -12,5 +12,8 @@ namespace Android.Widget {
 		public TextView (global::Android.Content.Context context) : base (context) { }
 		public TextView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (context, attrs) { }
 		public TextView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+	public partial class TextView : Android.Views.View {
+
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

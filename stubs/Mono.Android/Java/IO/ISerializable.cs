@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a Java serializable marker.
-// Host stand-in (not Android): the Java serializable marker.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): a boxed Java boolean; its value is kept in the host's table.
-// Host stand-in (not Android): a boxed Java boolean.
 using System;
 using Android.Runtime;
 

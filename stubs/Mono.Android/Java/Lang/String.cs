@@ -12,5 +12,8 @@ namespace Java.Lang {
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
 
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
+	public sealed partial class String : Java.Lang.Object {
+
+		protected String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): the Java void class.
-// Host stand-in (not Android): the Java Void class.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,4 @@
 // Host stand-in (not Android): an Android asset manager.
-// Host stand-in (not Android): the asset manager.
 using System;
 using Android.Runtime;
 

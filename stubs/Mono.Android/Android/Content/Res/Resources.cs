@@ -9,6 +9,9 @@ using System.Xml.Linq;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
+// Host stand-in (not Android): Android resources.
+using System;
+using Android.Runtime;
 
 namespace Android.Content.Res {
 

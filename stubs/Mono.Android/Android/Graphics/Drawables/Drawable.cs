@@ -21,5 +21,8 @@ namespace Android.Graphics.Drawables {
 		public void SetBounds (int left, int top, int right, int bottom) { Bounds.Set (left, top, right, bottom); }
 
 		public abstract void Draw (Canvas canvas);
+	public abstract partial class Drawable : Java.Lang.Object {
+
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

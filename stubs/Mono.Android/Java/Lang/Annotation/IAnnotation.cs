@@ -1,5 +1,4 @@
 // Host stand-in (not Android): java.lang.annotation.Annotation, the interface every annotation binding extends.
-// Host stand-in (not Android): a Java annotation.
 using System;
 using Android.Runtime;
 
