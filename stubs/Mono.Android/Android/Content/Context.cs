@@ -10,6 +10,8 @@ namespace Android.Content {
 		protected Context () { }
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual void StartActivity (Intent intent) { Host.Called ("android/content/Context", "startActivity", "(Landroid/content/Intent;)V", intent); }
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]

@@ -1,0 +1,14 @@
+// Host stand-in (not Android): an activity; Intent is the one it was started with.
+using System;
+using Android.Runtime;
+
+namespace Android.App {
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : global::Android.Views.ContextThemeWrapper {
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public virtual global::Android.Content.Intent Intent { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a context with a theme.
+using System;
+using Android.Runtime;
+
+namespace Android.Views {
+
+	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextThemeWrapper : global::Android.Content.ContextWrapper {
+
+		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a file path.
+using System;
+using Android.Runtime;
+
+namespace Java.IO {
+
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public partial class File : Java.Lang.Object {
+
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
