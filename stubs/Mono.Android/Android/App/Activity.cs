@@ -7,6 +7,8 @@ namespace Android.App {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public partial class Activity : global::Android.Views.ContextThemeWrapper {
 
+		public Activity () { }
+
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual global::Android.Content.Intent Intent { get; set; }

@@ -12,6 +12,8 @@ namespace Android.Content {
 
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public Intent () { }
+
 		public Intent (Context packageContext, Type type)
 			: base (JNIEnv.StartCreateInstance ("android/content/Intent", "(Landroid/content/Context;Ljava/lang/Class;)V",
 				new JValue (packageContext), new JValue (JNIEnv.FindClass (type))), JniHandleOwnership.TransferLocalRef) { }
@@ -24,6 +26,7 @@ namespace Android.Content {
 		}
 
 		public Intent PutExtra (string name, bool value) => Put ("(Ljava/lang/String;Z)Landroid/content/Intent;", name, value);
+		public Intent PutExtra (string name, string value) => Put ("(Ljava/lang/String;Ljava/lang/String;)Landroid/content/Intent;", name, value);
 		public Intent PutExtra (string name, int value) => Put ("(Ljava/lang/String;I)Landroid/content/Intent;", name, value);
 		public Intent PutStringArrayListExtra (string name, IList<string> value) => Put ("(Ljava/lang/String;Ljava/util/ArrayList;)Landroid/content/Intent;", name, value == null ? null : new List<string> (value));
 

@@ -7,6 +7,8 @@ namespace Android.Views {
 	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextThemeWrapper : global::Android.Content.ContextWrapper {
 
+		public ContextThemeWrapper () { }
+
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,0 +1,12 @@
+// Host stand-in (not Android): a typeface.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics {
+
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public partial class Typeface : Java.Lang.Object {
+
+		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

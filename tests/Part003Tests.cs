@@ -1,0 +1,29 @@
+using System.Linq;
+using Android.Runtime;
+using Xunit;
+using YanZhi;
+
+public class Part003Tests {
+
+	[Fact]
+	public void Job003a_LanguageAndKeysReachCardScanStrings ()
+	{
+		Host.Boot ();
+		Host.Reset ();
+		var lines = Jobs003.Strings (new [] { "ja", "CANCEL", "NOPE" });
+		Assert.Contains ("NOPE: no such string key", lines);
+		var calls = Host.Calls.Select (c => c.Method + "(" + string.Join (", ", c.Args) + ")").ToList ();
+		Assert.True (calls.IndexOf ("putExtra(\"io.card.payment.languageOrLocale\", \"ja\")") < calls.IndexOf ("setLanguage(android.content.Intent)"));
+		Assert.Contains ("getString(io.card.payment.i18n.StringKey, \"ja\")", calls);
+		Assert.Single (calls, c => c.StartsWith ("getString(io.card.payment.i18n.StringKey)"));
+		Assert.Contains ("setActivityTheme(android.app.Activity, false)", calls);
+	}
+
+	[Fact]
+	public void EachStringKeyIsItsOwnJavaConstant ()
+	{
+		Host.Reset ();
+		Assert.Equal (Jobs003.Key ("CANCEL").Handle, Jobs003.Key ("CANCEL").Handle);
+		Assert.NotEqual (Jobs003.Key ("CANCEL").Handle, Jobs003.Key ("DONE").Handle);
+	}
+}
