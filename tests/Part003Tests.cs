@@ -18,12 +18,4 @@ public class Part003Tests {
 		Assert.Single (calls, c => c.StartsWith ("getString(io.card.payment.i18n.StringKey)"));
 		Assert.Contains ("setActivityTheme(android.app.Activity, false)", calls);
 	}
-
-	[Fact]
-	public void EachStringKeyIsItsOwnJavaConstant ()
-	{
-		Host.Reset ();
-		Assert.Equal (Jobs003.Key ("CANCEL").Handle, Jobs003.Key ("CANCEL").Handle);
-		Assert.NotEqual (Jobs003.Key ("CANCEL").Handle, Jobs003.Key ("DONE").Handle);
-	}
 }

@@ -315,9 +315,9 @@ namespace Android.Runtime {
 				if (typeByName.TryGetValue (typeAndAssembly, out var known))
 					return known;
 				var parts = typeAndAssembly.Split (',');
-				var name = parts [0].Trim ();
+				var name = parts [0].Trim ().Replace ('/', '+'); // a nested type, as Java-side names write it
 				var asm = parts.Length > 1 ? parts [1].Trim () : null;
-				Type found = Type.GetType (typeAndAssembly, false);
+				Type found = Type.GetType (typeAndAssembly.Replace ('/', '+'), false);
 				if (found == null)
 					foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 						if (asm != null && a.GetName ().Name != asm)

@@ -1,0 +1,10 @@
+// Host stand-in (not Android): the attributes of a view in a layout.
+using System;
+using Android.Runtime;
+
+namespace Android.Util {
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	public partial interface IAttributeSet : IJavaObject {
+	}
+}
