@@ -272,6 +272,7 @@ namespace Android.Runtime {
 			case IntPtr h: return Render (h);
 			case IJavaObject j: return Render (j.Handle);
 			case string s: return "\"" + s + "\"";
+			case bool b: return b ? "true" : "false";
 			case IFormattable f: return f.ToString (null, System.Globalization.CultureInfo.InvariantCulture);
 			default: return o.ToString ();
 			}
