@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the package and class of an app component.
+// Host stand-in (not Android): an Android component name.
 using System;
 using Android.Runtime;
 
@@ -6,7 +6,6 @@ namespace Android.Content {
 
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
 	public partial class ComponentName : Java.Lang.Object {
-
 		protected ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -6,13 +6,10 @@ namespace Android.Content {
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract partial class Context : Java.Lang.Object {
-
 		protected Context () { }
-
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
+		public virtual void StartActivity (Intent intent) { Host.Called ("android/content/Context", "startActivity", "(Landroid/content/Intent;)V", intent); }
 		public global::Android.Content.Res.Resources Resources => global::Android.Content.Res.Resources.System;
-
 		public global::Android.Content.Res.TypedArray ObtainStyledAttributes (global::Android.Util.IAttributeSet set, int [] attrs)
 		{
 			var values = new string [attrs.Length];

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android typeface.
+// Host stand-in (not Android): a typeface.
 using System;
 using Android.Runtime;
 
@@ -6,7 +6,6 @@ namespace Android.Graphics {
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
 	public partial class Typeface : Java.Lang.Object {
-
 		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

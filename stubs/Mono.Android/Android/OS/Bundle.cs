@@ -1,19 +1,14 @@
-// Host stand-in (not Android): a map of keys to values handed between components; the host keeps its entries.
-using System;
-using System.Collections.Generic;
-// Host stand-in (not Android): an Android bundle.
+// Host stand-in (not Android): a bundle of keyed values.
 using System;
 using Android.Runtime;
+using System.Collections.Generic;
 
 namespace Android.OS {
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public partial class Bundle : Java.Lang.Object {
-
-		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
+	public sealed partial class Bundle : Java.Lang.Object {
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Bundle () : base (Host.NewEntry ("android/os/Bundle", new Dictionary<object, object> ()), JniHandleOwnership.TransferLocalRef) { }
-
 		Dictionary<object, object> Map {
 			get {
 				var e = Host.Get (Handle);
@@ -22,12 +17,8 @@ namespace Android.OS {
 				return e?.Value as Dictionary<object, object> ?? new Dictionary<object, object> ();
 			}
 		}
-
 		public void PutString (string key, string value) { Map [key] = value; }
 		public void PutInt (string key, int value) { Map [key] = value; }
 		public string GetString (string key) { return Map.TryGetValue (key, out var v) ? v as string : null; }
-	public sealed partial class Bundle : Java.Lang.Object {
-
-		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,10 +1,9 @@
-// Host stand-in (not Android): the base of a binder interface.
+// Host stand-in (not Android): an Android binder interface.
 using System;
 using Android.Runtime;
 
 namespace Android.OS {
 
-	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
 	[Register ("android/os/IInterface", DoNotGenerateAcw = true)]
 	public partial interface IInterface : IJavaObject {
 	}

@@ -1,38 +1,24 @@
-// Host stand-in (not Android): an Android message loop.
-using System;
 // Host stand-in (not Android): the main thread's message queue. Loop runs what is queued in order of its due
-// time (without waiting it out) and returns once the queue is empty.
 using System;
 using System.Collections.Generic;
 using System.Linq;
-// Host stand-in (not Android): an Android looper.
-using System;
 using Android.Runtime;
 
 namespace Android.OS {
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public partial class Looper : Java.Lang.Object {
-
-		protected Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	public sealed partial class Looper : Java.Lang.Object {
-
 		Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		Looper () { }
-
+		Looper () : base (Host.NewEntry ("android/os/Looper", null), JniHandleOwnership.TransferLocalRef) { }
 		static Looper main;
 		public static Looper MainLooper => main ??= new Looper ();
-
 		readonly List<(long due, long seq, Action action)> queue = new List<(long, long, Action)> ();
 		long now, seq;
-
 		internal void Enqueue (Action action, long delayMillis)
 		{
 			lock (queue)
 				queue.Add ((now + Math.Max (0, delayMillis), seq++, action));
 		}
-
 		public static void Loop ()
 		{
 			var looper = MainLooper;
@@ -48,8 +34,5 @@ namespace Android.OS {
 				next.action ();
 			}
 		}
-	public sealed partial class Looper : Java.Lang.Object {
-
-		protected Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Android.OS {
 
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
-	public partial class Message : Java.Lang.Object {
 	public sealed partial class Message : Java.Lang.Object {
-
 		protected Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Android.OS {
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
-	public partial class Parcel : Java.Lang.Object {
 	public sealed partial class Parcel : Java.Lang.Object {
-
 		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

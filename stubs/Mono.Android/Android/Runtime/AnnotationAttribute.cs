@@ -1,18 +1,4 @@
-// Host stand-in (not Android): names the Java annotation a C# attribute binds.
-using System;
-
-namespace Android.Runtime {
-
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false)]
-	public sealed class AnnotationAttribute : Attribute {
-
-		public AnnotationAttribute (string javaName)
-		{
-			JavaName = javaName;
-		}
-
-		public string JavaName { get; }
-// Host stand-in (not Android): names the Java annotation of a type.
+// Host stand-in (not Android): marks a managed attribute as the binding of a Java annotation.
 using System;
 using Android.Runtime;
 
@@ -20,7 +6,11 @@ namespace Android.Runtime {
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public partial class AnnotationAttribute : Attribute {
-		public AnnotationAttribute (string javaAnnotation) { JavaAnnotation = javaAnnotation; }
+		public AnnotationAttribute (string javaName)
+		{
+			JavaName = javaName;
+		}
+		public string JavaName { get; }
 		public string JavaAnnotation { get; }
 	}
 }

@@ -1,18 +1,15 @@
-// Host stand-in (not Android): the attributes of a view from its layout.
+// Host stand-in (not Android): the attributes of a view in a layout.
 using System;
 using Android.Runtime;
 
 namespace Android.Util {
 
-	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
 	public partial interface IAttributeSet : IJavaObject {
-
 		int AttributeCount { get; }
 		string GetAttributeName (int index);
 		int GetAttributeNameResource (int index);
 		string GetAttributeValue (int index);
 		string GetAttributeValue (string namespaceURI, string name);
-	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
-	public partial interface IAttributeSet : IJavaObject {
 	}
 }

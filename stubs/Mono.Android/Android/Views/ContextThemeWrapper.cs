@@ -6,19 +6,7 @@ namespace Android.Views {
 
 	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextThemeWrapper : global::Android.Content.ContextWrapper {
-
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public ContextThemeWrapper () { }
-	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
-
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
-
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public ContextThemeWrapper () { }
-	public partial class ContextThemeWrapper : Android.Content.ContextWrapper {
-
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

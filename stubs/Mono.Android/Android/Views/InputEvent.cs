@@ -8,5 +8,6 @@ namespace Android.Views {
 	public abstract partial class InputEvent : Java.Lang.Object {
 
 		protected InputEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected InputEvent () { }
 	}
 }

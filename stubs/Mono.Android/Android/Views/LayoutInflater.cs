@@ -1,27 +1,19 @@
 // Host stand-in (not Android): makes the views of a layout resource (Resources.Load) - each element a view
-// of Android.Widget / Android.Views or a full type name, with its layout size, visibility and children.
 using System;
 using System.Linq;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Content.Res;
-// Host stand-in (not Android): an Android layout inflater.
-using System;
 using Android.Runtime;
 
 namespace Android.Views {
 
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public partial class LayoutInflater : Java.Lang.Object {
-
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		LayoutInflater (Context context) { Context = context; }
-
+		LayoutInflater (Context context) : base (Host.NewEntry ("com/android/internal/policy/PhoneLayoutInflater", null), JniHandleOwnership.TransferLocalRef) { Context = context; }
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
-
 		public Context Context { get; }
-
 		public View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
 			Host.Called ("android/view/LayoutInflater", "inflate", "(ILandroid/view/ViewGroup;Z)Landroid/view/View;", resource, root, attachToRoot);
@@ -30,7 +22,6 @@ namespace Android.Views {
 				root.AddView (view);
 			return view;
 		}
-
 		View Create (XElement e)
 		{
 			var name = e.Name.LocalName;
@@ -38,7 +29,8 @@ namespace Android.Views {
 			type ??= typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
 			if (type == null)
 				throw new Java.Lang.Throwable ("android.view.InflateException: Error inflating class " + name);
-			var view = (View) Activator.CreateInstance (type, Context);
+			var view = (View) Host.Wrap (Host.NewEntry (Host.JniNameOf (type), null), JniHandleOwnership.TransferLocalRef, type);
+			view.Context = Context;
 			view.LayoutParameters = new ViewGroup.LayoutParams (
 				Resources.Dimension (Resources.Attr (e, "layout_width"), ViewGroup.LayoutParams.WrapContent),
 				Resources.Dimension (Resources.Attr (e, "layout_height"), ViewGroup.LayoutParams.WrapContent));
@@ -50,8 +42,5 @@ namespace Android.Views {
 				((ViewGroup) view).AddView (Create (child));
 			return view;
 		}
-	public abstract partial class LayoutInflater : Java.Lang.Object {
-
-		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

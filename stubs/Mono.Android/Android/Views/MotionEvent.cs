@@ -1,24 +1,17 @@
-// Host stand-in (not Android): an Android touch event.
+// Host stand-in (not Android): one touch event; the start makes them as a finger would on the host screen.
 using System;
 using Android.Runtime;
 
 namespace Android.Views {
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
-	public partial class MotionEvent : Java.Lang.Object {
-
-		protected MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	public sealed partial class MotionEvent : Java.Lang.Object {
-
+	public sealed partial class MotionEvent : Android.Views.InputEvent {
 		MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		MotionEvent () { }
-
+		MotionEvent () : base (Host.NewEntry ("android/view/MotionEvent", null), JniHandleOwnership.TransferLocalRef) { }
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{
 			return new MotionEvent { DownTime = downTime, EventTime = eventTime, Action = action, RawX = x, RawY = y };
 		}
-
 		public long DownTime { get; private set; }
 		public long EventTime { get; private set; }
 		public MotionEventActions Action { get; private set; }
@@ -28,10 +21,5 @@ namespace Android.Views {
 		public float GetX () => RawX;
 		public float GetY () => RawY;
 		public void Recycle () { }
-	public sealed partial class MotionEvent : Android.Views.InputEvent {
-
-	public sealed partial class MotionEvent : Java.Lang.Object {
-
-		protected MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -4,24 +4,16 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-// Host stand-in (not Android): an Android adapter view.
-using System;
-using Android.Runtime;
 
 namespace Android.Widget {
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
-	public abstract partial class AdapterView : ViewGroup {
-
+	public abstract partial class AdapterView : Android.Views.ViewGroup {
 		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-
 		public const int InvalidPosition = -1;
 		public const int ItemViewTypeHeaderOrFooter = -2;
-
 		public event EventHandler<ItemClickEventArgs> ItemClick;
-
 		public virtual bool PerformItemClick (View view, int position, long id)
 		{
 			if (ItemClick == null)
@@ -29,9 +21,7 @@ namespace Android.Widget {
 			ItemClick (this, new ItemClickEventArgs (this, view, position, id));
 			return true;
 		}
-
 		public abstract void SetSelection (int position);
-
 		public partial class ItemClickEventArgs : EventArgs {
 
 			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
@@ -43,10 +33,7 @@ namespace Android.Widget {
 			public View View { get; }
 			public int Position { get; }
 			public long Id { get; }
-	public abstract partial class AdapterView : Android.Views.ViewGroup {
-
-		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
+		}
 		[Register ("android/widget/AdapterView$OnItemSelectedListener", DoNotGenerateAcw = true)]
 		public partial interface IOnItemSelectedListener : IJavaObject {
 		}

@@ -2,19 +2,13 @@
 using System;
 using Android.Runtime;
 using Android.Views;
-// Host stand-in (not Android): an Android list adapter base.
-using System;
-using Android.Runtime;
 
 namespace Android.Widget {
 
 	[Register ("android/widget/BaseAdapter", DoNotGenerateAcw = true)]
 	public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter {
-
 		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public BaseAdapter () { }
-
 		public abstract int Count { get; }
 		public virtual int ViewTypeCount => 1;
 		public virtual int GetItemViewType (int position) => 0;
@@ -22,8 +16,7 @@ namespace Android.Widget {
 		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
 		public virtual bool IsEnabled (int position) => true;
 		public virtual void NotifyDataSetChanged () { Host.Called ("android/widget/BaseAdapter", "notifyDataSetChanged", "()V"); }
-	public abstract partial class BaseAdapter : Java.Lang.Object {
-
-		protected BaseAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Java.Lang.Object GetItem (int position) { return null; }
+		public virtual long GetItemId (int position) { return position; }
 	}
 }

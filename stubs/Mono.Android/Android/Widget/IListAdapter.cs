@@ -4,11 +4,8 @@ using Android.Runtime;
 
 namespace Android.Widget {
 
-	[Register ("android/widget/ListAdapter", "", "Android.Widget.IListAdapterInvoker")]
-	public partial interface IListAdapter : IAdapter {
-
-		bool IsEnabled (int position);
 	[Register ("android/widget/ListAdapter", DoNotGenerateAcw = true)]
-	public partial interface IListAdapter : IJavaObject {
+	public partial interface IListAdapter : IAdapter {
+		bool IsEnabled (int position);
 	}
 }

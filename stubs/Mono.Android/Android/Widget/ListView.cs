@@ -4,23 +4,15 @@ using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-// Host stand-in (not Android): an Android list view.
-using System;
-using Android.Runtime;
 
 namespace Android.Widget {
 
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
-	public partial class ListView : AbsListView {
-
+	public partial class ListView : Android.Widget.AbsListView {
 		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public ListView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-
 		public override void SetSelection (int position) { Host.Called ("android/widget/ListView", "setSelection", "(I)V", position); }
-
 		public void SetSelectionFromTop (int position, int y) { Host.Called ("android/widget/ListView", "setSelectionFromTop", "(II)V", position, y); }
-
 		[Register ("android/widget/ListView$FixedViewInfo", DoNotGenerateAcw = true)]
 		public partial class FixedViewInfo : Java.Lang.Object {
 
@@ -32,8 +24,5 @@ namespace Android.Widget {
 			public Java.Lang.Object Data { get; set; }
 			public bool IsSelectable { get; set; }
 		}
-	public partial class ListView : Android.Widget.AbsListView {
-
-		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

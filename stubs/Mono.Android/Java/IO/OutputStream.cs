@@ -6,11 +6,8 @@ namespace Java.IO {
 
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
 	public abstract partial class OutputStream : Java.Lang.Object {
-
 		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		protected OutputStream () { }
-
 		public virtual void Write (int oneByte) { Host.Called ("java/io/OutputStream", "write", "(I)V", oneByte); }
 	}
 }

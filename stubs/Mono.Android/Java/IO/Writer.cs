@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Java.IO {
 
 	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
-	public partial class Writer : Java.Lang.Object {
 	public abstract partial class Writer : Java.Lang.Object {
-
 		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

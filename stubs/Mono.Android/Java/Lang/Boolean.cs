@@ -6,12 +6,8 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Java.Lang.Object {
-
 		Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public Boolean (bool value) : base (Host.NewEntry ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
-
 		public bool BooleanValue () => Host.ValueOf (Handle) is bool b && b;
-		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

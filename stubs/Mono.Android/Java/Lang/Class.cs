@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public partial class Class : Java.Lang.Object {
 	public sealed partial class Class : Java.Lang.Object {
-
 		protected Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the base of Java enum types.
+// Host stand-in (not Android): the base of bound Java enums.
 using System;
 using Android.Runtime;
 
@@ -6,8 +6,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract partial class Enum : Java.Lang.Object {
-	public partial class Enum : Java.Lang.Object {
-
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

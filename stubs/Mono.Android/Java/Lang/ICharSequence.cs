@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
 	public partial interface ICharSequence : IJavaObject {
 	}
 }

@@ -6,7 +6,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
 	public partial interface IRunnable : IJavaObject {
-
 		void Run ();
 	}
 }

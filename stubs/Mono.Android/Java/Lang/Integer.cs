@@ -6,8 +6,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Java.Lang.Number {
-	public partial class Integer : Java.Lang.Object {
-
 		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

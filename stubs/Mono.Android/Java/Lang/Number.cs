@@ -6,7 +6,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
 	public abstract partial class Number : Java.Lang.Object {
-
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

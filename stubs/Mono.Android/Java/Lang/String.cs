@@ -6,14 +6,8 @@ namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed partial class String : Java.Lang.Object, ICharSequence {
-
 		public String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
-
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
-	public sealed partial class String : Java.Lang.Object {
-
-		protected String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

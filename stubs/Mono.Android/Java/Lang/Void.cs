@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Void", DoNotGenerateAcw = true)]
-	public partial class Void : Java.Lang.Object {
 	public sealed partial class Void : Java.Lang.Object {
-
 		protected Void (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,12 +1,11 @@
-// Host stand-in (not Android): a Java URI.
+// Host stand-in (not Android): a URI.
 using System;
 using Android.Runtime;
 
 namespace Java.Net {
 
 	[Register ("java/net/URI", DoNotGenerateAcw = true)]
-	public partial class URI : Java.Lang.Object {
-
-		protected URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	public sealed partial class URI : Java.Lang.Object {
+		internal URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

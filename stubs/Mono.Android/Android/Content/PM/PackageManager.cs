@@ -1,4 +1,4 @@
-// Host stand-in (not Android): looks up the apps installed on the device.
+// Host stand-in (not Android): Android's package manager.
 using System;
 using Android.Runtime;
 
@@ -6,7 +6,6 @@ namespace Android.Content.PM {
 
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public abstract partial class PackageManager : Java.Lang.Object {
-
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

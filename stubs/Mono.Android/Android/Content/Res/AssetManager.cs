@@ -5,9 +5,7 @@ using Android.Runtime;
 namespace Android.Content.Res {
 
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
-	public partial class AssetManager : Java.Lang.Object {
 	public sealed partial class AssetManager : Java.Lang.Object {
-
 		protected AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

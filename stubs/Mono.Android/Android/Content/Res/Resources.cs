@@ -1,6 +1,4 @@
 // Host stand-in (not Android): an app's resources. A resource id is found by name in the loaded `Resource`
-// classes (Resource.designer.cs) and its XML read from the assembly that holds that class, where the
-// project embeds it as "Resources/<type>/<name>.xml".
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,24 +7,16 @@ using System.Xml.Linq;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
-// Host stand-in (not Android): Android resources.
-using System;
-using Android.Runtime;
 
 namespace Android.Content.Res {
 
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public partial class Resources : Java.Lang.Object {
-
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		Resources () { }
-
+		Resources () : base (Host.NewEntry ("android/content/res/Resources", null), JniHandleOwnership.TransferLocalRef) { }
 		static Resources system;
 		public static Resources System => system ??= new Resources ();
-
-		public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ().SetToHostScreen ();
-
+		public DisplayMetrics DisplayMetrics { get; } = GetObject<DisplayMetrics> (Host.NewEntry ("android/util/DisplayMetrics", null), JniHandleOwnership.TransferLocalRef).SetToHostScreen ();
 		public Drawable GetDrawable (int id)
 		{
 			var shape = Load (id, "drawable").Root;
@@ -36,12 +26,10 @@ namespace Android.Content.Res {
 				drawable.SetSize (Dimension (Attr (size, "width"), 0), Dimension (Attr (size, "height"), 0));
 			return drawable;
 		}
-
 		internal static string Attr (XElement e, string name)
 		{
 			return e.Attributes ().FirstOrDefault (a => a.Name.LocalName == name)?.Value;
 		}
-
 		/// <summary>A dimension in px: "12dp", "12px", "match_parent" (-1), "wrap_content" (-2).</summary>
 		internal static int Dimension (string value, int fallback)
 		{
@@ -56,7 +44,6 @@ namespace Android.Content.Res {
 				return (int) (float.Parse (value.TrimEnd ('d', 'i', 'p'), global::System.Globalization.CultureInfo.InvariantCulture) * density + 0.5f);
 			return (int) float.Parse (value.Replace ("px", ""), global::System.Globalization.CultureInfo.InvariantCulture);
 		}
-
 		internal static XDocument Load (int id, string type)
 		{
 			var typeName = char.ToUpperInvariant (type [0]) + type.Substring (1);

@@ -1,28 +1,22 @@
-// Host stand-in (not Android): something that can be drawn.
+// Host stand-in (not Android): a drawable.
 using System;
 using Android.Runtime;
 
 namespace Android.Graphics.Drawables {
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	public partial class Drawable : Java.Lang.Object {
-
-		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	public abstract partial class Drawable : Java.Lang.Object {
-
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 		public Drawable () { }
-
-		public Rect Bounds { get; } = new Rect ();
+		public Rect Bounds { get; } = new Rect (Host.NewEntry ("android/graphics/Rect", null), JniHandleOwnership.TransferLocalRef);
 		public virtual int IntrinsicWidth => -1;
 		public virtual int IntrinsicHeight => -1;
-
 		public void SetBounds (int left, int top, int right, int bottom) { Bounds.Set (left, top, right, bottom); }
+		public virtual void Draw (Canvas canvas) { Host.Called ("android/graphics/drawable/Drawable", "draw", "(Landroid/graphics/Canvas;)V", canvas); }
+	}
 
-		public abstract void Draw (Canvas canvas);
-	public abstract partial class Drawable : Java.Lang.Object {
-
-		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	internal partial class DrawableInvoker : Drawable {
+		public DrawableInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

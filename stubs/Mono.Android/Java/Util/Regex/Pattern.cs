@@ -6,7 +6,6 @@ namespace Java.Util.Regex {
 
 	[Register ("java/util/regex/Pattern", DoNotGenerateAcw = true)]
 	public sealed partial class Pattern : Java.Lang.Object {
-
 		protected Pattern (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
