@@ -339,7 +339,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 int headerViewCouont = adapter.HeaderViewsCount;
                 // Reports a changed range rather than a move; the second argument is passed as the
                 // count.
-                adapter.NotifyItemRangeChanged(fromPosition + headerViewCouont, toPosition + headerViewCouont + itemCount);
+                adapter.NotifyItemRangeChanged(Math.Min(fromPosition, toPosition) + headerViewCouont, Math.Abs(toPosition - fromPosition) + itemCount);
             }
         }
 

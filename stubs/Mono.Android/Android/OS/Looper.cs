@@ -12,7 +12,7 @@ namespace Android.OS {
 
 		Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		Looper () { }
+		Looper () : base (Host.NewEntry ("android/os/Looper", null), JniHandleOwnership.TransferLocalRef) { }
 
 		static Looper main;
 		public static Looper MainLooper => main ??= new Looper ();

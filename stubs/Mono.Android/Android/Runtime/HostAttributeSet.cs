@@ -8,6 +8,8 @@ namespace Android.Runtime {
 
 	public sealed class HostAttributeSet : Java.Lang.Object, IAttributeSet {
 
+		public HostAttributeSet () : base (Host.NewEntry ("android/content/res/XmlBlock$Parser", null), JniHandleOwnership.TransferLocalRef) { }
+
 		readonly List<(int id, string name, string value)> items = new List<(int, string, string)> ();
 
 		public HostAttributeSet Add (int attributeId, string name, string value)

@@ -14,7 +14,7 @@ namespace Android.Views {
 
 		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		LayoutInflater (Context context) { Context = context; }
+		LayoutInflater (Context context) : base (Host.NewEntry ("com/android/internal/policy/PhoneLayoutInflater", null), JniHandleOwnership.TransferLocalRef) { Context = context; }
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 
@@ -36,7 +36,8 @@ namespace Android.Views {
 			type ??= typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
 			if (type == null)
 				throw new Java.Lang.Throwable ("android.view.InflateException: Error inflating class " + name);
-			var view = (View) Activator.CreateInstance (type, Context);
+			var view = (View) Host.Wrap (Host.NewEntry (Host.JniNameOf (type), null), JniHandleOwnership.TransferLocalRef, type);
+			view.Context = Context;
 			view.LayoutParameters = new ViewGroup.LayoutParams (
 				Resources.Dimension (Resources.Attr (e, "layout_width"), ViewGroup.LayoutParams.WrapContent),
 				Resources.Dimension (Resources.Attr (e, "layout_height"), ViewGroup.LayoutParams.WrapContent));

@@ -9,7 +9,7 @@ namespace Android.Views {
 
 		MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		MotionEvent () { }
+		MotionEvent () : base (Host.NewEntry ("android/view/MotionEvent", null), JniHandleOwnership.TransferLocalRef) { }
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{

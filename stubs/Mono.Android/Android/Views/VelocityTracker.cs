@@ -10,7 +10,7 @@ namespace Android.Views {
 
 		VelocityTracker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		VelocityTracker () { }
+		VelocityTracker () : base (Host.NewEntry ("android/view/VelocityTracker", null), JniHandleOwnership.TransferLocalRef) { }
 
 		readonly List<(long t, float x, float y)> samples = new List<(long, float, float)> ();
 

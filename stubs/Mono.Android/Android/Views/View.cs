@@ -20,7 +20,7 @@ namespace Android.Views {
 		internal ViewGroup parent;
 		ViewPropertyAnimator animator;
 
-		public Context Context { get; private set; }
+		public Context Context { get; internal set; }
 		public virtual int Id { get; set; }
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public virtual ViewStates Visibility { get; set; }

@@ -10,7 +10,7 @@ namespace Android.Views {
 
 		protected ViewConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		ViewConfiguration () { }
+		ViewConfiguration () : base (Host.NewEntry ("android/view/ViewConfiguration", null), JniHandleOwnership.TransferLocalRef) { }
 
 		static float Density => global::Android.Content.Res.Resources.System.DisplayMetrics.Density;
 

@@ -12,7 +12,7 @@ namespace Android.Views {
 
 		readonly View view;
 
-		internal ViewPropertyAnimator (View view) { this.view = view; }
+		internal ViewPropertyAnimator (View view) : base (Host.NewEntry ("android/view/ViewPropertyAnimator", null), JniHandleOwnership.TransferLocalRef) { this.view = view; }
 
 		public ViewPropertyAnimator TranslationX (float value)
 		{

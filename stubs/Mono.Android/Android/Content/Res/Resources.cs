@@ -17,12 +17,12 @@ namespace Android.Content.Res {
 
 		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		Resources () { }
+		Resources () : base (Host.NewEntry ("android/content/res/Resources", null), JniHandleOwnership.TransferLocalRef) { }
 
 		static Resources system;
 		public static Resources System => system ??= new Resources ();
 
-		public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ().SetToHostScreen ();
+		public DisplayMetrics DisplayMetrics { get; } = GetObject<DisplayMetrics> (Host.NewEntry ("android/util/DisplayMetrics", null), JniHandleOwnership.TransferLocalRef).SetToHostScreen ();
 
 		public Drawable GetDrawable (int id)
 		{

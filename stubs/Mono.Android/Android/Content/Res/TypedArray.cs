@@ -13,6 +13,7 @@ namespace Android.Content.Res {
 		readonly List<int> present = new List<int> ();
 
 		internal TypedArray (string [] values)
+			: base (Host.NewEntry ("android/content/res/TypedArray", null), JniHandleOwnership.TransferLocalRef)
 		{
 			this.values = values;
 			for (int i = 0; i < values.Length; i++)

@@ -11,7 +11,7 @@ namespace Android.Graphics.Drawables {
 
 		public Drawable () { }
 
-		public Rect Bounds { get; } = new Rect ();
+		public Rect Bounds { get; } = new Rect (Host.NewEntry ("android/graphics/Rect", null), JniHandleOwnership.TransferLocalRef);
 		public virtual int IntrinsicWidth => -1;
 		public virtual int IntrinsicHeight => -1;
 

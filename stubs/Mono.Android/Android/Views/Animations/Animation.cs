@@ -22,7 +22,7 @@ namespace Android.Views.Animations {
 		{
 			Host.Called ("android/view/View", "startAnimation", "(Landroid/view/animation/Animation;)V", this);
 			int frames = (int) Math.Max (1, Duration / 50);
-			var t = new Transformation ();
+			var t = GetObject<Transformation> (Host.NewEntry ("android/view/animation/Transformation", null), JniHandleOwnership.TransferLocalRef);
 			for (int i = 1; i <= frames; i++)
 				ApplyTransformation ((float) i / frames, t);
 			AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));

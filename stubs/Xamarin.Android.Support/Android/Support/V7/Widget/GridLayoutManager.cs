@@ -20,7 +20,13 @@ namespace Android.Support.V7.Widget {
 
 		internal override int Spans => SpanCount;
 		internal override int SpanSizeOf (int position) => lookup?.GetSpanSize (position) ?? 1;
-		internal override RecyclerView.LayoutParams NewLayoutParams (int spanIndex, int spanSize) => new LayoutParams (-1, -2) { SpanIndex = spanIndex, SpanSize = spanSize };
+		internal override RecyclerView.LayoutParams LayoutParamsFor (RecyclerView.LayoutParams current, int spanIndex, int spanSize)
+		{
+			var lp = current as LayoutParams ?? new LayoutParams (-1, -2);
+			lp.SpanIndex = spanIndex;
+			lp.SpanSize = spanSize;
+			return lp;
+		}
 
 		[Register ("android/support/v7/widget/GridLayoutManager$SpanSizeLookup", DoNotGenerateAcw = true)]
 		public abstract partial class SpanSizeLookup : Java.Lang.Object {

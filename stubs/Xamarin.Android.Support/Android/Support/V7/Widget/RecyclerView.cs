@@ -36,6 +36,9 @@ namespace Android.Support.V7.Widget {
 		readonly List<IOnItemTouchListener> touchListeners = new List<IOnItemTouchListener> ();
 		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
 		readonly Dictionary<View, ViewHolder> holders = new Dictionary<View, ViewHolder> ();
+		readonly Dictionary<int, Stack<ViewHolder>> pool = new Dictionary<int, Stack<ViewHolder>> ();
+		State state;
+		Rect tempRect;
 		int scrollY, contentHeight;
 
 		internal IEnumerable<ViewHolder> Holders => holders.Values;
@@ -111,6 +114,11 @@ namespace Android.Support.V7.Widget {
 
 		protected override void OnLayout (bool changed, int l, int t, int r, int b)
 		{
+			foreach (var h in holders.Values) {
+				if (!pool.TryGetValue (h.ItemViewType, out var scrap))
+					pool [h.ItemViewType] = scrap = new Stack<ViewHolder> ();
+				scrap.Push (h);
+			}
 			RemoveAllViews ();
 			holders.Clear ();
 			contentHeight = 0;
@@ -119,7 +127,8 @@ namespace Android.Support.V7.Widget {
 			int spans = Math.Max (1, layout.Spans);
 			int count = adapter.ItemCount;
 			int cell = Width / spans, row = 0, span = 0;
-			var state = new State { ItemCount = count };
+			state ??= new State ();
+			state.ItemCount = count;
 			for (int pos = 0; pos < count; pos++) {
 				int size = Math.Max (1, Math.Min (layout.SpanSizeOf (pos), spans));
 				if (span + size > spans) {
@@ -129,21 +138,22 @@ namespace Android.Support.V7.Widget {
 				int top = row * RowHeight - scrollY;
 				if (top + RowHeight > 0 && top < Height) {
 					int type = adapter.GetItemViewType (pos);
-					var holder = adapter.OnCreateViewHolder (this, type);
+					var holder = pool.TryGetValue (type, out var scrap) && scrap.Count > 0 ? scrap.Pop () : adapter.OnCreateViewHolder (this, type);
 					holder.ItemViewType = type;
 					holder.AdapterPosition = holder.LayoutPosition = pos;
 					adapter.OnBindViewHolder (holder, pos);
-					var lp = layout.NewLayoutParams (span, size);
-					lp.DecorInsets = new Rect ();
 					var view = holder.ItemView;
+					var lp = layout.LayoutParamsFor (view.LayoutParameters as LayoutParams, span, size);
 					view.LayoutParameters = lp;
 					AddView (view);
 					holders [view] = holder;
+					lp.DecorInsets = (0, 0, 0, 0);
 					foreach (var decor in decorations) {
-						var offsets = new Rect ();
-						decor.GetItemOffsets (offsets, view, this, state);
-						lp.DecorInsets.Set (lp.DecorInsets.Left + offsets.Left, lp.DecorInsets.Top + offsets.Top,
-							lp.DecorInsets.Right + offsets.Right, lp.DecorInsets.Bottom + offsets.Bottom);
+						tempRect ??= new Rect ();
+						tempRect.Set (0, 0, 0, 0);
+						decor.GetItemOffsets (tempRect, view, this, state);
+						var d = lp.DecorInsets;
+						lp.DecorInsets = (d.Left + tempRect.Left, d.Top + tempRect.Top, d.Right + tempRect.Right, d.Bottom + tempRect.Bottom);
 					}
 					view.Layout (span * cell + lp.DecorInsets.Left, top + lp.DecorInsets.Top,
 						(span + size) * cell - lp.DecorInsets.Right, top + RowHeight - lp.DecorInsets.Bottom);
@@ -245,7 +255,7 @@ namespace Android.Support.V7.Widget {
 
 			internal virtual int Spans => 1;
 			internal virtual int SpanSizeOf (int position) => 1;
-			internal virtual LayoutParams NewLayoutParams (int spanIndex, int spanSize) => new LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
+			internal virtual LayoutParams LayoutParamsFor (LayoutParams current, int spanIndex, int spanSize) => current ?? new LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 
 			/// <summary>Adapter positions of the laid-out rows that show within the RecyclerView.</summary>
 			internal IEnumerable<int> VisiblePositions ()
@@ -263,7 +273,7 @@ namespace Android.Support.V7.Widget {
 
 			public LayoutParams (int width, int height) : base (width, height) { }
 
-			internal Rect DecorInsets;
+			internal (int Left, int Top, int Right, int Bottom) DecorInsets;
 		}
 
 		[Register ("android/support/v7/widget/RecyclerView$State", DoNotGenerateAcw = true)]

@@ -16,7 +16,12 @@ namespace Android.Support.V7.Widget {
 		public int SpanCount { get; set; }
 
 		internal override int Spans => SpanCount;
-		internal override RecyclerView.LayoutParams NewLayoutParams (int spanIndex, int spanSize) => new LayoutParams (-1, -2) { SpanIndex = spanIndex };
+		internal override RecyclerView.LayoutParams LayoutParamsFor (RecyclerView.LayoutParams current, int spanIndex, int spanSize)
+		{
+			var lp = current as LayoutParams ?? new LayoutParams (-1, -2);
+			lp.SpanIndex = spanIndex;
+			return lp;
+		}
 
 		public int [] FindFirstVisibleItemPositions (int [] into) => Fill (into, true);
 		public int [] FindLastVisibleItemPositions (int [] into) => Fill (into, false);
