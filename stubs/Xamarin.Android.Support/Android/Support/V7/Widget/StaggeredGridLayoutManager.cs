@@ -39,7 +39,7 @@ namespace Android.Support.V7.Widget {
 		}
 
 		[Register ("android/support/v7/widget/StaggeredGridLayoutManager$LayoutParams", DoNotGenerateAcw = true)]
-		public new partial class LayoutParams : RecyclerView.LayoutParams {
+		public partial class LayoutParams : RecyclerView.LayoutParams {
 
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
