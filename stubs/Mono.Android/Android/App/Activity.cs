@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an activity; Intent is the one it was started with.
+// Host stand-in (not Android): an activity, a screen of the app.
 using System;
 using Android.Runtime;
 using Android.Views;
@@ -7,9 +7,9 @@ namespace Android.App {
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public partial class Activity : global::Android.Views.ContextThemeWrapper {
-		public Activity () { }
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual global::Android.Content.Intent Intent { get; set; }
+		public Activity () { }
 		public IWindowManager WindowManager => Java.Lang.Object.GetObject<IWindowManager> (Host.NewEntry ("android/view/WindowManagerImpl", null), JniHandleOwnership.TransferLocalRef);
+		public virtual global::Android.Content.Intent Intent { get; set; }
 	}
 }

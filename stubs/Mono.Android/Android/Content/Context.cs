@@ -8,7 +8,6 @@ namespace Android.Content {
 	public abstract partial class Context : Java.Lang.Object {
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual void StartActivity (Intent intent) { Host.Called ("android/content/Context", "startActivity", "(Landroid/content/Intent;)V", intent); }
 		public global::Android.Content.Res.Resources Resources => global::Android.Content.Res.Resources.System;
 		public global::Android.Content.Res.TypedArray ObtainStyledAttributes (global::Android.Util.IAttributeSet set, int [] attrs)
 		{
@@ -19,6 +18,7 @@ namespace Android.Content {
 						values [i] = set.GetAttributeValue (k);
 			return new global::Android.Content.Res.TypedArray (values);
 		}
+		public virtual void StartActivity (Intent intent) { Host.Called ("android/content/Context", "startActivity", "(Landroid/content/Intent;)V", intent); }
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]

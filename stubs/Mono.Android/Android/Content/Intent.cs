@@ -1,15 +1,15 @@
-// Host stand-in (not Android): an intent; it keeps the extras put on it so a started activity reads them back.
+// Host stand-in (not Android): an Android intent.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
+using System.Collections.Generic;
 
 namespace Android.Content {
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object {
-		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Intent () { }
+		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 		public Intent (Context packageContext, Type type)
 			: base (JNIEnv.StartCreateInstance ("android/content/Intent", "(Landroid/content/Context;Ljava/lang/Class;)V",
 				new JValue (packageContext), new JValue (JNIEnv.FindClass (type))), JniHandleOwnership.TransferLocalRef) { }

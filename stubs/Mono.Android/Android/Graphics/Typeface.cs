@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a typeface.
+// Host stand-in (not Android): an Android typeface.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a bundle of keyed values.
+// Host stand-in (not Android): an Android bundle.
 using System;
 using Android.Runtime;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ namespace Android.OS {
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : Java.Lang.Object {
-		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Bundle () : base (Host.NewEntry ("android/os/Bundle", new Dictionary<object, object> ()), JniHandleOwnership.TransferLocalRef) { }
 		Dictionary<object, object> Map {
 			get {

@@ -1,10 +1,10 @@
-// Host stand-in (not Android): the attributes of a view in a layout.
+// Host stand-in (not Android): the attributes of a view as its layout gives them.
 using System;
 using Android.Runtime;
 
 namespace Android.Util {
 
-	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
+	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
 	public partial interface IAttributeSet : IJavaObject {
 		int AttributeCount { get; }
 		string GetAttributeName (int index);

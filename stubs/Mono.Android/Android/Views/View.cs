@@ -1,8 +1,8 @@
-// Host stand-in (not Android): a view.
+// Host stand-in (not Android): a view: its bounds once laid out, layout params, visibility, id, tag and
 using System;
-using Android.Runtime;
 using Android.Content;
 using Android.Graphics;
+using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views {

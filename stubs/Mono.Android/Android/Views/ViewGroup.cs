@@ -1,8 +1,8 @@
-// Host stand-in (not Android): a view that holds child views, and its children's layout parameters.
+// Host stand-in (not Android): a view that holds children; laid out, it gives each child its layout size
 using System;
-using Android.Runtime;
 using System.Collections.Generic;
 using Android.Content;
+using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views {
@@ -10,25 +10,6 @@ namespace Android.Views {
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract partial class ViewGroup : Android.Views.View {
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
-		public partial class LayoutParams : Java.Lang.Object {
-			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-			public const int MatchParent = -1;
-			public const int WrapContent = -2;
-			public LayoutParams (int width, int height) { Width = width; Height = height; }
-			public int Width { get; set; }
-			public int Height { get; set; }
-		}
-		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
-		public partial class MarginLayoutParams : LayoutParams {
-			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-			public MarginLayoutParams (int width, int height)
-				: base (JNIEnv.StartCreateInstance ("android/view/ViewGroup$MarginLayoutParams", "(II)V", new JValue (width), new JValue (height)), JniHandleOwnership.TransferLocalRef) { }
-			public int LeftMargin { get; set; }
-			public int TopMargin { get; set; }
-			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
-		}
 		public ViewGroup (Context context) : base (context) { }
 		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public ViewGroup (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
@@ -66,6 +47,24 @@ namespace Android.Views {
 					return found;
 			}
 			return null;
+		}
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public partial class LayoutParams : Java.Lang.Object {
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public const int MatchParent = -1;
+			public const int WrapContent = -2;
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public partial class MarginLayoutParams : LayoutParams {
+			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
 		}
 	}
 }

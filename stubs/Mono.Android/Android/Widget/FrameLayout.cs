@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a frame layout.
+// Host stand-in (not Android): an Android frame layout.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an image view and its scale types.
+// Host stand-in (not Android): an Android image view.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a text view.
+// Host stand-in (not Android): an Android text view.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the base of bound Java enums.
+// Host stand-in (not Android): a Java enum value.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a URI.
+// Host stand-in (not Android): a Java URI.
 using System;
 using Android.Runtime;
 
@@ -6,6 +6,6 @@ namespace Java.Net {
 
 	[Register ("java/net/URI", DoNotGenerateAcw = true)]
 	public sealed partial class URI : Java.Lang.Object {
-		internal URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -1,14 +1,13 @@
-// Host stand-in (not Android): a typed array of resource attribute values.
+// Host stand-in (not Android): the values of a styleable's attributes that a view's attribute set gives.
 using System;
-using Android.Runtime;
 using System.Collections.Generic;
 using System.Globalization;
+using Android.Runtime;
 
 namespace Android.Content.Res {
 
 	[Register ("android/content/res/TypedArray", DoNotGenerateAcw = true)]
 	public sealed partial class TypedArray : Java.Lang.Object {
-		protected TypedArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		readonly string [] values;
 		readonly List<int> present = new List<int> ();
 		internal TypedArray (string [] values)
@@ -39,5 +38,6 @@ namespace Android.Content.Res {
 				return int.TryParse (s.Substring (2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value);
 			return int.TryParse (s, NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
 		}
+		protected TypedArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

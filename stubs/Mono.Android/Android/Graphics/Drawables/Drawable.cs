@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a drawable.
+// Host stand-in (not Android): something that can be drawn within its bounds.
 using System;
 using Android.Runtime;
 

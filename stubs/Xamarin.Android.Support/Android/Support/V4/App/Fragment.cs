@@ -1,4 +1,4 @@
-// Support library stand-in (not Android): the support v4 fragment.
+// Host stand-in (not Android): the support library's fragment.
 using System;
 using Android.Runtime;
 
