@@ -8,5 +8,7 @@ namespace Android.Graphics {
 	public partial class Matrix : Java.Lang.Object {
 
 		protected Matrix (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Matrix () { }
 	}
 }

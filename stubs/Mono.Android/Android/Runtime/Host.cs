@@ -315,7 +315,7 @@ namespace Android.Runtime {
 				if (typeByName.TryGetValue (typeAndAssembly, out var known))
 					return known;
 				var parts = typeAndAssembly.Split (',');
-				var name = parts [0].Trim ();
+				var name = parts [0].Trim ().Replace ('/', '+');   // a nested type: Outer/Inner
 				var asm = parts.Length > 1 ? parts [1].Trim () : null;
 				Type found = Type.GetType (typeAndAssembly, false);
 				if (found == null)

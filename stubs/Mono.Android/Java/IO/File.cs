@@ -8,5 +8,10 @@ namespace Java.IO {
 	public partial class File : Java.Lang.Object {
 
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public File (string pathname)
+			: base (JNIEnv.StartCreateInstance ("java/io/File", "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (pathname))), JniHandleOwnership.TransferLocalRef)
+		{
+		}
 	}
 }
