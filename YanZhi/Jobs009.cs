@@ -59,6 +59,8 @@ namespace YanZhi {
 			var request = new PageRequest ();
 			Console.WriteLine ($"PageRequest.Key: {PageRequest.Key ?? "null"}");
 			Console.WriteLine ($"PageRequest intent: {Show (request.ToIntent (Android.App.Application.Context))}");
+			var sessionRequest = JavaMade<SessionPageRequest> ("com/quabetia/bradetro/engine/session/SessionPageRequest");
+			Console.WriteLine ($"SessionPageRequest session client: {Show (sessionRequest.GetVideoSessionClient (Android.App.Application.Context))}");
 			return 0;
 		}
 
