@@ -1,4 +1,4 @@
-// Host stand-in (not Android): posts work to a looper's queue.
+// Host stand-in (not Android): an Android message handler.
 using System;
 using Android.Runtime;
 

@@ -1,14 +1,14 @@
-// Host stand-in (not Android): the main thread's message queue. Loop runs what is queued in order of its due
+// Host stand-in (not Android): an Android message loop.
 using System;
+using Android.Runtime;
 using System.Collections.Generic;
 using System.Linq;
-using Android.Runtime;
 
 namespace Android.OS {
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
 	public sealed partial class Looper : Java.Lang.Object {
-		Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		Looper () : base (Host.NewEntry ("android/os/Looper", null), JniHandleOwnership.TransferLocalRef) { }
 		static Looper main;
 		public static Looper MainLooper => main ??= new Looper ();

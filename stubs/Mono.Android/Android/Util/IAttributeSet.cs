@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the attributes of a view as its layout gives them.
+// Host stand-in (not Android): an Android layout attribute set.
 using System;
 using Android.Runtime;
 

@@ -1,8 +1,8 @@
-// Host stand-in (not Android): a view that holds children; laid out, it gives each child its layout size
+// Host stand-in (not Android): an Android view group.
 using System;
+using Android.Runtime;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views {
@@ -10,6 +10,7 @@ namespace Android.Views {
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract partial class ViewGroup : Android.Views.View {
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
 		public ViewGroup (Context context) : base (context) { }
 		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public ViewGroup (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
@@ -27,15 +28,6 @@ namespace Android.Views {
 			foreach (var child in children)
 				child.parent = null;
 			children.Clear ();
-		}
-		protected override void OnLayout (bool changed, int l, int t, int r, int b)
-		{
-			foreach (var child in children) {
-				var lp = child.LayoutParameters;
-				int w = lp != null && lp.Width > 0 ? lp.Width : r - l;
-				int h = lp != null && lp.Height > 0 ? lp.Height : b - t;
-				child.Layout (0, 0, w, h);
-			}
 		}
 		internal override View FindViewTraversal (int id)
 		{
