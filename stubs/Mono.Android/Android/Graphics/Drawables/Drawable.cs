@@ -8,7 +8,7 @@ namespace Android.Graphics.Drawables {
 	public abstract partial class Drawable : Java.Lang.Object {
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Drawable () { }
-		public Rect Bounds { get; } = new Rect (Host.NewEntry ("android/graphics/Rect", null), JniHandleOwnership.TransferLocalRef);
+		public Rect Bounds { get; } = new Rect ();
 		public virtual int IntrinsicWidth => -1;
 		public virtual int IntrinsicHeight => -1;
 		public void SetBounds (int left, int top, int right, int bottom) { Bounds.Set (left, top, right, bottom); }
