@@ -1,4 +1,3 @@
-// Host stand-in (not Android): a java.io.InputStream that reads from a .NET Stream.
 // Host stand-in (not Android): hands a managed stream to Java as a java.io.InputStream; the host keeps its bytes.
 using System;
 using System.IO;
@@ -6,16 +5,6 @@ using System.IO;
 namespace Android.Runtime {
 
 	[Register ("mono/android/runtime/InputStreamAdapter", DoNotGenerateAcw = true)]
-	public partial class InputStreamAdapter : Java.IO.InputStream {
-
-		public InputStreamAdapter (Stream stream)
-		{
-			BaseStream = stream;
-		}
-
-		public Stream BaseStream { get; }
-
-		public override int Read () => BaseStream.ReadByte ();
 	public partial class InputStreamAdapter : Java.Lang.Object {
 
 		protected InputStreamAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -24,7 +13,6 @@ namespace Android.Runtime {
 		{
 			if (value == null)
 				return IntPtr.Zero;
-			return new InputStreamAdapter (value).Handle;
 			var bytes = new MemoryStream ();
 			value.CopyTo (bytes);
 			return Host.NewEntry ("java/io/InputStream", bytes.ToArray ());

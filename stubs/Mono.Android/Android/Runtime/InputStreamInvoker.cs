@@ -6,13 +6,13 @@ namespace Android.Runtime {
 
 	public partial class InputStreamInvoker {
 
-		/// <summary>Null for a null handle; the .NET Stream behind an InputStreamAdapter. No other Java stream is here.</summary>
+		/// <summary>Null for a null handle; the bytes the host keeps for a stream handed through InputStreamAdapter.</summary>
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			if (Java.Lang.Object.GetObject (handle, transfer) is InputStreamAdapter adapter)
-				return adapter.BaseStream;
+			if (Host.ValueOf (handle) is byte [] bytes)
+				return new MemoryStream (bytes, false);
 			throw new NotSupportedException ("No Java stream is behind the host stand-in.");
 		}
 	}

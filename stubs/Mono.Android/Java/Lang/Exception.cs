@@ -1,4 +1,3 @@
-// Host stand-in (not Android): a Java exception.
 // Host stand-in (not Android): a checked Java exception.
 using System;
 using Android.Runtime;
@@ -6,9 +5,6 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
-	public partial class Exception : Java.Lang.Throwable {
-
-		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	public partial class Exception : Throwable {
 
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

@@ -1,4 +1,3 @@
-// Host stand-in (not Android): a Java URI.
 // Host stand-in (not Android): a URI reference.
 using System;
 using Android.Runtime;

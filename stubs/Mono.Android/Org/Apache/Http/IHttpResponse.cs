@@ -1,4 +1,3 @@
-// Host stand-in (not Android): org.apache.http.HttpResponse, an HTTP response.
 // Host stand-in (not Android): an HTTP response.
 using System;
 using Android.Runtime;
