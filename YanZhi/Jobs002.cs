@@ -52,7 +52,7 @@ namespace YanZhi {
 			return 0;
 		}
 
-		[Job ("002-b", "counted streams: <text> [error message]; counts the text's bytes in and out, Java completes (or fails) the stream")]
+		[Job ("002-b", "counted streams: <text> [error message]; the text's bytes read and written through the counting streams, Java completes (or fails) them")]
 		public static int CountedStreams (string [] input)
 		{
 			var bytes = Encoding.UTF8.GetBytes (Program.Arg (input, 0, "hello"));
