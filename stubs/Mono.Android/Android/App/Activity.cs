@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android activity.
+// Host stand-in (not Android): an activity, a screen of the app.
 using System;
 using Android.Runtime;
 using Android.Views;

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android component name.
+// Host stand-in (not Android): the package and class of an app component.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the state of a network connection.
+// Host stand-in (not Android): the system's network state.
 using System;
 using Android.Runtime;
 

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): an Android bundle.
+// Host stand-in (not Android): a map of keys to values handed between components; the host keeps its entries.
 using System;
-using Android.Runtime;
 using System.Collections.Generic;
+using Android.Runtime;
 
 namespace Android.OS {
 

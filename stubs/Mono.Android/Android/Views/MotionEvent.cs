@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android touch event.
+// Host stand-in (not Android): one touch event; the start makes them as a finger would on the host screen.
 using System;
 using Android.Runtime;
 
@@ -6,7 +6,7 @@ namespace Android.Views {
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed partial class MotionEvent : Android.Views.InputEvent {
-		protected MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		MotionEvent () : base (Host.NewEntry ("android/view/MotionEvent", null), JniHandleOwnership.TransferLocalRef) { }
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{

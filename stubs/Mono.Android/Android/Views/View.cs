@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android view.
+// Host stand-in (not Android): a view.
 using System;
 using Android.Runtime;
 using Android.Content;
@@ -10,9 +10,9 @@ namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object {
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public View (Context context) { Context = context; }
-		public View (Context context, IAttributeSet attrs) : this (context) { }
-		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
+		public View (global::Android.Content.Context context) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) { }
+		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) { }
 		internal ViewGroup parent;
 		ViewPropertyAnimator animator;
 		public Context Context { get; internal set; }

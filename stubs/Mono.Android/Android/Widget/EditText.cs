@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android edit text.
+// Host stand-in (not Android): an editable text view.
 using System;
 using Android.Runtime;
 

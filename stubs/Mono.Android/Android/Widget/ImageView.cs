@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android image view.
+// Host stand-in (not Android): an image view and its scale types.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a Java enum value.
+// Host stand-in (not Android): the base of Java enum types.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): Android's package manager.
+// Host stand-in (not Android): looks up the apps installed on the device.
 using System;
 using Android.Runtime;
 

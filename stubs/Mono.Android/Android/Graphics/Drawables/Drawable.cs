@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android drawable.
+// Host stand-in (not Android): something that can be drawn.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a view animation; started on a view it runs at once through its frames (one
+// Host stand-in (not Android): a view animation.
 using System;
 using Android.Runtime;
 
