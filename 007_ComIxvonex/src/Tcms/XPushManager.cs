@@ -8,18 +8,14 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Com.Ixvonex.Wxlib.Log.DumpCenter;
 using Com.Ixvonex.Tcms.Env;
 using Com.Ixvonex.Tcms;
 using Com.Ixvonex.Wxlib.Log;
 using Java.Interop;
 using Java.Lang;
-using Java.Net;
 using Java.IO;
 using Java.Util;
-using Java.Nio.Channels;
 using Java.Util.Concurrent;
-using Java.Lang.Ref;
 using Java.Lang.Reflect;
 namespace Com.Ixvonex.Tcms {
 	/// <summary>

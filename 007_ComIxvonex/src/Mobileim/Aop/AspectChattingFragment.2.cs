@@ -10,7 +10,6 @@ using Com.Ixvonex.Mobileim.Lib.Model.Message;
 using Com.Ixvonex.Mobileim.Aop;
 using Com.Ixvonex.Mobileim.Fundamental;
 using Com.Ixvonex.Mobileim.Lib.Model;
-using Com.Ixvonex.Mobileim.Lib.Model.Contact;
 using Com.Ixvonex.Mobileim.Kit.Chat;
 using Com.Ixvonex.Mobileim.Kit.Common;
 using Android.Text;

@@ -5,57 +5,39 @@ using Com.Ixvonex.Mobileim.Aop.Custom;
 using Com.Ixvonex.Mobileim.Callback;
 using Com.Ixvonex.Mobileim.Channel.Event;
 using Com.Ixvonex.Mobileim.Channel.Message;
-using Com.Ixvonex.Mobileim.Channel.Message.Quote;
 using Com.Ixvonex.Mobileim.Conversation;
 using Com.Ixvonex.Mobileim.Gingko;
 using Com.Ixvonex.Mobileim.Kit.Chat.Presenter;
 using Com.Ixvonex.Mobileim.Kit.Contact;
-using Com.Ixvonex.Mobileim.Kit.Ui;
-using Com.Ixvonex.Mobileim.Kit.Webview;
-using Com.Ixvonex.Mobileim.Lib.Presenter.Chatting;
-using Com.Ixvonex.Mobileim.ContactsModel;
 using Android.Content;
 using Android.Database;
 using Android.Net;
-using Android.Accounts;
-using Android.Provider;
-using Android.Preferences;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using Android.Locations;
 using Java.Lang;
-using Java.Util.Zip;
 using Org.Json;
 using Com.Ixvonex.Mobileim.Channel;
 using Com.Ixvonex.Mobileim;
 using Android.OS;
-using Com.Ixvonex.Mobileim.Wangxin.View.Emoticon;
 using Android.Text.Style;
 using Android.Util;
 using Android.Support.V4.App;
 using Com.Ixvonex.Mobileim.Kit.Common;
 using Com.Ixvonex.Mobileim.Utility;
 using Com.Ixvonex.Wxlib.Util;
-using Com.Ixvonex.Mobileim.Wangxin.View.NoScrollGridView;
-using Com.Ixvonex.Mobileim.Kit.Common.Emoji;
 using Com.Ixvonex.Mobileim.Gingko.Presenter.Contact;
 
 using Android.Support.V4.View;
 using Android.Graphics.Drawables;
 using Android.Graphics;
 using Com.Ixvonex.Mobileim.Aop.Model;
-using Android.Bluetooth;
-using Com.Ixvonex.Fastjson;
-using Com.Ixvonex.Mobileim.Message;
 using Android.App;
 using Com.Ixvonex.Mobileim.Fundamental.Widget;
-using Com.Ixvonex.Mobileim.Wangxin.Common;
 
 
 namespace Com.Ixvonex.Mobileim.Aop
 {
-    [Register("com/ixvonex/mobileim/aop/AspectChattingFragment", DoNotGenerateAcw = true)]
     public abstract partial class AspectChattingFragment : Com.Ixvonex.Mobileim.Kit.Common.IMBaseFragment, IPointcut
     {
         /// <summary>
@@ -108,22 +90,6 @@ namespace Com.Ixvonex.Mobileim.Aop
         private static Delegate cb_getRoundRadiusDps;
         private static IntPtr id_getRoundRadiusDps;
         private static Delegate cb_getSendButtonBgId;
-        private static IntPtr id_getSendButtonBgId;
-        private static Delegate cb_getVoiceViewBgResId;
-        private static IntPtr id_getVoiceViewBgResId;
-        private static Delegate cb_afterSendMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        private static IntPtr id_afterSendMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        private static Delegate cb_beforeSendMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        private static IntPtr id_beforeSendMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        private static Delegate cb_clickTemplateContent_Landroid_support_v4_app_Fragment_Ljava_lang_String_ZLandroid_view_View_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
-        private static IntPtr id_clickTemplateContent_Landroid_support_v4_app_Fragment_Ljava_lang_String_ZLandroid_view_View_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
-        private static Delegate cb_configureChattingSystemTipsLayout_Landroid_support_v4_app_Fragment_Landroid_widget_BaseAdapter_Lcom_ixvonex_mobileim_conversation_YWMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_view_View_;
-        private static IntPtr id_configureChattingSystemTipsLayout_Landroid_support_v4_app_Fragment_Landroid_widget_BaseAdapter_Lcom_ixvonex_mobileim_conversation_YWMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_view_View_;
-        private static Delegate cb_enableDoubleClickEnlargeMessageText_Landroid_support_v4_app_Fragment_;
-        private static IntPtr id_enableDoubleClickEnlargeMessageText_Landroid_support_v4_app_Fragment_;
-        private static Delegate cb_getChattingFragmentCustomViewAdvice_Landroid_support_v4_app_Fragment_Landroid_content_Intent_;
-        private static IntPtr id_getChattingFragmentCustomViewAdvice_Landroid_support_v4_app_Fragment_Landroid_content_Intent_;
-        private static Delegate cb_getCustomAdvancedTitleView_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_content_Intent_;
         private static IntPtr id_getCustomAdvancedTitleView_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_content_Intent_;
         private static Delegate cb_getCustomGeoMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
         private static IntPtr id_getCustomGeoMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
@@ -152,26 +118,10 @@ namespace Com.Ixvonex.Mobileim.Aop
         private static Delegate cb_getLeftCustomMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         private static IntPtr id_getLeftCustomMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         private static Delegate cb_getLeftGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static IntPtr id_getLeftGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static Delegate cb_getMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_Z;
-        private static IntPtr id_getMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_Lcom_ixvonex_mobileim_conversation_YWMessage_Z;
-        private static Delegate cb_getRecordResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static IntPtr id_getRecordResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static Delegate cb_getReplyBarItems_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static IntPtr id_getReplyBarItems_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         /// <summary>
         /// This overload takes an extra java.util.List, which is why it has its own cache pair
         /// separate from the single-argument getReplyBarItems.
         /// </summary>
-        private static Delegate cb_getReplyBarItems_Lcom_ixvonex_mobileim_conversation_YWConversation_Ljava_util_List_;
-        private static IntPtr id_getReplyBarItems_Lcom_ixvonex_mobileim_conversation_YWConversation_Ljava_util_List_;
-        private static Delegate cb_getRightCustomMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static IntPtr id_getRightCustomMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static Delegate cb_getRightGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static IntPtr id_getRightGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        private static Delegate cb_getSystemMessageContent_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_Ljava_lang_String_;
-        private static IntPtr id_getSystemMessageContent_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_Ljava_lang_String_;
-        private static Delegate cb_getTipsForSendingMsgToBlackContact_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         private static IntPtr id_getTipsForSendingMsgToBlackContact_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         private static Delegate cb_hideReplyBarShowMenuButton;
         private static IntPtr id_hideReplyBarShowMenuButton;

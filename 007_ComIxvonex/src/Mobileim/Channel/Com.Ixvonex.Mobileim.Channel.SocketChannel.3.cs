@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel {
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/SocketChannel", DoNotGenerateAcw=true)]
 	public partial class SocketChannel : global::Java.Lang.Object {
 		static void n_CreateTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 		{

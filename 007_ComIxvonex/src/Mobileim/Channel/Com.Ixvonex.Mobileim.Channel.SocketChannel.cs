@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel {
 
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/SocketChannel", DoNotGenerateAcw=true)]
 	public partial class SocketChannel : global::Java.Lang.Object {
 		/// <summary>
 		/// The Register attribute binds this type to the existing Java class
@@ -14,29 +13,18 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		/// against that same class. The field is internal, so other types in this assembly can
 		/// share the one reference.
 		/// </summary>
-		internal static IntPtr java_class_handle;
 		/// <summary>
 		/// Each id_ field caches one JNI method ID and is IntPtr.Zero until the first lookup. JNI
 		/// method IDs stay valid while the class stays loaded, so one lookup serves every instance
 		/// and every thread. id_getInstance has no cb_ partner, so calls to it go from managed code
 		/// to Java and are never routed back to a managed override.
 		/// </summary>
-		static IntPtr id_getInstance;
 		/// <summary>
 		/// Each cb_ field keeps alive, in a static, the delegate handed to the Java side for one
 		/// overridable method. This stops the garbage collector from reclaiming it while Java may
 		/// still call through it. It sits just above the id_ with the same suffix, and the shared
 		/// name is the only link between the two fields, so rename both together or neither.
 		/// </summary>
-		static Delegate cb_ackAddContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
-		static IntPtr id_ackAddContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
-		static Delegate cb_addBlack_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_BLjava_lang_String_I;
-		static IntPtr id_addBlack_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_BLjava_lang_String_I;
-		static Delegate cb_addContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_constant_WXType_WXAddContactType_Ljava_lang_String_I;
-		static IntPtr id_addContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_constant_WXType_WXAddContactType_Ljava_lang_String_I;
-		static Delegate cb_addGroup_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ILjava_lang_String_I;
-		static IntPtr id_addGroup_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ILjava_lang_String_I;
-		static Delegate cb_agreeTribeInvite_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		static IntPtr id_agreeTribeInvite_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		static Delegate cb_asyncGetSetting_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_List_I;
 		static IntPtr id_asyncGetSetting_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_List_I;
@@ -97,17 +85,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		/// (II). The distinct suffix gives each overload its own id and callback slot, so the two
 		/// never share a cached method ID.
 		/// </summary>
-		static Delegate cb_createTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_II;
-		static IntPtr id_createTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_II;
-		static Delegate cb_delBlack_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_BLjava_lang_String_I;
-		static IntPtr id_delBlack_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_BLjava_lang_String_I;
-		static Delegate cb_deleteContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_util_ArrayList_I;
-		static IntPtr id_deleteContact_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_util_ArrayList_I;
-		static Delegate cb_deleteGroup_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_util_List_I;
-		static IntPtr id_deleteGroup_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_util_List_I;
-		static Delegate cb_disableAtAllForAllTribeMember_Lcom_ixvonex_mobileim_channel_EgoAccount_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
-		static IntPtr id_disableAtAllForAllTribeMember_Lcom_ixvonex_mobileim_channel_EgoAccount_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
-		static Delegate cb_doTribeOperation_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_doTribeOperation_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate cb_enableAtAllForAllTribeMember_Lcom_ixvonex_mobileim_channel_EgoAccount_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		static IntPtr id_enableAtAllForAllTribeMember_Lcom_ixvonex_mobileim_channel_EgoAccount_JLcom_ixvonex_mobileim_channel_event_IWxCallback_;

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel {
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/HttpChannel", DoNotGenerateAcw=true)]
 	public partial class HttpChannel : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='asyncRedirectChildAccount' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"

@@ -9,7 +9,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		/// Holds the cached JNI method ID. The signature string used for the lookup must stay
 		/// identical to the one in the Register attribute, or GetMethodID fails at runtime.
 		/// </summary>
-		static IntPtr id_setProfileCardBackground_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='setProfileCardBackground' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("setProfileCardBackground", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Ljava/lang/String;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetSetProfileCardBackground_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void SetProfileCardBackground (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, string p1, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p2)
@@ -52,7 +51,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		/// The delegate is kept in a static field so the garbage collector cannot reclaim it while
 		/// Java holds the native function pointer registered for it.
 		/// </summary>
-		static Delegate cb_setProfileNickName_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Java reaches this getter by the name written in the Register attribute on
@@ -89,7 +87,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setProfileNickName_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='setProfileNickName' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("setProfileNickName", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Ljava/lang/String;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetSetProfileNickName_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void SetProfileNickName (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, string p1, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p2)
@@ -111,7 +108,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_setPushMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same pattern as the nickname handler. The bool in the Action maps the JNI Z slot
@@ -136,7 +132,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPushMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='setPushMsgWhenPCOnline' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='boolean'] and parameter[3][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("setPushMsgWhenPCOnline", "(Lcom/ixvonex/mobileim/channel/EgoAccount;ZLcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetSetPushMsgWhenPCOnline_Lcom_ixvonex_mobileim_channel_EgoAccount_ZLcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void SetPushMsgWhenPCOnline (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, bool p1, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p2)
@@ -157,7 +152,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPushMsgWhenPCOnline", "(Lcom/ixvonex/mobileim/channel/EgoAccount;ZLcom/ixvonex/mobileim/channel/event/IWxCallback;)V"), __args);
 		}
 
-		static Delegate cb_setSignatures_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Found by name through the Register attribute on SetSignatures. The caching and lifetime
@@ -180,7 +174,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setSignatures_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='setSignatures' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("setSignatures", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Ljava/lang/String;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetSetSignatures_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void SetSignatures (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, string p1, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p2)
@@ -202,7 +195,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_simpleHttpGetRequest_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSimpleHttpGetRequest_Ljava_lang_String_Handler ()
 		{
@@ -228,7 +220,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_simpleHttpGetRequest_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='simpleHttpGetRequest' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("simpleHttpGetRequest", "(Ljava/lang/String;)Ljava/lang/String;", "GetSimpleHttpGetRequest_Ljava_lang_String_Handler")]
 		public unsafe virtual string SimpleHttpGetRequest (string p0)
@@ -254,7 +245,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_syncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		static Delegate GetSyncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_Handler ()
 		{
@@ -279,7 +269,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_syncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='syncBatchP2PMessages' and count(parameter)=4 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Long&gt;'] and parameter[3][@type='int'] and parameter[4][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("syncBatchP2PMessages", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Ljava/util/Map;ILcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetSyncBatchP2PMessages_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_util_Map_ILcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void SyncBatchP2PMessages (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long> p1, int p2, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3)
@@ -308,7 +297,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_syncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Func returns an IntPtr that carries the byte array result back to Java.
@@ -332,7 +320,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_syncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='HttpChannel']/method[@name='syncGetRequest' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[global::Android.Runtime.Register ("syncGetRequest", "(Ljava/lang/String;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)[B", "GetSyncGetRequest_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual byte[] SyncGetRequest (string p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1)
@@ -357,7 +344,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_syncGetSignRequest_Lcom_ixvonex_mobileim_channel_EgoAccount_Ljava_lang_String_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Registered by name for syncGetSignRequest. It uses a Func with four IntPtr arguments

@@ -2,11 +2,9 @@ using Android.Runtime;
 using Android.OS;
 using Android.Content;
 using System;
-using Com.Ixvonex.Mobileim.Channel.Service.PluginManager;
 using Java.Util;
 using Com.Ixvonex.Mobileim.Channel;
 using Com.Ixvonex.Mobileim.Channel.Itf;
-using Com.Ixvonex.Mobileim.Channel.Itf.Custom;
 using Java.Util.Concurrent;
 using Java.Interop;
 namespace  Com.Ixvonex.Mobileim.Channel
@@ -17,7 +15,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		/// afterwards; the descriptor must match the Java signature (account, callback, long, int,
 		/// int) exactly, or the lookup fails.
 		/// </summary>
-		static IntPtr id_getTribeInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JII;
 		[Register ("getTribeInfo", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JII)V", "GetGetTribeInfo_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JIIHandler")]
 		public unsafe virtual void GetTribeInfo (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, int p3, int p4)
 		{
@@ -45,7 +42,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		/// Cached delegate for the getTribeList override callback. It keeps the delegate reachable
 		/// for the lifetime of the type.
 		/// </summary>
-		static Delegate cb_getTribeList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IarrayI;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the JNI marshalling delegate once and caches it in a static field. A fresh
@@ -79,7 +75,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTribeList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IarrayI;
 		[Register ("getTribeList", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;I[I)V", "GetGetTribeList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IarrayIHandler")]
 		public unsafe virtual void GetTribeList (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, int p2, int[] p3)
 		{
@@ -111,7 +106,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 				}
 			}
 		}
-		static Delegate cb_getTribeMemberList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JII;
 #pragma warning disable 0169
 		static Delegate GetGetTribeMemberList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JIIHandler ()
 		{
@@ -133,7 +127,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTribeMemberList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JII;
 		[Register ("getTribeMemberList", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JII)V", "GetGetTribeMemberList_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JIIHandler")]
 		public unsafe virtual void GetTribeMemberList (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, int p3, int p4)
 		{
@@ -150,7 +143,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTribeMemberList", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JII)V"), __args);
 		}
-		static Delegate cb_getTribeMemberNickFromServer_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		static Delegate GetGetTribeMemberNickFromServer_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler ()
 		{
@@ -171,7 +163,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getTribeMemberNickFromServer_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		[Register ("getTribeMemberNickFromServer", "(Lcom/ixvonex/mobileim/channel/EgoAccount;JLjava/util/List;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetGetTribeMemberNickFromServer_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_util_List_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public unsafe virtual void GetTribeMemberNickFromServer (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, long p1, global::System.Collections.Generic.IList<string> p2, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3)
 		{
@@ -195,7 +186,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
-		static IntPtr id_initDomain_Lcom_ixvonex_mobileim_channel_constant_WXType_WXEnvType_;
 		/// <summary>
 		/// The Register attribute has an empty connector, so this static member cannot be
 		/// overridden from managed code.
@@ -212,7 +202,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 			// The call is static and goes through class_ref, so no instance handle is involved.
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_initDomain_Lcom_ixvonex_mobileim_channel_constant_WXType_WXEnvType_, __args);
 		}
-		static IntPtr id_initStatic_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_constant_WXType_WXEnvType_BI;
 		[Register ("initStatic", "(Ljava/lang/String;Lcom/ixvonex/mobileim/channel/constant/WXType$WXEnvType;BI)V", "")]
 		protected unsafe static void InitStatic (string p0, global::Com.Ixvonex.Mobileim.Channel.Constant.WXTypeWXEnvType p1, sbyte p2, int p3)
 		{
@@ -234,7 +223,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
-		static Delegate cb_inviteCnt2JoinInRoom_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_ArrayList_I;
 #pragma warning disable 0169
 		static Delegate GetInviteCnt2JoinInRoom_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_ArrayList_IHandler ()
 		{
@@ -257,7 +245,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_inviteCnt2JoinInRoom_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_ArrayList_I;
 		[Register ("inviteCnt2JoinInRoom", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;Ljava/lang/String;Ljava/util/ArrayList;I)V", "GetInviteCnt2JoinInRoom_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_ArrayList_IHandler")]
 		public unsafe virtual void InviteCnt2JoinInRoom (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, string p2, global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.RoomUserInfo> p3, int p4)
 		{
@@ -285,7 +272,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 				JNIEnv.DeleteLocalRef (native_p3);
 			}
 		}
-		static Delegate cb_inviteTribeUsers_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IJLjava_util_List_;
 #pragma warning disable 0169
 		static Delegate GetInviteTribeUsers_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IJLjava_util_List_Handler ()
 		{
@@ -308,7 +294,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_inviteTribeUsers_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IJLjava_util_List_;
 		[Register ("inviteTribeUsers", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;IJLjava/util/List;)V", "GetInviteTribeUsers_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_IJLjava_util_List_Handler")]
 		public unsafe virtual void InviteTribeUsers (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, int p2, long p3, global::System.Collections.Generic.IList<string> p4)
 		{
@@ -336,7 +321,6 @@ namespace  Com.Ixvonex.Mobileim.Channel
 		/// List) with no int. The Java overloads are told apart only by descriptor, so each one
 		/// keeps its own fields.
 		/// </summary>
-		static Delegate cb_inviteTribeUsers_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily builds and caches the marshalling delegate for the long-and-List overload.

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/SocketChannel", DoNotGenerateAcw=true)]
 	public partial class SocketChannel : global::Java.Lang.Object
 	{
 		/// <summary>
@@ -12,7 +11,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// in a static field, so the same instance stays reachable for as long as the runtime may
 		/// call through it.
 		/// </summary>
-		static Delegate cb_onInvite2JoinInTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute below. The runtime looks it up by that exact
@@ -50,7 +48,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// The Java method ID is resolved lazily on first use and then reused. A zero value means
 		/// it has not been looked up yet.
 		/// </summary>
-		static IntPtr id_onInvite2JoinInTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='onInvite2JoinInTribe' and count(parameter)=8 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[3][@type='long'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String'] and parameter[7][@type='int'] and parameter[8][@type='int']]"
 		[Register ("onInvite2JoinInTribe", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JLjava/lang/String;Ljava/lang/String;Ljava/lang/String;II)V", "GetOnInvite2JoinInTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_lang_String_Ljava_lang_String_Ljava_lang_String_IIHandler")]
 		public virtual unsafe void OnInvite2JoinInTribe (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, string p3, string p4, string p5, int p6, int p7)
@@ -99,7 +96,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Cached connector delegate for quitTribe. Its signature is env, this, EgoAccount handle,
 		/// IWxCallback handle and a long.
 		/// </summary>
-		static Delegate cb_quitTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_J;
 #pragma warning disable 0169
 		static Delegate GetQuitTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JHandler ()
 		{
@@ -120,7 +116,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 			__this.QuitTribe (p0, p1, p2);
 		}
 #pragma warning restore 0169
-		static IntPtr id_quitTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='quitTribe' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[3][@type='long']]"
 		[Register ("quitTribe", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;J)V", "GetQuitTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JHandler")]
 		public virtual unsafe void QuitTribe (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2)
@@ -148,7 +143,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Connector delegate for modifyTribeUserNick. Its parameter order differs from the other
 		/// members: the long comes second and the callback comes last.
 		/// </summary>
-		static Delegate cb_modifyTribeUserNick_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 #pragma warning disable 0169
 		static Delegate GetModifyTribeUserNick_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler ()
 		{
@@ -171,7 +165,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 			__this.ModifyTribeUserNick (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
-		static IntPtr id_modifyTribeUserNick_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='modifyTribeUserNick' and count(parameter)=5 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='long'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.ixvonex.mobileim.channel.event.IWxCallback']]"
 		[Register ("modifyTribeUserNick", "(Lcom/ixvonex/mobileim/channel/EgoAccount;JLjava/lang/String;Ljava/lang/String;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V", "GetModifyTribeUserNick_Lcom_ixvonex_mobileim_channel_EgoAccount_JLjava_lang_String_Ljava_lang_String_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Handler")]
 		public virtual unsafe void ModifyTribeUserNick (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, long p1, string p2, string p3, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p4)
@@ -210,7 +203,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Connector delegate for quiteTribe. This is a separate Java method from quitTribe, with
 		/// its own name, ID and handler, although it has the same parameter types.
 		/// </summary>
-		static Delegate cb_quiteTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_J;
 #pragma warning disable 0169
 		static Delegate GetQuiteTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JHandler ()
 		{
@@ -231,7 +223,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 			__this.QuiteTribe (p0, p1, p2);
 		}
 #pragma warning restore 0169
-		static IntPtr id_quiteTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='quiteTribe' and count(parameter)=3 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[3][@type='long']]"
 		[Register ("quiteTribe", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;J)V", "GetQuiteTribe_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JHandler")]
 		public virtual unsafe void QuiteTribe (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2)
@@ -256,7 +247,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Connector delegate for readP2PMessage. Its signature is account, callback, string and
 		/// two ints.
 		/// </summary>
-		static Delegate cb_readP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetReadP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_IIHandler ()
 		{
@@ -278,7 +268,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 			__this.ReadP2PMessage (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
-		static IntPtr id_readP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='readP2PMessage' and count(parameter)=5 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("readP2PMessage", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;Ljava/lang/String;II)V", "GetReadP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_IIHandler")]
 		public virtual unsafe void ReadP2PMessage (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, string p2, int p3, int p4)
@@ -313,7 +302,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Connector delegate for readTribeMessage. Its signature is account, callback, long and
 		/// two ints, with no strings.
 		/// </summary>
-		static Delegate cb_readTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JII;
 #pragma warning disable 0169
 		static Delegate GetReadTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JIIHandler ()
 		{
@@ -333,7 +321,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 			__this.ReadTribeMessage (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
-		static IntPtr id_readTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JII;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel']/class[@name='SocketChannel']/method[@name='readTribeMessage' and count(parameter)=5 and parameter[1][@type='com.ixvonex.mobileim.channel.EgoAccount'] and parameter[2][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[3][@type='long'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("readTribeMessage", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JII)V", "GetReadTribeMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JIIHandler")]
 		public virtual unsafe void ReadTribeMessage (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, int p3, int p4)
@@ -361,7 +348,6 @@ namespace Com.Ixvonex.Mobileim.Channel
 		/// Cached connector delegate for reqAutoReply. Its Java parameters are account, callback,
 		/// string, JSONObject, string, string and int.
 		/// </summary>
-		static Delegate cb_reqAutoReply_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector looked up by name through the Register mechanism. The delegate is created once

@@ -4,9 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Ixvonex.Mobileim.Channel {
-	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/SocketChannel", DoNotGenerateAcw=true)]
 	public partial class SocketChannel : global::Java.Lang.Object {
-		static IntPtr id_sendP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_I;
 		[global::Android.Runtime.RegisterAttribute ("sendP2PMessage", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;Lcom/ixvonex/mobileim/channel/message/IMsg;Ljava/lang/String;I)V", "GetSendP2PMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_IHandler")]
 		public unsafe virtual void SendP2PMessage (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg p2, string p3, int p4)
 		{
@@ -44,7 +42,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_sendRoomMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetSendRoomMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_IHandler ()
 		{
@@ -74,7 +71,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_sendRoomMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_I;
 		[global::Android.Runtime.RegisterAttribute ("sendRoomMessage", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;Lcom/ixvonex/mobileim/channel/message/IMsg;Ljava/lang/String;I)V", "GetSendRoomMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_IHandler")]
 		public unsafe virtual void SendRoomMessage (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg p2, string p3, int p4)
 		{
@@ -100,7 +96,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_sendSyncContactMessageFromAppId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetSendSyncContactMessageFromAppId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_IHandler ()
 		{
@@ -124,7 +119,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_sendSyncContactMessageFromAppId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_I;
 		[global::Android.Runtime.RegisterAttribute ("sendSyncContactMessageFromAppId", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;Lcom/ixvonex/mobileim/channel/message/IMsg;Ljava/lang/String;I)V", "GetSendSyncContactMessageFromAppId_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Lcom_ixvonex_mobileim_channel_message_IMsg_Ljava_lang_String_IHandler")]
 		public unsafe virtual void SendSyncContactMessageFromAppId (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg p2, string p3, int p4)
 		{
@@ -147,7 +141,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_sendTribeAtAck_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_I;
 #pragma warning disable 0169
 		static Delegate GetSendTribeAtAck_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_IHandler ()
 		{
@@ -175,7 +168,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_sendTribeAtAck_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_I;
 		[global::Android.Runtime.RegisterAttribute ("sendTribeAtAck", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JLjava/util/List;I)V", "GetSendTribeAtAck_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_IHandler")]
 		public unsafe virtual void SendTribeAtAck (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Message.IMsg> p3, int p4)
 		{
@@ -206,7 +198,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_sendTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_I;
 #pragma warning disable 0169
 		static Delegate GetSendTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_IHandler ()
 		{
@@ -234,7 +225,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_sendTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_I;
 		[global::Android.Runtime.RegisterAttribute ("sendTribeAtMessage", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JLcom/ixvonex/mobileim/channel/message/IMsg;ILjava/util/List;I)V", "GetSendTribeAtMessage_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_IHandler")]
 		public unsafe virtual void SendTribeAtMessage (global::Com.Ixvonex.Mobileim.Channel.EgoAccount p0, global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1, long p2, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg p3, int p4, global::System.Collections.Generic.IList<string> p5, int p6)
 		{
@@ -269,7 +259,6 @@ namespace Com.Ixvonex.Mobileim.Channel {
 			}
 		}
 
-		static Delegate cb_sendTribeAtMessageWithNick_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_I;
 #pragma warning disable 0169
 		static Delegate GetSendTribeAtMessageWithNick_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLcom_ixvonex_mobileim_channel_message_IMsg_ILjava_util_List_IHandler ()
 		{

@@ -10,9 +10,7 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Content;
 using Android.Util;
-using Java.Nio;
 using Java.Interop;
-using Java.Util.Zip;
 namespace Com.Ixvonex.Mobileim.Conversation
 {
 	/// <summary>

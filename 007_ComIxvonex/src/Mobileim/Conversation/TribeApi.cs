@@ -6,8 +6,7 @@ namespace Com.Ixvonex.Mobileim.Conversation {
 
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.conversation']/interface[@name='YWConversationManager']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/conversation/YWConversationManager", DoNotGenerateAcw=true)]
-	public partial interface IYWConversationManager : global::Java.Lang.IObject {
+	public partial interface IYWConversationManager : global::Android.Runtime.IJavaObject {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.conversation']/interface[@name='YWConversationManager']/method[@name='addConversationListener' and count(parameter)=1 and parameter[1][@type='com.ixvonex.mobileim.conversation.IYWConversationListener']]"

@@ -352,8 +352,7 @@ internal partial class YWVideoMessageBodyInvoker : YWVideoMessageBody {
 namespace Com.Ixvonex.Mobileim.Contact {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IWMContact']"
-[global::Android.Runtime.Register ("com/ixvonex/mobileim/contact/IWMContact", DoNotGenerateAcw=true)]
-public partial interface IWMContact : global::Java.Lang.IObject {
+public partial interface IWMContact : global::Android.Runtime.IJavaObject {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IWMContact']/method[@name='getAvatarPath' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("getAvatarPath", "()Ljava/lang/String;", "GetGetAvatarPathHandler:Com.Ixvonex.Mobileim.Contact.IWMContactInvoker, TalreVik.Android")]
@@ -522,8 +521,7 @@ internal partial class IWMContactInvoker : global::Java.Lang.Object, IWMContact 
 
 }
 // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IYWContact']"
-[global::Android.Runtime.Register ("com/ixvonex/mobileim/contact/IYWContact", DoNotGenerateAcw=true)]
-public partial interface IYWContact : global::Java.Lang.IObject {
+public partial interface IYWContact : global::Android.Runtime.IJavaObject {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IYWContact']/method[@name='getAppKey' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("getAppKey", "()Ljava/lang/String;", "GetGetAppKeyHandler:Com.Ixvonex.Mobileim.Contact.IYWContactInvoker, TalreVik.Android")]

@@ -9,7 +9,6 @@ using Android.Media;
 using Java.IO;
 using Android.Database;
 using Android.Content;
-using Android.Provider;
 using Android.App;
 using Android.OS;
 using Android.Graphics;

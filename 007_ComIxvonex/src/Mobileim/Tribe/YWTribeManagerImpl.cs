@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Tribe {
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/tribe/YWTribeManagerImpl", DoNotGenerateAcw=true)]
 	public partial class YWTribeManagerImpl : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Tribe.IYWTribeService, global::Com.Ixvonex.Mobileim.Tribe.IYWTribeManager {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.tribe']/class[@name='YWTribeManagerImpl']/method[@name='exitFromTribe' and count(parameter)=2 and parameter[1][@type='com.ixvonex.mobileim.channel.event.IWxCallback'] and parameter[2][@type='long']]"
 		[global::Android.Runtime.Register ("exitFromTribe", "(Lcom/ixvonex/mobileim/channel/event/IWxCallback;J)V", "GetExitFromTribe_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JHandler")]

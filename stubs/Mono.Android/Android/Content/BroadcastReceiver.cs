@@ -8,5 +8,8 @@ namespace Android.Content {
 	public abstract partial class BroadcastReceiver : Java.Lang.Object {
 
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected BroadcastReceiver () { }
+		public virtual void OnReceive (Android.Content.Context context, Android.Content.Intent intent) { }
 	}
 }

@@ -8,5 +8,8 @@ namespace Android.OS {
 	public abstract partial class AsyncTask : Java.Lang.Object {
 
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected AsyncTask () { }
+		protected virtual Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms) { return null; }
 	}
 }

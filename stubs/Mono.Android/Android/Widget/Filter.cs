@@ -9,6 +9,10 @@ namespace Android.Widget {
 
 		protected Filter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		public Filter () { }
+		protected virtual Android.Widget.Filter.FilterResults PerformFiltering (Java.Lang.ICharSequence constraint) { return null; }
+		protected virtual void PublishResults (Java.Lang.ICharSequence constraint, Android.Widget.Filter.FilterResults results) { }
+
 		[Register ("android/widget/Filter$FilterResults", DoNotGenerateAcw = true)]
 		public partial class FilterResults : Java.Lang.Object {
 

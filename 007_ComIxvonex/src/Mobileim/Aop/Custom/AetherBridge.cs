@@ -4,7 +4,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Custom {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/class[@name='IMNotification']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/custom/IMNotification", DoNotGenerateAcw=true)]
-	public class IMNotification : global::Com.Ixvonex.Mobileim.Aop.Custom.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Notification.ICustomerNotificationAdvice {
+	public class IMNotification : global::Com.Ixvonex.Mobileim.Aop.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Notification.ICustomerNotificationAdvice {
 
 		/// <summary>
 		/// Managed peer of the Java class com.ixvonex.mobileim.aop.custom.IMNotification. Each Java

@@ -9,19 +9,17 @@ using Com.Ixvonex.Mobileim.Aop.Pointcuts.Common;
 using Com.Ixvonex.Mobileim.Channel;
 using Com.Ixvonex.Mobileim.Channel.Itf;
 using Com.Ixvonex.Mobileim.Contact;
-using Com.Yw.Ent.Ixvonex.Mobileim.Contact;
 using Java.Interop;
 using Java.IO;
 using Android.Content;
 using Java.Lang;
-using Com.Ixvonex.Mobileim.Chat.Instrument;
 using Com.Ixvonex.Mobileim.Aop.Pointcuts.Contacts;
 
 namespace Com.Ixvonex.Mobileim.Aop.Custom
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/class[@name='IMContactsOperation']"
     [global::Android.Runtime.Register("com/ixvonex/mobileim/aop/custom/IMContactsOperation", DoNotGenerateAcw=true)]
-    public class IMContactsOperation : global::Com.Ixvonex.Mobileim.Aop.Custom.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Contacts.ICustomContactsConfigAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Contacts.ICustomListItemAdvice
+    public class IMContactsOperation : global::Com.Ixvonex.Mobileim.Aop.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Contacts.ICustomContactsConfigAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Contacts.ICustomListItemAdvice
     {
 	/// <summary>
 	/// Cached JNI class reference for this Java type; "new" hides the base class's field so each

@@ -9,17 +9,15 @@ using Com.Ixvonex.Mobileim.Aop.Pointcuts.Common;
 using Com.Ixvonex.Mobileim.Channel;
 using Com.Ixvonex.Mobileim.Channel.Itf;
 using Com.Ixvonex.Mobileim.Contact;
-using Com.Yw.Ent.Ixvonex.Mobileim.Contact;
 using Java.Interop;
 using Java.IO;
 using Android.Content;
-using Com.Ixvonex.Mobileim.Chat.Instrument;
 
 namespace Com.Ixvonex.Mobileim.Aop.Custom
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/class[@name='IMContactsUI']"
     [global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/custom/IMContactsUI", DoNotGenerateAcw=true)]
-    public class IMContactsUI : global::Com.Ixvonex.Mobileim.Aop.Custom.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Common.ICustomTitleBarAdvice
+    public class IMContactsUI : global::Com.Ixvonex.Mobileim.Aop.BaseAdvice, global::Com.Ixvonex.Mobileim.Aop.Pointcuts.Common.ICustomTitleBarAdvice
     {
 	/// <summary>
 	/// Own cached class reference, hiding the base advice class's field so this type resolves its

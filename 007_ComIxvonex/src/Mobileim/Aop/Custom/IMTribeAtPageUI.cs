@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Custom {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/class[@name='IMTribeAtPageUI']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/custom/IMTribeAtPageUI", DoNotGenerateAcw=true)]
-	public class IMTribeAtPageUI : global::Com.Ixvonex.Mobileim.Aop.Custom.BaseAdvice, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Friends.ICustomTitleBarAdvice, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat.ICustomTitleBarAdvice2, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat.ICustomTribeAtTabAdvice {
+	public class IMTribeAtPageUI : global::Com.Ixvonex.Mobileim.Aop.BaseAdvice, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Friends.ICustomTitleBarAdvice, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat.ICustomTitleBarAdvice2, global::Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat.ICustomTribeAtTabAdvice {
 		/// <summary>
 		/// Filled on the first access to class_ref and reused by every later call, so the class
 		/// lookup happens only once per process.

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Aop.Custom {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/class[@name='YWSDKGlobalConfig']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/custom/YWSDKGlobalConfig", DoNotGenerateAcw=true)]
-	public class YWSDKGlobalConfig : global::Com.Ixvonex.Mobileim.Aop.Custom.BaseAdvice {
+	public class YWSDKGlobalConfig : global::Com.Ixvonex.Mobileim.Aop.BaseAdvice {
 
 
 		/// <summary>

@@ -7,7 +7,6 @@ using Com.Ixvonex.Mobileim.Conversation;
 using Com.Ixvonex.Mobileim.Channel.Event;
 using Com.Ixvonex.Mobileim.Callback;
 using Com.Ixvonex.Mobileim.Extra;
-using Com.Ixvonex.Mobileim.SearchSelect;
 using Android.App;
 using Com.Ixvonex.Mobileim.Aop.Internal;
 using Android.Content.Res;

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Aop.Internal
 {
-	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.PointcutManager {
+	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.Internal.PointcutManager {
 
 		/// <summary>
 		/// Called from Java when the registered method runs on a managed instance. The handles are

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Aop.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.internal']/class[@name='ChattingFragmentPointcutManager']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/internal/ChattingFragmentPointcutManager", DoNotGenerateAcw=true)]
 	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.Internal.PointcutManager {
 
 

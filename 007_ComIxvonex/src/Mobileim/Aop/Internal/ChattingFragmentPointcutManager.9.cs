@@ -6,7 +6,7 @@ using Android.Support.V4.App;
 
 namespace Com.Ixvonex.Mobileim.Aop.Internal
 {
-	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.PointcutManager
+	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.Internal.PointcutManager
 	{
 		/// <summary>
 		/// Builds the JNI-callable delegate once and caches it; the Register attribute below names

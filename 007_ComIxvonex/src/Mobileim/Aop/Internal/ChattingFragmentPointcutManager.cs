@@ -15,7 +15,6 @@ using Java.Lang;
 using Com.Ixvonex.Mobileim.Channel.Event;
 using Android.Graphics;
 using Com.Ixvonex.Mobileim.Fundamental.Widget;
-using Com.Ixvonex.Mobileim.Aop.Adapter.Intermediate;
 using Com.Ixvonex.Mobileim.Aop.Custom;
 using Android.Graphics.Drawables;
 using Com.Ixvonex.Mobileim.Kit.Chat.Presenter;
@@ -24,7 +23,6 @@ using Com.Ixvonex.Mobileim;
 
 namespace Com.Ixvonex.Mobileim.Aop.Internal
 {
-    [global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/internal/ChattingFragmentPointcutManager", DoNotGenerateAcw=true)]
     public partial class ChattingFragmentPointcutManager : PointcutManager
     {
         //
@@ -410,29 +408,13 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
         static Delegate cb_onActivityCreated_Landroid_os_Bundle_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         static IntPtr id_onActivityCreated_Landroid_os_Bundle_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;
 
-        static Delegate cb_onActivityResult_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_IILandroid_content_Intent_;
-        static IntPtr id_onActivityResult_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_IILandroid_content_Intent_;
 
-        static Delegate cb_onActivityResult_IILandroid_content_Intent_Ljava_util_List_;
-        static IntPtr id_onActivityResult_IILandroid_content_Intent_Ljava_util_List_;
 
-        static Delegate cb_onBackPressed_Landroid_support_v4_app_Fragment_;
-        static IntPtr id_onBackPressed_Landroid_support_v4_app_Fragment_;
 
-        static Delegate cb_onBuyGoodsClick_Landroid_support_v4_app_Fragment_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_;
-        static IntPtr id_onBuyGoodsClick_Landroid_support_v4_app_Fragment_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_;
 
-        static Delegate cb_onChattingTouchEvent_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_view_MotionEvent_;
-        static IntPtr id_onChattingTouchEvent_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_view_MotionEvent_;
 
-        static Delegate cb_onCustomDrawRecordButton_Landroid_graphics_Canvas_Lcom_ixvonex_mobileim_fundamental_widget_RecordButton_;
-        static IntPtr id_onCustomDrawRecordButton_Landroid_graphics_Canvas_Lcom_ixvonex_mobileim_fundamental_widget_RecordButton_;
 
-        static Delegate cb_onCustomMesageLongClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        static IntPtr id_onCustomMesageLongClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
 
-        static Delegate cb_onCustomMessageClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
-        static IntPtr id_onCustomMessageClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_;
 
         static Delegate cb_onDestroy_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;
         static IntPtr id_onDestroy_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWConversation_;

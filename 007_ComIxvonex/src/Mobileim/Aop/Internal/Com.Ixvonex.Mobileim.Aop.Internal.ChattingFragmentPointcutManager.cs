@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Aop.Internal {
 
-	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.Pointcuts.PointcutManager {
+	public partial class ChattingFragmentPointcutManager : global::Com.Ixvonex.Mobileim.Aop.Internal.PointcutManager {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.aop.internal']/class[@name='ChattingFragmentPointcutManager']/method[@name='getCustomAdvancedTitleView' and count(parameter)=2 and parameter[1][@type='com.ixvonex.mobileim.conversation.YWConversation'] and parameter[2][@type='android.content.Intent']]"
 		[global::Android.Runtime.Register ("getCustomAdvancedTitleView", "(Lcom/ixvonex/mobileim/conversation/YWConversation;Landroid/content/Intent;)Landroid/view/View;", "GetGetCustomAdvancedTitleView_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_content_Intent_Handler")]

@@ -244,7 +244,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop.internal']/class[@name='PointcutManager']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/internal/PointcutManager", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"P"})]
-	public class PointcutManager : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Aop.Internal.IPointcut {
+	public class PointcutManager : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Aop.IPointcut {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.aop.internal']/class[@name='PointcutManager']/field[@name='TAG']"
 		[Register ("TAG")]
 		public const string Tag = (string) "PointcutManager";

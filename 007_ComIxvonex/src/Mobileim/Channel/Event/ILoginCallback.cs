@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/event/ILoginCallback", "", "Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker")]
-	public partial interface ILoginCallback : global::Java.Lang.IObject {
+	public partial interface ILoginCallback : global::Android.Runtime.IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onEServiceStatusUpdate' and count(parameter)=1 and parameter[1][@type='byte']]"
 		[global::Android.Runtime.Register ("onEServiceStatusUpdate", "(B)V", "GetOnEServiceStatusUpdate_BHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
 		void OnEServiceStatusUpdate (sbyte p0);

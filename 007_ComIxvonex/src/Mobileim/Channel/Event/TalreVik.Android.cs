@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']"
-	[Register ("com/ixvonex/mobileim/channel/event/ILoginCallback", "", "Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker")]
 	public interface ILoginCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 

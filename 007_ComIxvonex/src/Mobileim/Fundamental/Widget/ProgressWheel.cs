@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Org.Xmlpull.V1;
 using Android.App;
 using Android.Content;
 using Android.Content.Res;

@@ -404,7 +404,6 @@ namespace Com.Ixvonex.Mobileim.Kit.Common
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.kit.common']/interface[@name='INotificationSetting']"
-	[Register ("com/ixvonex/mobileim/kit/common/INotificationSetting", "", "Com.Ixvonex.Mobileim.Kit.Common.INotificationSettingInvoker")]
 	public partial interface INotificationSetting : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.kit.common']/interface[@name='INotificationSetting']/method[@name='isPhoneVibrator' and count(parameter)=0]"

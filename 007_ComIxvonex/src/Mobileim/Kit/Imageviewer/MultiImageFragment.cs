@@ -12,9 +12,7 @@ using Android.Util;
 using Android.Graphics;
 using Android.Support.V4.View;
 using Android.Support.V4.App;
-using Java.Util.Concurrent.Atomic;
 using Java.Lang;
-using Java.Net;
 
 
 

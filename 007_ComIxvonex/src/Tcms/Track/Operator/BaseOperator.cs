@@ -5,16 +5,12 @@ using Android.Database;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java.IO;
 using Java.Lang;
-using Java.Net;
-using Java.Text;
 using Java.Util;
-using Java.Util.Zip;
 using System;
 using System.Text;
 

@@ -8,5 +8,8 @@ namespace Android.Text.Style {
 	public abstract partial class ClickableSpan : Java.Lang.Object {
 
 		protected ClickableSpan (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected ClickableSpan () { }
+		public virtual void OnClick (Android.Views.View widget) { }
 	}
 }

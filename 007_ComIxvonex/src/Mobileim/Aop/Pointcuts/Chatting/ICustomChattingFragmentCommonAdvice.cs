@@ -9,7 +9,6 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting
 	/// <summary>
 	/// Controls the chat screen's entry point for entering a chatting room.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/pointcuts/chatting/CustomChattingFragmentCommonAdvice", "", "Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting.ICustomChattingFragmentCommonAdviceInvoker")]
 	public interface ICustomChattingFragmentCommonAdvice : global::Android.Runtime.IJavaObject, IDisposable
 	{
 		/// <summary>

@@ -7,9 +7,8 @@ using Com.Ixvonex.Mobileim.Conversation;
 namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.aop.pointcuts.chatting']/interface[@name='CustomChattingReplyBarItemAdvice']"
-    [Register ("com/ixvonex/mobileim/aop/pointcuts/chatting/CustomChattingReplyBarItemAdvice", "", "Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting.ICustomChattingReplyBarItemAdviceInvoker")]
     public interface ICustomChattingReplyBarItemAdvice : 
-        global::Com.Ixvonex.Mobileim.Aop.Pointcuts.IAdvice {
+        global::Com.Ixvonex.Mobileim.Aop.IAdvice {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.aop.pointcuts.chatting']/interface[@name='CustomChattingReplyBarItemAdvice']/method[@name='getCustomAlbumReplyBarItem' and count(parameter)=0]"
         global::Com.Ixvonex.Mobileim.Aop.Model.ReplyBarItem CustomAlbumReplyBarItem {

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']"
-	[Register ("com/ixvonex/mobileim/appmonitor/tiptool/anim/IAnimation", "", "Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim.IAnimationInvoker")]
 	public partial interface IAnimation : IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']/method[@name='onAnimDraw' and count(parameter)=1 and parameter[1][@type='android.view.SurfaceHolder']]"

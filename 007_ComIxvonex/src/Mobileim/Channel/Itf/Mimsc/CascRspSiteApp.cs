@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CascRspSiteApp']"
     [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/CascRspSiteApp", DoNotGenerateAcw = true)]
-    public class CascRspSiteApp : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+    public class CascRspSiteApp : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntReqAddgroup']"
     [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/CntReqAddgroup", DoNotGenerateAcw=true)]
-    public partial class CntReqAddgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, IItfPacker {
+    public partial class CntReqAddgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, IItfPacker {
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntReqAddgroup']/field[@name='CMD_ID']"
         [global::Android.Runtime.Register ("CMD_ID")]

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntRspAddgroup']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/CntRspAddgroup", DoNotGenerateAcw=true)]
-	public class CntRspAddgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class CntRspAddgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		/// <summary>
 		/// Command identifier for this reply type, matching the Java CMD_ID constant.
 		/// </summary>

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/CntRspChgContact", DoNotGenerateAcw=true)]
-	public partial class CntRspChgContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public partial class CntRspChgContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		/// <summary>
 		/// The CMD_ID value exposed by the Java class, kept as a compile-time constant so it can be
 		/// used without a JNI call.

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntRspChggroup']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/CntRspChggroup", DoNotGenerateAcw=true)]
-	public class CntRspChggroup : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class CntRspChggroup : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntRspChggroup']/field[@name='CMD_ID']"
 		[Register ("CMD_ID")]
 		public const int CmdId = 16842762;

@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='CntRspDelgroup']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/CntRspDelgroup", DoNotGenerateAcw=true)]
-	public class CntRspDelgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class CntRspDelgroup : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		
 		/// <summary>
 		/// Filled in on first access of class_ref and reused afterwards, so the class lookup

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	[global::Android.Runtime.RegisterAttribute("com/ixvonex/mobileim/channel/itf/mimsc/CntRspGetblack", DoNotGenerateAcw=true)]
-	public class CntRspGetblack : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+	public class CntRspGetblack : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 	{
 		/// <summary>
 		/// <para><c> [Des]Cmd id:33619976 </c> </para>

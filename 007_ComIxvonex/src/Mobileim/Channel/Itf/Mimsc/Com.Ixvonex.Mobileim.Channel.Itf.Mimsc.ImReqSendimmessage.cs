@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImReqSendimmessage", DoNotGenerateAcw=true)]
-	public class ImReqSendimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImReqSendimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImReqSendimmessage']"
 		[global::Android.Runtime.Register ("CMD_ID")]

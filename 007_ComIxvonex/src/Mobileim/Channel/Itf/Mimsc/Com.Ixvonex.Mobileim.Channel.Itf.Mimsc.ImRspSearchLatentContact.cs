@@ -8,7 +8,7 @@ using Com.Ixvonex.Mobileim.Channel.Itf.Mimsc;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	[global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/ImRspSearchLatentContact", DoNotGenerateAcw=true)]
-	public partial class ImRspSearchLatentContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public partial class ImRspSearchLatentContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		/// <summary>
 		/// Cached global class reference filled in by JNIEnv.FindClass on first use, so the lookup
 		/// runs once per process rather than on every member access.

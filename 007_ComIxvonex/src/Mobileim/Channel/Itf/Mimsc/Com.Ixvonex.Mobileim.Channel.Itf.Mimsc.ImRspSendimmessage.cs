@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspSendimmessage']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspSendimmessage", DoNotGenerateAcw=true)]
-	public partial class ImRspSendimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public partial class ImRspSendimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 		/// <summary>
 		/// Cached class reference for ImRspSendimmessage, looked up once through JNIEnv.FindClass.

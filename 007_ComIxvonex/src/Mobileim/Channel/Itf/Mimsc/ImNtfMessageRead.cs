@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 	/// wrapper is generated, so the Java class must already exist in the SDK.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImNtfMessageRead", DoNotGenerateAcw=true)]
-	public class ImNtfMessageRead : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImNtfMessageRead : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		[Register ("CMD_ID")]
 		public const int CmdId = 16908818;
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 	/// ImNtfMessageRead, with scalar, string and byte-array properties.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImNtfOperationtip", DoNotGenerateAcw=true)]
-	public class ImNtfOperationtip : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImNtfOperationtip : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		[Register ("CMD_ID")]
 		public const int CmdId = 16908331;
 		internal static   IntPtr java_class_handle;

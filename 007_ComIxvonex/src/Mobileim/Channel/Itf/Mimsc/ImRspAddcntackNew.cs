@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: mid='Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.ImRspAddcntackNew']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspAddcntackNew", DoNotGenerateAcw=true)]
-	public class ImRspAddcntackNew : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspAddcntackNew : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		// Metadata.xml XPath field reference: mid='Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.ImRspAddcntackNew']/field[@name='CMD_ID']"
 		[Register ("CMD_ID")]
 		public const int CmdId = (int) 33619973;

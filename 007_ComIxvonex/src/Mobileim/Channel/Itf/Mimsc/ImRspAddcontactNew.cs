@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspAddcontactNew']"
 	[global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/ImRspAddcontactNew", DoNotGenerateAcw = true)]
-	public class ImRspAddcontactNew : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+	public class ImRspAddcontactNew : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 	{
 		/// <summary>
 		/// This stays zero until class_ref is first read, which happens on first construction or

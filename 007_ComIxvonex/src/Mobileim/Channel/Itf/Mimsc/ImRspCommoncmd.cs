@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	/// is emitted, so the Java type must already exist at run time under exactly this JNI name.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspCommoncmd", DoNotGenerateAcw=true)]
-	public class ImRspCommoncmd : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspCommoncmd : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		[global::Android.Runtime.Register ("CMD_ID")]
 		public const int CmdId = (int) 16843776;
 

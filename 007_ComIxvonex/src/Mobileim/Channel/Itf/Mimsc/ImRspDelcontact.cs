@@ -11,7 +11,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	/// method.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspDelcontact", DoNotGenerateAcw=true)]
-	public class ImRspDelcontact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspDelcontact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		[global::Android.Runtime.Register ("CMD_ID")]
 		public const int CmdId = (int) 33619972;
 

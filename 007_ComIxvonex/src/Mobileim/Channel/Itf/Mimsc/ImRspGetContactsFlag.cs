@@ -9,7 +9,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	/// must already exist in the bound library.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspGetContactsFlag", DoNotGenerateAcw=true)]
-	public class ImRspGetContactsFlag : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspGetContactsFlag : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 
 		static IntPtr id_ctor;

@@ -9,7 +9,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	/// the methods below override the base ones.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspGetLogonInfo", DoNotGenerateAcw=true)]
-	public class ImRspGetLogonInfo : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspGetLogonInfo : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 
 		static IntPtr id_ctor;

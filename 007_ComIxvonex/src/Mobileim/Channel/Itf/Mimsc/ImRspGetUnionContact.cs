@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspGetUnionContact']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspGetUnionContact", DoNotGenerateAcw = true)]
-	public class ImRspGetUnionContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspGetUnionContact : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspGetUnionContact']/field[@name='CMD_ID']"
 		[Register ("CMD_ID")]
 		public const int CmdId = (int) 33619969;

@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspGetWwGroup']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspGetWwGroup", DoNotGenerateAcw=true)]
-	public class ImRspGetWwGroup : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspGetWwGroup : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspGetWwGroup']/field[@name='CMD_ID']"
 		[global::Android.Runtime.Register ("CMD_ID")]
 		public const int CmdId = (int) 33619974;

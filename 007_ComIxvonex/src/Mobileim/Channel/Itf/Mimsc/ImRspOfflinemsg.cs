@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	[Register("com/ixvonex/mobileim/channel/itf/mimsc/ImRspOfflinemsg", DoNotGenerateAcw=true)]
-	public partial class ImRspOfflinemsg : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+	public partial class ImRspOfflinemsg : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 	{
 		/// <summary>
 		/// Mirrors the Java CMD_ID constant; the value is compiled into callers, so it must match

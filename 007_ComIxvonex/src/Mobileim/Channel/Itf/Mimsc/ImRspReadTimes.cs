@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	[Register ("com/ixvonex/mobileim/channel/itf/mimsc/ImRspReadTimes", DoNotGenerateAcw=true)]
-	public partial class ImRspReadTimes : global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+	public partial class ImRspReadTimes : global::Com.Ixvonex.Mobileim.Channel.Itf.PackData, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 	{
 		/// <summary>
 		/// Mirrors the Java CMD_ID constant; callers compile the value in, so it must stay equal to

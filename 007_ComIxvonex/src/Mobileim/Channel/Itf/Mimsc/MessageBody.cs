@@ -6,7 +6,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='MessageBody']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mimsc/MessageBody", DoNotGenerateAcw=true)]
-	public class MessageBody : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class MessageBody : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 		/// <summary>
 		/// Cached JNI class reference, filled on the first FindClass call and reused afterwards so

@@ -9,7 +9,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc;
 /// their own wrappers.
 /// </summary>
 [global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/NotifyPlugin", DoNotGenerateAcw=true)]
-public class NotifyPlugin : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker
+public class NotifyPlugin : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 {
 
 	static IntPtr CREATOR_jfieldId;

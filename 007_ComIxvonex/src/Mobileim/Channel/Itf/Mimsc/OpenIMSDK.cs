@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImRspSendmulimmessage']"
 	[global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mimsc/ImRspSendmulimmessage", DoNotGenerateAcw=true)]
-	public class ImRspSendmulimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mimsc.IItfPacker {
+	public class ImRspSendmulimmessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		/// <summary>
 		/// Command identifier bound to the Java constant CMD_ID; it identifies this reply type when
 		/// packets are dispatched.

@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mpcsc']/class[@name='MpcsNtfUsersts']"
 	[global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/mpcsc/MpcsNtfUsersts", DoNotGenerateAcw=true)]
-	public class MpcsNtfUsersts : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.IItfPacker
+	public class MpcsNtfUsersts : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker
 	{
 		/// <summary>
 		/// This holds the global class reference filled in by class_ref. It is zero until the first

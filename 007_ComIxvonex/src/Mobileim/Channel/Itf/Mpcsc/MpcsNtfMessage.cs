@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc {
 	/// class of the given name.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/ixvonex/mobileim/channel/itf/mpcsc/MpcsNtfMessage", DoNotGenerateAcw=true)]
-	public class MpcsNtfMessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.IItfPacker {
+	public class MpcsNtfMessage : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		/// <summary>
 		/// Mirrors the Java constant CMD_ID, fixed at compile time in this assembly.
 		/// </summary>

@@ -9,7 +9,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc {
 	/// class is generated for this type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mpcsc/MpcsRspCreateroom", DoNotGenerateAcw=true)]
-	public class MpcsRspCreateroom : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.IItfPacker {
+	public class MpcsRspCreateroom : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 		[global::Android.Runtime.Register ("CMD_ID")]
 		public const int CmdId = (int) 218169345;
 		internal static IntPtr java_class_handle;

@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc {
 	/// This binds an existing Java class. No Java callable wrapper is generated for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/mpcsc/MpcsRspInviteroom", DoNotGenerateAcw=true)]
-	public class MpcsRspInviteroom : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.IItfPacker {
+	public class MpcsRspInviteroom : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IItfPacker {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mpcsc']/class[@name='MpcsRspInviteroom']/field[@name='CMD_ID']"
 		[global::Android.Runtime.Register ("CMD_ID")]

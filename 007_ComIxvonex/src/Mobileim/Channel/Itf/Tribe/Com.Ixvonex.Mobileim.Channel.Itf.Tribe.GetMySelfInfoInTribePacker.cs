@@ -13,7 +13,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe {
 	/// with SetTid, call PackData for the request text, then pass the reply to UnpackData.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/tribe/GetMySelfInfoInTribePacker", DoNotGenerateAcw=true)]
-	public class GetMySelfInfoInTribePacker : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Tribe.IJsonPacker {
+	public class GetMySelfInfoInTribePacker : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IJsonPacker {
 
 		/// <summary>
 		/// Holds the global class reference that FindClass caches here after the first lookup, so

@@ -5,7 +5,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.tribe']/class[@name='TribeMembersPacker']"
 	[global::Android.Runtime.Register("com/ixvonex/mobileim/channel/itf/tribe/TribeMembersPacker", DoNotGenerateAcw=true)]
-	public class TribeMembersPacker : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.Tribe.IJsonPacker
+	public class TribeMembersPacker : global::Java.Lang.Object, global::Com.Ixvonex.Mobileim.Channel.Itf.IJsonPacker
 	{
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.pub']/interface[@name='IPubPackerMessage']"
 	[Register ("com/ixvonex/mobileim/channel/message/pub/IPubPackerMessage", "", "Com.Ixvonex.Mobileim.Channel.Message.Pub.IPubPackerMessageInvoker")]
-	public partial interface IPubPackerMessage : global::Com.Ixvonex.Mobileim.Channel.Message.IPublicPlatMsg, global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg, IJavaObject {
+	public partial interface IPubPackerMessage : global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg, global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg, global::Com.Ixvonex.Mobileim.Channel.Message.IMsg, IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.pub']/interface[@name='IPubPackerMessage']/method[@name='setBlob' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[Register ("setBlob", "([B)V", "GetSetBlob_arrayBHandler:Com.Ixvonex.Mobileim.Channel.Message.Pub.IPubPackerMessageInvoker, TalreVik.Android")]
@@ -47,7 +47,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.pub']/interface[@name='IPubPackerMessage']/method[@name='setPubItems' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
 		[Register ("setPubItems", "(Ljava/util/List;)V", "GetSetPubItems_Ljava_util_List_Handler:Com.Ixvonex.Mobileim.Channel.Message.Pub.IPubPackerMessageInvoker, TalreVik.Android")]
-		void SetPubItems (IList<global::Com.Ixvonex.Mobileim.Channel.Message.IPublicPlatItemMsg> p0);
+		void SetPubItems (IList<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatItemMsg> p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.pub']/interface[@name='IPubPackerMessage']/method[@name='setSubType' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setSubType", "(I)V", "GetSetSubType_IHandler:Com.Ixvonex.Mobileim.Channel.Message.Pub.IPubPackerMessageInvoker, TalreVik.Android")]

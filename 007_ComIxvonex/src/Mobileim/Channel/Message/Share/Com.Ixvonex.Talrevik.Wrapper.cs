@@ -9,7 +9,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.share']/interface[@name='IShareMsg']"
 	[Register ("com/ixvonex/mobileim/channel/message/share/IShareMsg", "", "Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgInvoker")]
-	public partial interface IShareMsg : global::Com.Ixvonex.Mobileim.Channel.Message.Share.IMsg {
+	public partial interface IShareMsg : global::Com.Ixvonex.Mobileim.Channel.Message.IMsg {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.share']/interface[@name='IShareMsg']/method[@name='getFeedId' and count(parameter)=0]"
 		[Register ("getFeedId", "()J", "GetGetFeedIdHandler:Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgInvoker, TalreVik.Android")]

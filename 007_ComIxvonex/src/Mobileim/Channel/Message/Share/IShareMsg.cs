@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Message.Share
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.message.share']/interface[@name='IShareMsg']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/message/share/IShareMsg", "", "Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgInvoker")]
 	public interface IShareMsg : global::Com.Ixvonex.Mobileim.Channel.Message.IMsg, IJavaObject, IDisposable
 	{
 

@@ -4,8 +4,7 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/lib/model/message/IMessage", DoNotGenerateAcw=true)]
-	public partial interface IMessage : global::Java.Lang.IObject {
+	public partial interface IMessage : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']/method[@name='getConversationId' and count(parameter)=0]"
 		[Register ("getConversationId", "()Ljava/lang/String;", "GetGetConversationIdHandler")]

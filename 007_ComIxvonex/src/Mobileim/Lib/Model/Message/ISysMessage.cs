@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']"
-	[Register ("com/ixvonex/mobileim/lib/model/message/ISysMessage", DoNotGenerateAcw=true)]
 	public partial interface ISysMessage : global::Com.Ixvonex.Mobileim.Lib.Model.Message.IMessage {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']/method[@name='isAccepted' and count(parameter)=0]"

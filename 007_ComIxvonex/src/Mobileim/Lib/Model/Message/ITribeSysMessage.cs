@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']"
-	[Register ("com/ixvonex/mobileim/lib/model/message/ITribeSysMessage", DoNotGenerateAcw=true)]
 	public partial interface ITribeSysMessage : global::Com.Ixvonex.Mobileim.Lib.Model.Message.ISysMessage {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']/method[@name='isHint' and count(parameter)=0]"

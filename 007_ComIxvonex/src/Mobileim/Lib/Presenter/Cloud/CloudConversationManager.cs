@@ -2,8 +2,6 @@ using Android.Runtime;
 using Com.Ixvonex.Mobileim.Channel;
 using Com.Ixvonex.Mobileim.Channel.Cloud.Contact;
 using Com.Ixvonex.Mobileim.Channel.Event;
-using Com.Ixvonex.Mobileim.Channel.Event.Sys;
-using Com.Ixvonex.Mobileim.Channel.Itf.Mpservice;
 using Com.Ixvonex.Mobileim.Conversation;
 using Com.Ixvonex.Mobileim.Lib.Model.Conversation;
 using Com.Ixvonex.Mobileim.Lib.Presenter.Cloud.Callback;

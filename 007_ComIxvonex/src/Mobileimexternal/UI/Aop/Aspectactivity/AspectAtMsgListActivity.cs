@@ -9,7 +9,6 @@ using Com.Ixvonex.Mobileim.Aop;
 using Com.Ixvonex.Mobileim.Channel.Cloud;
 using Com.Ixvonex.Mobileim.Conversation;
 using Com.Ixvonex.Mobileim.Kit.Common;
-using Com.Ixvonex.Mobileim.Lib.Service;
 using Com.Ixvonex.Mobileim.Utility;
 using Com.Ixvonex.Mobileimexternal.UI.Aop.Internal;
 using Java.Lang;

@@ -10,11 +10,9 @@ using Com.Ixvonex.Mobileim.Callback;
 using Com.Ixvonex.Mobileim.Channel.Cloud;
 using Com.Ixvonex.Mobileim.Contact;
 using Com.Ixvonex.Mobileim.Conversation;
-using Com.Ixvonex.Mobileim.Conversation.Message;
 using Com.Ixvonex.Mobileim.Gingko;
 using Com.Ixvonex.Mobileim.Kit.Common;
 using Com.Ixvonex.Mobileim.Lib.Model.Message;
-using Com.Ixvonex.Mobileim.Module;
 using Com.Ixvonex.Mobileim.Utility;
 using Java.Lang;
 

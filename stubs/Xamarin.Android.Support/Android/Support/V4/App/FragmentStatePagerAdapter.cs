@@ -8,5 +8,8 @@ namespace Android.Support.V4.App {
 	public abstract partial class FragmentStatePagerAdapter : Android.Support.V4.View.PagerAdapter {
 
 		protected FragmentStatePagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		protected FragmentStatePagerAdapter (Android.Support.V4.App.FragmentManager fm) : base () { }
+		public virtual Android.Support.V4.App.Fragment GetItem (int position) { return null; }
 	}
 }

@@ -8,5 +8,9 @@ namespace Android.Support.V4.View {
 	public abstract partial class PagerAdapter : Java.Lang.Object {
 
 		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public PagerAdapter () { }
+		public virtual int Count { get { return 0; } }
+		public virtual void NotifyDataSetChanged () { Host.Called ("android/support/v4/view/PagerAdapter", "notifyDataSetChanged", "()V"); }
 	}
 }

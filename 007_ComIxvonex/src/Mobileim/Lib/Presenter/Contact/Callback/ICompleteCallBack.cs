@@ -7,7 +7,6 @@ namespace Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback
 	/// The Java type is named CompleteCallBack, without the I. The C# name differs but resolves
 	/// through this registration.
 	/// </summary>
-	[Register ("com/ixvonex/mobileim/lib/presenter/contact/callback/CompleteCallBack", "", "Com.Ixvonex.Mobileim.Lib.Presenter.Contact.Callback.ICompleteCallBackInvoker")]
   public interface ICompleteCallBack : global::Android.Runtime.IJavaObject , IDisposable
   
   {

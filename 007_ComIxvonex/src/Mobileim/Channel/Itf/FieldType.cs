@@ -1,0 +1,25 @@
+// Binding written for the callers in this assembly: only the members they use.
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Mobileim.Channel.Itf {
+
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/itf/FieldType", DoNotGenerateAcw=true)]
+	public partial class FieldType : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/channel/itf/FieldType", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (FieldType); }
+		}
+
+		protected FieldType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
