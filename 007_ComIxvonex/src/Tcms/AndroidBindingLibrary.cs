@@ -329,7 +329,6 @@ namespace Com.Ixvonex.Tcms
 				}
 			}
 		}
-		[global::Android.Runtime.Register ("onClientIdUpdate")]
 		public event EventHandler<ClientIdUpdateEventArgs> ClientIdUpdate {
 			add {
 				// Every add shares weak_implementor___SetTcmListener, so the first handler of any
@@ -358,7 +357,6 @@ namespace Com.Ixvonex.Tcms
 		/// Metadata.xml makes the second callback parameter a byte[], so handlers get the custom
 		/// push payload as bytes.
 		/// </summary>
-		[global::Android.Runtime.Register ("onCustomPushData")]
 		public event EventHandler<CustomPushDataEventArgs> CustomPushData {
 			add {
 				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Ixvonex.Tcms.IPushListener, global::Com.Ixvonex.Tcms.IPushListenerImplementor>(
@@ -376,7 +374,6 @@ namespace Com.Ixvonex.Tcms
 			}
 		}
 
-		[global::Android.Runtime.Register ("onServiceStatus")]
 		public event EventHandler<ServiceStatusEventArgs> ServiceStatus {
 			add {
 				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Ixvonex.Tcms.IPushListener, global::Com.Ixvonex.Tcms.IPushListenerImplementor>(

@@ -43,3 +43,34 @@ namespace Com.Ixvonex.Mobileim.Aop {
 
 	}
 }
+
+namespace Com.Ixvonex.Mobileim.Aop {
+
+	// Binding written for the callers in this assembly: only the members they use.
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/AspectConversationFragment", DoNotGenerateAcw=true)]
+	public abstract partial class AspectConversationFragment : global::Android.Support.V4.App.Fragment {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/aop/AspectConversationFragment", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AspectConversationFragment); }
+		}
+
+		protected AspectConversationFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("onBackPressed", "()Z", "")]
+
+		public abstract bool OnBackPressed ();
+
+		[Register ("onShow", "()V", "")]
+
+		public abstract void OnShow ();
+	}
+}

@@ -196,3 +196,8 @@ namespace Com.Ixvonex.Mobileim.Conversation
 		}
 	}
 }
+
+namespace Com.Ixvonex.Mobileim.Conversation {
+
+	public delegate YWMessage YWMessageLifeCycleOnMessageLifeBeforeSendHandler (YWConversation p0, YWMessage p1);
+}

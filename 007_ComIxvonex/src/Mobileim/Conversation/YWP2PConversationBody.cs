@@ -37,3 +37,28 @@ namespace Com.Ixvonex.Mobileim.Conversation {
 
 	}
 }
+
+namespace Com.Ixvonex.Mobileim.Conversation {
+
+	// Binding written for the callers in this assembly: only the members they use.
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/conversation/YWP2PConversationBody", DoNotGenerateAcw=true)]
+	public abstract partial class YWP2PConversationBody : global::Com.Ixvonex.Mobileim.Conversation.YWConversationBody {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/conversation/YWP2PConversationBody", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (YWP2PConversationBody); }
+		}
+
+		protected YWP2PConversationBody (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public abstract global::Com.Ixvonex.Mobileim.Contact.IYWContact Contact { [Register ("getContact", "()Lcom/ixvonex/mobileim/contact/IYWContact;", "")] get; }
+	}
+}

@@ -64,3 +64,11 @@ namespace Com.Ixvonex.Mobileim.Channel.Constant {
         }
     }
 }
+
+namespace Com.Ixvonex.Mobileim.Channel.Constant {
+
+	// Binding written for the callers in this assembly: only the members they use.
+	[Register ("com/ixvonex/mobileim/channel/constant/WXType", "", "Com.Ixvonex.Mobileim.Channel.Constant.IWXTypeInvoker")]
+	public partial interface IWXType : IJavaObject {
+	}
+}

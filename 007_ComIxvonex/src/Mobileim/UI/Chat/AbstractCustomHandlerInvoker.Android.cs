@@ -152,3 +152,56 @@ namespace Com.Ixvonex.Mobileim.UI.Chat
 
 	}
 }
+
+namespace Com.Ixvonex.Mobileim.UI.Chat {
+
+	// Binding written for the callers in this assembly: only the members they use.
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/ui/chat/AbstractCustomHandler", DoNotGenerateAcw=true)]
+	public abstract partial class AbstractCustomHandler : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/ui/chat/AbstractCustomHandler", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (AbstractCustomHandler); }
+		}
+
+		protected AbstractCustomHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public abstract int ViewTypeCount { [Register ("getViewTypeCount", "()I", "")] get; }
+
+		[Register ("createCustomView", "(I)Landroid/view/ViewGroup;", "")]
+
+		protected abstract global::Android.Views.ViewGroup CreateCustomView (int p0);
+
+		[Register ("getItemViewType", "(Lcom/ixvonex/mobileim/conversation/YWMessage;)I", "")]
+
+		public abstract int GetItemViewType (global::Com.Ixvonex.Mobileim.Conversation.YWMessage p0);
+
+		[Register ("handleCustomView", "(Landroid/view/ViewGroup;Lcom/ixvonex/mobileim/conversation/YWMessage;II)V", "")]
+
+		protected abstract void HandleCustomView (global::Android.Views.ViewGroup p0, global::Com.Ixvonex.Mobileim.Conversation.YWMessage p1, int p2, int p3);
+
+		[Register ("isCustomViewType", "(I)Z", "")]
+
+		public abstract bool IsCustomViewType (int p0);
+
+		[Register ("needShowHeadView", "(Lcom/ixvonex/mobileim/conversation/YWMessage;I)Z", "")]
+
+		public abstract bool NeedShowHeadView (global::Com.Ixvonex.Mobileim.Conversation.YWMessage p0, int p1);
+
+		[Register ("onContentClick", "(Lcom/ixvonex/mobileim/conversation/YWMessage;)V", "")]
+
+		public abstract void OnContentClick (global::Com.Ixvonex.Mobileim.Conversation.YWMessage p0);
+
+		[Register ("onContentLongClick", "(Lcom/ixvonex/mobileim/conversation/YWMessage;)Z", "")]
+
+		public abstract bool OnContentLongClick (global::Com.Ixvonex.Mobileim.Conversation.YWMessage p0);
+	}
+}

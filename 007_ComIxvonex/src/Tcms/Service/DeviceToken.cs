@@ -1,0 +1,25 @@
+// Binding written for the callers in this assembly: only the members they use.
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Tcms.Service {
+
+	[global::Android.Runtime.Register ("com/ixvonex/tcms/service/DeviceToken", DoNotGenerateAcw=true)]
+	public partial class DeviceToken : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/tcms/service/DeviceToken", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DeviceToken); }
+		}
+
+		protected DeviceToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
