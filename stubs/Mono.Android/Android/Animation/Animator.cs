@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a property animator and its listener.
+// Host stand-in (not Android): an Android animator.
 using System;
 using Android.Runtime;
 

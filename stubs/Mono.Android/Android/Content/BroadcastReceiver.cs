@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a receiver of broadcast intents.
+// Host stand-in (not Android): an Android broadcast receiver.
 using System;
 using Android.Runtime;
 
@@ -7,7 +7,7 @@ namespace Android.Content {
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : Java.Lang.Object {
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public abstract void OnReceive (Context context, Intent intent);
 		protected BroadcastReceiver () { }
+		public virtual void OnReceive (Android.Content.Context context, Android.Content.Intent intent) { }
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the package and class of an app component.
+// Host stand-in (not Android): an Android component name.
 using System;
 using Android.Runtime;
 

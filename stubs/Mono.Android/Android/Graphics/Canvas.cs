@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a surface to draw on; what is drawn is recorded by the drawables.
+// Host stand-in (not Android): an Android canvas.
 using System;
 using Android.Runtime;
 

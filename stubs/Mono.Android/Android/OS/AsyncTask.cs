@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an Android background task.
+// Host stand-in (not Android): an Android async task.
 using System;
 using Android.Runtime;
 
@@ -8,6 +8,6 @@ namespace Android.OS {
 	public abstract partial class AsyncTask : Java.Lang.Object {
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		protected AsyncTask () { }
-		protected abstract Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms);
+		protected virtual Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms) { return null; }
 	}
 }

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): a map of keys to values handed between components; the host keeps its entries.
+// Host stand-in (not Android): an Android bundle.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
+using System.Collections.Generic;
 
 namespace Android.OS {
 

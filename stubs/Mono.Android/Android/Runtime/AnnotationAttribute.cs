@@ -1,4 +1,4 @@
-// Host stand-in (not Android): names the Java annotation a C# attribute binds.
+// Host stand-in (not Android): names the Java annotation of a type.
 using System;
 using Android.Runtime;
 
@@ -6,11 +6,8 @@ namespace Android.Runtime {
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public partial class AnnotationAttribute : Attribute {
-		public AnnotationAttribute (string javaName)
-		{
-			JavaName = javaName;
-		}
-		public string JavaName { get; }
+		public AnnotationAttribute (string javaAnnotation) { JavaAnnotation = javaAnnotation; }
 		public string JavaAnnotation { get; }
+		public string JavaName { get; }
 	}
 }

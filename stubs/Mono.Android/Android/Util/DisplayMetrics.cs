@@ -1,4 +1,4 @@
-// Host stand-in (not Android): display size and density; the host screen is 1080 x 1920 px at density 3 (xxhdpi).
+// Host stand-in (not Android): Android display metrics.
 using System;
 using Android.Runtime;
 

@@ -1,10 +1,10 @@
-// Host stand-in (not Android): the attributes of a view from its layout.
+// Host stand-in (not Android): an Android attribute set.
 using System;
 using Android.Runtime;
 
 namespace Android.Util {
 
-	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
 	public partial interface IAttributeSet : IJavaObject {
 		int AttributeCount { get; }
 		string GetAttributeName (int index);

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a context with a theme.
+// Host stand-in (not Android): an Android themed context.
 using System;
 using Android.Runtime;
 

@@ -1,10 +1,10 @@
-// Host stand-in (not Android): makes the views of a layout resource (Resources.Load) - each element a view
+// Host stand-in (not Android): an Android layout inflater.
 using System;
+using Android.Runtime;
 using System.Linq;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Content.Res;
-using Android.Runtime;
 
 namespace Android.Views {
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a view.
+// Host stand-in (not Android): an Android view.
 using System;
 using Android.Runtime;
 using Android.Content;
@@ -10,9 +10,18 @@ namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object {
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public View (global::Android.Content.Context context) { }
-		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) { }
-		public View (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) { }
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		public partial interface IOnClickListener : IJavaObject {
+		}
+		[Register ("android/view/View$OnLongClickListener", DoNotGenerateAcw = true)]
+		public partial interface IOnLongClickListener : IJavaObject {
+		}
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public partial interface IOnTouchListener : IJavaObject {
+		}
+		public View (Context context) { Context = context; }
+		public View (Context context, IAttributeSet attrs) : this (context) { }
+		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
 		internal ViewGroup parent;
 		ViewPropertyAnimator animator;
 		public Context Context { get; internal set; }
@@ -54,14 +63,5 @@ namespace Android.Views {
 		public void StartAnimation (global::Android.Views.Animations.Animation animation) { animation.RunOn (this); }
 		public virtual bool DispatchTouchEvent (MotionEvent e) => OnTouchEvent (e);
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
-		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
-		public partial interface IOnClickListener : IJavaObject {
-		}
-		[Register ("android/view/View$OnLongClickListener", DoNotGenerateAcw = true)]
-		public partial interface IOnLongClickListener : IJavaObject {
-		}
-		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
-		public partial interface IOnTouchListener : IJavaObject {
-		}
 	}
 }

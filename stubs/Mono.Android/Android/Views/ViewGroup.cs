@@ -1,8 +1,8 @@
-// Host stand-in (not Android): a view that holds children; laid out, it gives each child its layout size
+// Host stand-in (not Android): an Android view group.
 using System;
+using Android.Runtime;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views {

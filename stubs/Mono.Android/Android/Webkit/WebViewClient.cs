@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a web view client.
+// Host stand-in (not Android): an Android web view client.
 using System;
 using Android.Runtime;
 

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): a scrolling list. SmoothScrollToPosition plays the scroll its listener sees:
+// Host stand-in (not Android): an Android list view base.
 using System;
-using Android.Content;
 using Android.Runtime;
+using Android.Content;
 using Android.Util;
 
 namespace Android.Widget {
@@ -24,7 +24,6 @@ namespace Android.Widget {
 		}
 		[Register ("android/widget/AbsListView$OnScrollListener", "", "Android.Widget.AbsListView/IOnScrollListenerInvoker")]
 		public partial interface IOnScrollListener : IJavaObject {
-
 			void OnScroll (AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
 			void OnScrollStateChanged (AbsListView view, [GeneratedEnum] ScrollState scrollState);
 		}

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): a view whose rows come from an adapter; a click on a row raises ItemClick.
+// Host stand-in (not Android): an Android adapter view.
 using System;
-using Android.Content;
 using Android.Runtime;
+using Android.Content;
 using Android.Util;
 using Android.Views;
 
@@ -10,6 +10,9 @@ namespace Android.Widget {
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
 	public abstract partial class AdapterView : Android.Views.ViewGroup {
 		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		[Register ("android/widget/AdapterView$OnItemSelectedListener", DoNotGenerateAcw = true)]
+		public partial interface IOnItemSelectedListener : IJavaObject {
+		}
 		public AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public const int InvalidPosition = -1;
 		public const int ItemViewTypeHeaderOrFooter = -2;
@@ -23,19 +26,14 @@ namespace Android.Widget {
 		}
 		public abstract void SetSelection (int position);
 		public partial class ItemClickEventArgs : EventArgs {
-
 			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
 			{
 				Parent = parent; View = view; Position = position; Id = id;
 			}
-
 			public AdapterView Parent { get; }
 			public View View { get; }
 			public int Position { get; }
 			public long Id { get; }
-		}
-		[Register ("android/widget/AdapterView$OnItemSelectedListener", DoNotGenerateAcw = true)]
-		public partial interface IOnItemSelectedListener : IJavaObject {
 		}
 	}
 }

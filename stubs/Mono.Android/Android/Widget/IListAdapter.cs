@@ -1,4 +1,4 @@
-// Host stand-in (not Android): an adapter for a list view.
+// Host stand-in (not Android): an Android list adapter.
 using System;
 using Android.Runtime;
 

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): a view group that lines its children up.
+// Host stand-in (not Android): an Android linear layout.
 using System;
-using Android.Content;
 using Android.Runtime;
+using Android.Content;
 using Android.Util;
 using Android.Views;
 

@@ -1,7 +1,7 @@
-// Host stand-in (not Android): a list view; its fixed header and footer rows come as FixedViewInfo.
+// Host stand-in (not Android): an Android list view.
 using System;
-using Android.Content;
 using Android.Runtime;
+using Android.Content;
 using Android.Util;
 using Android.Views;
 
@@ -15,11 +15,8 @@ namespace Android.Widget {
 		public void SetSelectionFromTop (int position, int y) { Host.Called ("android/widget/ListView", "setSelectionFromTop", "(II)V", position, y); }
 		[Register ("android/widget/ListView$FixedViewInfo", DoNotGenerateAcw = true)]
 		public partial class FixedViewInfo : Java.Lang.Object {
-
 			protected FixedViewInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
 			public FixedViewInfo (ListView owner) { }
-
 			public View View { get; set; }
 			public Java.Lang.Object Data { get; set; }
 			public bool IsSelectable { get; set; }

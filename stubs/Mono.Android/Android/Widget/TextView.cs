@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a view that shows text.
+// Host stand-in (not Android): an Android text view.
 using System;
 using Android.Runtime;
 

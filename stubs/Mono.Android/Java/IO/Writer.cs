@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a Java character writer.
+// Host stand-in (not Android): a Java writer.
 using System;
 using Android.Runtime;
 

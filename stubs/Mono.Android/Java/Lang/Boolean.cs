@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a boxed Java boolean; its value is kept in the host's table.
+// Host stand-in (not Android): a boxed Java boolean.
 using System;
 using Android.Runtime;
 
@@ -6,7 +6,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Java.Lang.Object {
-		Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Boolean (bool value) : base (Host.NewEntry ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
 		public bool BooleanValue () => Host.ValueOf (Handle) is bool b && b;
 	}

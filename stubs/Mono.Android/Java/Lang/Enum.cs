@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the base of Java enum types.
+// Host stand-in (not Android): the base of Java enums.
 using System;
 using Android.Runtime;
 

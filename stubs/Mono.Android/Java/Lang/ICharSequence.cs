@@ -1,10 +1,10 @@
-// Host stand-in (not Android): a Java character sequence.
+// Host stand-in (not Android): a Java char sequence.
 using System;
 using Android.Runtime;
 
 namespace Java.Lang {
 
-	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
 	public partial interface ICharSequence : IJavaObject {
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a Java number.
+// Host stand-in (not Android): a boxed Java number.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a URI reference.
+// Host stand-in (not Android): a Java URI.
 using System;
 using Android.Runtime;
 

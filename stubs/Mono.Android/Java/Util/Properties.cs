@@ -1,4 +1,4 @@
-// Host stand-in (not Android): Java properties.
+// Host stand-in (not Android): a Java properties table.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): looks up the apps installed on the device.
+// Host stand-in (not Android): Android's package manager.
 using System;
 using Android.Runtime;
 

@@ -1,11 +1,11 @@
-// Host stand-in (not Android): an app's resources. A resource id is found by name in the loaded `Resource`
+// Host stand-in (not Android): Android resources.
 using System;
+using Android.Runtime;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using Android.Graphics.Drawables;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Content.Res {

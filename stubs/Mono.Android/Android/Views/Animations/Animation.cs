@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a view animation.
+// Host stand-in (not Android): a view animation; started on a view it runs at once through its frames (one
 using System;
 using Android.Runtime;
 
@@ -21,9 +21,7 @@ namespace Android.Views.Animations {
 			AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
 		}
 		public partial class AnimationEndEventArgs : EventArgs {
-
 			public AnimationEndEventArgs (Animation animation) { Animation = animation; }
-
 			public Animation Animation { get; }
 		}
 	}

@@ -1,10 +1,10 @@
-// Host stand-in (not Android): java.lang.annotation.Annotation, the interface every annotation binding extends.
+// Host stand-in (not Android): a Java annotation.
 using System;
 using Android.Runtime;
 
 namespace Java.Lang.Annotation {
 
-	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
+	[Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
 	public partial interface IAnnotation : IJavaObject {
 	}
 }

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): a compiled Java regular expression.
+// Host stand-in (not Android): a Java regex pattern.
 using System;
 using Android.Runtime;
 
