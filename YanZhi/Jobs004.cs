@@ -9,7 +9,7 @@ namespace YanZhi {
 		[Job ("004-a", "[value] [type 1|5] [ttl] [time]  DNS record, network state, NetworkReceiver.SetDnsManager")]
 		public static int Dns (string [] input)
 		{
-			var record = new Record (Program.Arg (input, 0, "10.0.0.1"), int.Parse (Program.Arg (input, 1, "1")),
+			var record = new Record (Program.Arg (input, 0, "192.0.2.10"), int.Parse (Program.Arg (input, 1, "1")),
 				int.Parse (Program.Arg (input, 2, "600")), long.Parse (Program.Arg (input, 3, "0")));
 			Console.WriteLine ($"record: IsA={record.IsA ()} IsCname={record.IsCname} IsExpired={record.IsExpired}");
 			var normal = NetworkInfo.Normal;
