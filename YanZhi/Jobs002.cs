@@ -86,10 +86,9 @@ namespace YanZhi {
 		const string Sig = "(Lcom/melnelia/library/agent/instrumentation/io/StreamCompleteEvent;)V";
 
 		/// <summary>The listener the stream handed to Java in addStreamCompleteListener (its event Implementor).</summary>
-		public static IJavaObject HandedListener (object stream)
+		public static IJavaObject HandedListener (IJavaObject stream)
 		{
-			var field = stream.GetType ().GetField ("weak_implementor_AddStreamCompleteListener", BindingFlags.Instance | BindingFlags.NonPublic);
-			return (IJavaObject) ((WeakReference) field.GetValue (stream))?.Target;
+			return Host.Handed ("addStreamCompleteListener", stream);
 		}
 	}
 }

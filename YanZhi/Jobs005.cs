@@ -47,7 +47,7 @@ namespace YanZhi {
 			int clicks = 0;
 			EventHandler shoot = (sender, e) => lines.Add ($"ShootBtnClick raised ({++clicks}): sender is the activity: {sender == activity}");
 			activity.ShootBtnClick += shoot;
-			var listener = Jobs013.HandedListener (activity, "weak_implementor_SetOnShootBtnClickListener");
+			var listener = Host.Handed ("setOnShootBtnClickListener");
 			lines.Add ($"listener handed to Java: {(listener == null ? "none" : Host.JniNameOf (listener.GetType ()))}");
 			if (listener != null)
 				Host.CallBack (listener, "onClick", "()V");

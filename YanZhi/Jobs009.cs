@@ -205,14 +205,9 @@ namespace YanZhi {
 		}
 
 		/// <summary>The listener a C# event handed to Java through <paramref name="setter"/> (its Implementor).</summary>
-		static T Handed<T> (object owner, string setter) where T : class
+		static T Handed<T> (IJavaObject owner, string setter) where T : class
 		{
-			for (var t = owner.GetType (); t != null; t = t.BaseType) {
-				var field = t.GetField ("weak_implementor_" + setter, BindingFlags.Instance | BindingFlags.NonPublic);
-				if (field != null)
-					return (field.GetValue (owner) as WeakReference)?.Target as T;
-			}
-			return null;
+			return Host.Handed (char.ToLowerInvariant (setter [0]) + setter.Substring (1), owner) as T;
 		}
 
 		static string Show (object value)

@@ -31,21 +31,14 @@ namespace YanZhi {
 				handlers.Add (h);
 				picker.Dismiss += h;
 			}
-			var listener = HandedListener (picker, "weak_implementor_SetOnDismissListener");
+			var listener = Host.Handed ("setOnDismissListener", picker);
 			lines.Add ($"listener handed to Java: {(listener == null ? "none" : Host.JniNameOf (listener.GetType ()))}");
 			if (listener != null)
 				Host.CallBack (listener, "onDismiss", "(Ljava/lang/Object;)V", picker);
 			foreach (var h in handlers)
 				picker.Dismiss -= h;
-			lines.Add ($"listener kept after removing the handlers: {HandedListener (picker, "weak_implementor_SetOnDismissListener") != null}");
+			lines.Add ($"listener kept after removing the handlers: {Host.Handed ("setOnDismissListener", picker) != null}");
 			return lines;
-		}
-
-		/// <summary>The listener Implementor an event handed to Java (the event's weak reference).</summary>
-		internal static IJavaObject HandedListener (object owner, string field)
-		{
-			var weak = owner.GetType ().GetField (field, BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue (owner) as WeakReference;
-			return weak?.Target as IJavaObject;
 		}
 	}
 }

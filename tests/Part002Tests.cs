@@ -93,6 +93,6 @@ public class Part002Tests {
 		Assert.NotNull (Jobs002.HandedListener (stream));
 		stream.StreamError -= error;
 		Assert.Single (Host.Calls, c => c.Method == "removeStreamCompleteListener");
-		Assert.Null (Jobs002.HandedListener (stream));
+		Assert.Same (Jobs002.HandedListener (stream), Host.Handed ("removeStreamCompleteListener", stream));
 	}
 }

@@ -72,9 +72,7 @@ namespace YanZhi.Tests {
 			var upload = Java.Lang.Object.GetObject<UploadService> (JNIEnv.StartCreateInstance ("com/quabetia/bradetro/upload/UploadService", "()V"), JniHandleOwnership.TransferLocalRef);
 			UploadProgressEventArgs got = null;
 			upload.UploadProgress += (s, e) => got = e;
-			var listener = (IBradetroUploadListener) ((System.WeakReference) typeof (UploadService)
-				.GetField ("weak_implementor_SetBradetroUploadListener", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-				.GetValue (upload)).Target;
+			var listener = Host.Handed ("setBradetroUploadListener", upload);
 			Host.CallBack (listener, "onUploadProgress", "(Ljava/lang/String;JJ)V", "t1", 10L, 100L);
 			Assert.Equal (("t1", 10L, 100L), (got.P0, got.P1, got.P2));
 		}

@@ -18,6 +18,8 @@ namespace Android.Runtime {
 		public string Method { get; internal set; }
 		public string Signature { get; internal set; }
 		public IReadOnlyList<string> Args { get; internal set; }
+		internal IntPtr Target;
+		internal List<IntPtr> Objects;
 
 		public override string ToString ()
 		{
@@ -184,21 +186,46 @@ namespace Android.Runtime {
 
 		// ---- call record ----
 
-		internal static unsafe void Record (string kind, IntPtr kls, IntPtr id, JValue* args)
+		internal static unsafe void Record (string kind, IntPtr kls, IntPtr id, JValue* args, IntPtr target = default)
 		{
 			var m = GetMember (id);
-			Record (kind, kls == IntPtr.Zero ? ClassName (m.Class) : ClassName (kls), m.Name, m.Signature, args);
+			Record (kind, kls == IntPtr.Zero ? ClassName (m.Class) : ClassName (kls), m.Name, m.Signature, args, target);
 		}
 
-		internal static unsafe void Record (string kind, string className, string method, string sig, JValue* args)
+		internal static unsafe void Record (string kind, string className, string method, string sig, JValue* args, IntPtr target = default)
 		{
 			var types = ParameterTypes (sig);
 			var values = new string [types.Count];
-			for (int i = 0; i < types.Count; i++)
+			var objects = new List<IntPtr> ();
+			for (int i = 0; i < types.Count; i++) {
 				values [i] = args == null ? "?" : Render (types [i], args [i]);
-			var call = new JavaCall { Kind = kind, Class = className, Method = method, Signature = sig, Args = values };
+				if (args != null && (types [i] [0] == 'L' || types [i] [0] == '['))
+					objects.Add (args [i].l);
+			}
+			var call = new JavaCall { Kind = kind, Class = className, Method = method, Signature = sig, Args = values,
+				Target = target, Objects = objects };
 			lock (gate)
 				(local.Value ?? shared).Add (call);
+		}
+
+		/// <summary>
+		/// The object that the parts' code last handed to Java in a call of <paramref name="method"/> (on
+		/// <paramref name="target"/>, when given): what a Java library keeps to call back later. Null when
+		/// no such call was made or null was handed.
+		/// </summary>
+		public static IJavaObject Handed (string method, IJavaObject target = null, int index = 0)
+		{
+			List<JavaCall> calls;
+			lock (gate)
+				calls = (local.Value ?? shared).ToList ();
+			for (int i = calls.Count - 1; i >= 0; i--) {
+				var c = calls [i];
+				if (c.Method != method || c.Objects == null || c.Objects.Count <= index || (target != null && c.Target != target.Handle))
+					continue;
+				var h = c.Objects [index];
+				return h == IntPtr.Zero ? null : PeerOf (h) ?? Java.Lang.Object.GetObject (h, JniHandleOwnership.DoNotTransfer);
+			}
+			return null;
 		}
 
 		/// <summary>

@@ -204,100 +204,100 @@ namespace Android.Runtime {
 
 		// ---- calls: recorded, answering their return type's zero ----
 
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); }
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { CallVoidMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { CallVoidMethod (jobject, jmethod, p); } }
-		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); }
+		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); }
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { CallNonvirtualVoidMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { CallNonvirtualVoidMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { CallStaticVoidMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { CallStaticVoidMethod (jclass, jmethod, p); } }
 
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return IntPtr.Zero; }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return IntPtr.Zero; }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) { return CallObjectMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallObjectMethod (jobject, jmethod, p); } }
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return IntPtr.Zero; }
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return IntPtr.Zero; }
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualObjectMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualObjectMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return IntPtr.Zero; }
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticObjectMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticObjectMethod (jclass, jmethod, p); } }
 
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return false; }
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return false; }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) { return CallBooleanMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallBooleanMethod (jobject, jmethod, p); } }
-		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return false; }
+		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return false; }
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualBooleanMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualBooleanMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return false; }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticBooleanMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticBooleanMethod (jclass, jmethod, p); } }
 
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) { return CallByteMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallByteMethod (jobject, jmethod, p); } }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualByteMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualByteMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
 		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticByteMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticByteMethod (jclass, jmethod, p); } }
 
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return '\0'; }
+		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return '\0'; }
 		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) { return CallCharMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallCharMethod (jobject, jmethod, p); } }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return '\0'; }
+		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return '\0'; }
 		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualCharMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualCharMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return '\0'; }
 		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticCharMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticCharMethod (jclass, jmethod, p); } }
 
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) { return CallShortMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallShortMethod (jobject, jmethod, p); } }
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualShortMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualShortMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
 		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticShortMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticShortMethod (jclass, jmethod, p); } }
 
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return CallIntMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallIntMethod (jobject, jmethod, p); } }
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualIntMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualIntMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticIntMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticIntMethod (jclass, jmethod, p); } }
 
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return CallLongMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallLongMethod (jobject, jmethod, p); } }
-		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualLongMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualLongMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
 		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticLongMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticLongMethod (jclass, jmethod, p); } }
 
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return CallFloatMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallFloatMethod (jobject, jmethod, p); } }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualFloatMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualFloatMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticFloatMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticFloatMethod (jclass, jmethod, p); } }
 
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms); return 0; }
+		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return CallDoubleMethod (jobject, jmethod, (JValue*) null); }
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallDoubleMethod (jobject, jmethod, p); } }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms); return 0; }
+		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualDoubleMethod (jobject, jclass, jmethod, (JValue*) null); }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualDoubleMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
