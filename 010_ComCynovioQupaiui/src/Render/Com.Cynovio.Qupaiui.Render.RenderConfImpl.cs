@@ -5,7 +5,7 @@ namespace Com.Cynovio.Qupaiui.Render {
 
 	//Metadata.xml XPath class reference: path="/api/package[@name='com.cynovio.qupaiui.Render']/class[@name='RenderConfImpl']"
 	[global::Android.Runtime.Register ("com/cynovio/qupaiui/Render/RenderConfImpl", DoNotGenerateAcw=true)]
-	public class RenderConfImpl : global::Com.Quabetia.Bradetro.Render.RenderConf {
+	public class RenderConfImpl : global::Com.Cynovio.Qupaiui.Render.RenderConf {
 
 		/// <summary>
 		/// Each bound class keeps its own cached class handle. The "new" hides the inherited field,

@@ -8,11 +8,11 @@ namespace Java.Interop {
 
 		static readonly Dictionary<string, Converter<string, Type>> packages = new Dictionary<string, Converter<string, Type>> ();
 
-		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
+		public static void RegisterPackages (string [] packageNames, Converter<string, Type> [] packageTypeLookupFunctions)
 		{
-			lock (TypeManager.packages)
-				for (int i = 0; i < packages.Length; i++)
-					TypeManager.packages [packages [i]] = lookups [i];
+			lock (packages)
+				for (int i = 0; i < packageNames.Length; i++)
+					packages [packageNames [i]] = packageTypeLookupFunctions [i];
 		}
 
 		/// <summary>The managed type registered for a Java class name, or null.</summary>
