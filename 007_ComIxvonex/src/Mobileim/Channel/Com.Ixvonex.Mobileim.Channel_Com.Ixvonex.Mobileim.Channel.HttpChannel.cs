@@ -12,8 +12,8 @@ namespace Com.Ixvonex.Mobileim.Channel
             if (id_syncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ == IntPtr.Zero)
                 id_syncPostRequest_Ljava_lang_String_Ljava_util_Map_Ljava_util_Map_Lcom_ixvonex_mobileim_channel_event_IWxCallback_ = JNIEnv.GetMethodID (class_ref, "syncPostRequest", "(Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;Lcom/ixvonex/mobileim/channel/event/IWxCallback;)V");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-			IntPtr native_p1 = Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
-			IntPtr native_p2 = Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2);
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2);
             try {
             JValue* __args = stackalloc JValue [4];
             __args [0] = new JValue (native_p0);
@@ -180,7 +180,7 @@ __args [4] = new JValue (native_p4);
         {
             if (id_syncTribeAtMsgUnReadCount_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_ == IntPtr.Zero)
                 id_syncTribeAtMsgUnReadCount_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_JLjava_util_List_ = JNIEnv.GetMethodID (class_ref, "syncTribeAtMsgUnReadCount", "(Lcom/ixvonex/mobileim/channel/EgoAccount;Lcom/ixvonex/mobileim/channel/event/IWxCallback;JLjava/util/List;)V");
-            IntPtr native_p3 = Android.Runtime.JavaList<global::System.Collections.Generic.IList<global::Java.Lang.Object>>.ToLocalJniHandle (p3);
+            IntPtr native_p3 = global::Android.Runtime.JavaList<global::System.Collections.Generic.IList<global::Java.Lang.Object>>.ToLocalJniHandle (p3);
             try {
             JValue* __args = stackalloc JValue [4];
             __args [0] = new JValue (p0);

@@ -25,9 +25,9 @@ namespace Com.Ixvonex.Mobileim.Channel
             // Invoked from Java when a Java-side call reaches a managed subclass override; handles
             // are borrowed with DoNotTransfer because the JNI caller still owns these local
             // references.
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Dispatches through the virtual managed method, so a managed override receives calls
             // that come from Java.
             __this.ConfigReceiveMsgAtNight(p0, p1, p2, p3);
@@ -76,13 +76,13 @@ namespace Com.Ixvonex.Mobileim.Channel
 
         private static void n_ConfigReceiveMsgNoDisturb_Lcom_ixvonex_mobileim_channel_EgoAccount_ILjava_lang_String_Ljava_lang_String_ILcom_ixvonex_mobileim_channel_event_IWxCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3, int p4, IntPtr native_p5)
         {
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Java strings arrive as borrowed local references, so they are copied into managed
             // strings without taking ownership.
-            string p2 = JNIEnv.GetString(native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            string p3 = JNIEnv.GetString(native_p3, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p5 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p5, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string p2 = JNIEnv.GetString(native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string p3 = JNIEnv.GetString(native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p5 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p5, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ConfigReceiveMsgNoDisturb(p0, p1, p2, p3, p4, p5);
         }
 
@@ -132,9 +132,9 @@ namespace Com.Ixvonex.Mobileim.Channel
 
         private static void n_ConfigReceiveMsgWhenPcOnLine_Lcom_ixvonex_mobileim_channel_EgoAccount_IILcom_ixvonex_mobileim_channel_event_IWxCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
         {
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ConfigReceiveMsgWhenPcOnLine(p0, p1, p2, p3);
         }
 
@@ -170,9 +170,9 @@ namespace Com.Ixvonex.Mobileim.Channel
 
         private static void n_ConfigReceivePushWhenPcOnLine_Lcom_ixvonex_mobileim_channel_EgoAccount_IILcom_ixvonex_mobileim_channel_event_IWxCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
         {
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p3 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ConfigReceivePushWhenPcOnLine(p0, p1, p2, p3);
         }
 
@@ -209,9 +209,9 @@ namespace Com.Ixvonex.Mobileim.Channel
         /// </summary>
         private static void n_ConfigTribeMsgReceiveSettings_Lcom_ixvonex_mobileim_channel_EgoAccount_JIIILcom_ixvonex_mobileim_channel_event_IWxCallback_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, int p2, int p3, int p4, IntPtr native_p5)
         {
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p5 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p5, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p5 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p5, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ConfigTribeMsgReceiveSettings(p0, p1, p2, p3, p4, p5);
         }
 
@@ -248,13 +248,13 @@ namespace Com.Ixvonex.Mobileim.Channel
 
         private static void n_CreateRoom_Lcom_ixvonex_mobileim_channel_EgoAccount_Lcom_ixvonex_mobileim_channel_event_IWxCallback_Ljava_lang_String_Ljava_util_ArrayList_I(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, int p4)
         {
-            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            string p2 = JNIEnv.GetString(native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            SocketChannel __this = global::Java.Lang.Object.GetObject<SocketChannel>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            EgoAccount p0 = global::Java.Lang.Object.GetObject<EgoAccount>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Event.IWxCallback>(native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string p2 = JNIEnv.GetString(native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Wraps the incoming java.util.ArrayList as a managed IList view; the handle is
             // borrowed, so the wrapper does not delete it.
-            global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.RoomUserInfo> p3 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.RoomUserInfo>.FromJniHandle(native_p3, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.RoomUserInfo> p3 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Itf.Mpcsc.RoomUserInfo>.FromJniHandle(native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.CreateRoom(p0, p1, p2, p3, p4);
         }
 

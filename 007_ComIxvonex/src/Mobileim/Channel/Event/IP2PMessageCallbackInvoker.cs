@@ -11,7 +11,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Event
 		/// Resolved once, when the type is first used. It is compared only in Validate.
 		/// Per-instance calls go through class_ref, the object's actual runtime class.
 		/// </summary>
-		static nint java_class_ref = Android.Runtime.JNIEnv.FindClass ("com/ixvonex/mobileim/channel/event/IP2PMessageCallback");
+		static nint java_class_ref = global::Android.Runtime.JNIEnv.FindClass ("com/ixvonex/mobileim/channel/event/IP2PMessageCallback");
 
 		IntPtr class_ref;
 
@@ -38,8 +38,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Event
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.channel.event.IP2PMessageCallback"));
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.channel.event.IP2PMessageCallback"));
 			return handle;
 		}
 
@@ -50,7 +50,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Event
 		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero) {
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			}
 
 			this.class_ref = IntPtr.Zero;

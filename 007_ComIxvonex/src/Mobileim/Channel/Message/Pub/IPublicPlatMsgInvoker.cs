@@ -177,7 +177,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		{
 			// The member is declared on IImageMsg, which IPublicPlatMsg extends, so the object is
 			// cast to that interface to reach it.
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Content);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Content);
 		}
 #pragma warning restore 0169
 
@@ -203,7 +203,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetFileSize (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).FileSize;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).FileSize;
 		}
 #pragma warning restore 0169
 
@@ -230,7 +230,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetHeight (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Height;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Height;
 		}
 #pragma warning restore 0169
 
@@ -256,7 +256,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetImagePreUrl (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).ImagePreUrl);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).ImagePreUrl);
 		}
 #pragma warning restore 0169
 
@@ -282,7 +282,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetMimeType (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MimeType);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MimeType);
 		}
 #pragma warning restore 0169
 
@@ -310,7 +310,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		{
 			// The enum is a Java object rather than a primitive, so it crosses back to Java as a
 			// local object reference.
-			return JNIEnv.ToLocalJniHandle ( ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SendImageResolutionType);
+			return JNIEnv.ToLocalJniHandle ( ((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SendImageResolutionType);
 		}
 #pragma warning restore 0169
 
@@ -338,7 +338,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetWidth (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Width;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Width;
 		}
 #pragma warning restore 0169
 
@@ -368,7 +368,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		/// </summary>
 		static void n_SetSubType_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SetSubType (p0);
+			((global::Com.Ixvonex.Mobileim.Channel.Message.IImageMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SetSubType (p0);
 		}
 #pragma warning restore 0169
 
@@ -399,7 +399,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		{
 			// The at-mention members are declared on IMsg, so the object is cast to that interface
 			// to reach them.
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtFlag;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtFlag;
 		}
 #pragma warning restore 0169
 
@@ -427,7 +427,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		{
 			// Each list element is an IDictionary<string, string>, so the nested dictionaries must
 			// also be converted to Java maps when the list crosses to Java.
-			return global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMemberList);
+			return global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMemberList);
 		}
 #pragma warning restore 0169
 
@@ -453,7 +453,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetAtMsgAckUUid (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgAckUUid);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgAckUUid);
 		}
 #pragma warning restore 0169
 
@@ -479,7 +479,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetAtMsgAckUid (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgAckUid);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgAckUid);
 		}
 #pragma warning restore 0169
 
@@ -505,7 +505,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static bool n_IsAtMsgHasRead (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgHasRead;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgHasRead;
 		}
 #pragma warning restore 0169
 
@@ -530,7 +530,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		/// </summary>
 		static void n_SetAtMsgHasRead_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgHasRead = p0;
+			((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtMsgHasRead = p0;
 		}
 #pragma warning restore 0169
 
@@ -567,7 +567,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetAtUserList (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtUserList);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AtUserList);
 		}
 #pragma warning restore 0169
 
@@ -593,7 +593,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetAuthorId (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AuthorId);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AuthorId);
 		}
 #pragma warning restore 0169
 
@@ -619,7 +619,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetAuthorName (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AuthorName);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).AuthorName);
 		}
 #pragma warning restore 0169
 
@@ -645,7 +645,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetDirection (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Direction;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Direction;
 		}
 #pragma warning restore 0169
 
@@ -671,7 +671,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetFrom (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).From);
+			return JNIEnv.NewString (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).From);
 		}
 #pragma warning restore 0169
 
@@ -697,7 +697,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static bool n_IsAtMsgAck (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).IsAtMsgAck;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).IsAtMsgAck;
 		}
 #pragma warning restore 0169
 
@@ -724,7 +724,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		static IntPtr n_GetMsgExInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			// Converts the managed dictionary into a Java map handle for the Java caller.
-			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgExInfo);
+			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgExInfo);
 		}
 #pragma warning restore 0169
 
@@ -755,7 +755,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		/// </summary>
 		static long n_GetMsgId (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgId;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgId;
 		}
 #pragma warning restore 0169
 
@@ -781,7 +781,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetMsgReadStatus (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgReadStatus;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgReadStatus;
 		}
 #pragma warning restore 0169
 
@@ -801,7 +801,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static void n_SetMsgReadStatus_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgReadStatus = p0;
+			((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).MsgReadStatus = p0;
 		}
 #pragma warning restore 0169
 
@@ -839,7 +839,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetSecurity (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Security;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Security;
 		}
 #pragma warning restore 0169
 
@@ -865,7 +865,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static IntPtr n_GetSecurityTips (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SecurityTips);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SecurityTips);
 		}
 #pragma warning restore 0169
 
@@ -891,7 +891,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static int n_GetSubType (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SubType;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).SubType;
 		}
 #pragma warning restore 0169
 
@@ -917,7 +917,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 
 		static long n_GetTime (IntPtr jnienv, IntPtr native__this)
 		{
-			return ((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Time;
+			return ((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).Time;
 		}
 #pragma warning restore 0169
 
@@ -945,7 +945,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 		{
 			// The managed byte array is copied into a new Java byte[] that is returned as a local
 			// reference.
-			return JNIEnv.NewArray (((global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).GetBlob ());
+			return JNIEnv.NewArray (((global::Com.Ixvonex.Mobileim.Channel.Message.IMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Pub.IPublicPlatMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)).GetBlob ());
 		}
 #pragma warning restore 0169
 

@@ -36,8 +36,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			// This relies on java_class_ref, which is set once when the type is first used. A
 			// handle of the wrong Java type is rejected here rather than failing later at a method
 			// call.
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.channel.message.share.ISharePackerMsg"));
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.channel.message.share.ISharePackerMsg"));
 			return handle;
 		}
 
@@ -46,7 +46,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			// The guard and the reset to zero make a second Dispose call harmless, because the
 			// global reference is never deleted twice.
 			if (class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
 			// Once this is zero, any later call that still has to resolve a method ID would pass a
 			// null class to GetMethodID. Members must not be used after Dispose.
 			class_ref = IntPtr.Zero;
@@ -63,14 +63,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		{
 			// This uses the runtime class of the wrapped object rather than the interface class.
 			// Method IDs resolved from it still dispatch virtually to the Java implementation.
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
 			// The global reference keeps the class alive beyond this constructor. Every method ID
 			// below is looked up against it, so it must be set before any member is called.
-			class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			// Only the local reference is released here. The global copy in class_ref stays until
 			// Dispose, so local-reference slots do not build up when many invokers are created on
 			// one thread.
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_setFeedId_J;
@@ -82,7 +82,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetFeedId_JHandler ()
 		{
 			if (cb_setFeedId_J == null)
-				cb_setFeedId_J = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long>) n_SetFeedId_J);
+				cb_setFeedId_J = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long>) n_SetFeedId_J);
 			return cb_setFeedId_J;
 		}
 
@@ -106,13 +106,13 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			// The lookup is lazy, so a Java method name or signature that does not match surfaces
 			// on the first call, not at construction.
 			if (id_setFeedId_J == IntPtr.Zero)
-				id_setFeedId_J = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setFeedId", "(J)V");
+				id_setFeedId_J = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setFeedId", "(J)V");
 			// The argument array lives on the stack for the length of this one call. Its size must
 			// match the number of parameters in the signature string "(J)V".
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			// The long becomes a 64-bit JNI long, matching the 'J' in the signature.
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setFeedId_J, __args);
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setFeedId_J, __args);
 		}
 
 		static Delegate cb_setImage_Ljava_lang_String_;
@@ -120,7 +120,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetImage_Ljava_lang_String_Handler ()
 		{
 			if (cb_setImage_Ljava_lang_String_ == null)
-				cb_setImage_Ljava_lang_String_ = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetImage_Ljava_lang_String_);
+				cb_setImage_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetImage_Ljava_lang_String_);
 			return cb_setImage_Ljava_lang_String_;
 		}
 
@@ -129,7 +129,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The Java string argument is read without taking ownership. The JVM frees the
 			// caller's reference when the callback returns.
-			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetImage (p0);
 		}
 #pragma warning restore 0169
@@ -138,18 +138,18 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetImage (string p0)
 		{
 			if (id_setImage_Ljava_lang_String_ == IntPtr.Zero)
-				id_setImage_Ljava_lang_String_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImage", "(Ljava/lang/String;)V");
+				id_setImage_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImage", "(Ljava/lang/String;)V");
 			// The managed string becomes a new Java local reference. It has to stay valid until
 			// CallVoidMethod returns, and is released only after that.
-			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			// The JValue holds only the raw reference. Ownership stays with native_p0 and ends at
 			// the DeleteLocalRef below.
-			__args [0] = new Android.Runtime.JValue (native_p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImage_Ljava_lang_String_, __args);
+			__args [0] = new global::Android.Runtime.JValue (native_p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImage_Ljava_lang_String_, __args);
 			// The local reference is deleted after the call. Without this, repeated calls from
 			// long-running native frames would use up the JNI local reference table.
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate cb_setImgHeight_I;
@@ -157,7 +157,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetImgHeight_IHandler ()
 		{
 			if (cb_setImgHeight_I == null)
-				cb_setImgHeight_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetImgHeight_I);
+				cb_setImgHeight_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetImgHeight_I);
 			return cb_setImgHeight_I;
 		}
 
@@ -172,11 +172,11 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetImgHeight (int p0)
 		{
 			if (id_setImgHeight_I == IntPtr.Zero)
-				id_setImgHeight_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImgHeight", "(I)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+				id_setImgHeight_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImgHeight", "(I)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 			// The int is passed without conversion, matching the "(I)V" signature.
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImgHeight_I, __args);
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImgHeight_I, __args);
 		}
 
 		static Delegate cb_setImgWidth_I;
@@ -184,7 +184,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetImgWidth_IHandler ()
 		{
 			if (cb_setImgWidth_I == null)
-				cb_setImgWidth_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetImgWidth_I);
+				cb_setImgWidth_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetImgWidth_I);
 			return cb_setImgWidth_I;
 		}
 
@@ -199,10 +199,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetImgWidth (int p0)
 		{
 			if (id_setImgWidth_I == IntPtr.Zero)
-				id_setImgWidth_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImgWidth", "(I)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImgWidth_I, __args);
+				id_setImgWidth_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setImgWidth", "(I)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setImgWidth_I, __args);
 		}
 
 		static Delegate cb_setLink_Ljava_lang_String_;
@@ -210,14 +210,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetLink_Ljava_lang_String_Handler ()
 		{
 			if (cb_setLink_Ljava_lang_String_ == null)
-				cb_setLink_Ljava_lang_String_ = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLink_Ljava_lang_String_);
+				cb_setLink_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLink_Ljava_lang_String_);
 			return cb_setLink_Ljava_lang_String_;
 		}
 
 		static void n_SetLink_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetLink (p0);
 		}
 #pragma warning restore 0169
@@ -226,14 +226,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetLink (string p0)
 		{
 			if (id_setLink_Ljava_lang_String_ == IntPtr.Zero)
-				id_setLink_Ljava_lang_String_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setLink", "(Ljava/lang/String;)V");
+				id_setLink_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setLink", "(Ljava/lang/String;)V");
 			// The link is sent to Java the same way as the image: a temporary local string
 			// reference that is deleted right after the call.
-			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (native_p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setLink_Ljava_lang_String_, __args);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (native_p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setLink_Ljava_lang_String_, __args);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate cb_setOriginalType_I;
@@ -241,7 +241,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetOriginalType_IHandler ()
 		{
 			if (cb_setOriginalType_I == null)
-				cb_setOriginalType_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetOriginalType_I);
+				cb_setOriginalType_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetOriginalType_I);
 			return cb_setOriginalType_I;
 		}
 
@@ -256,10 +256,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetOriginalType (int p0)
 		{
 			if (id_setOriginalType_I == IntPtr.Zero)
-				id_setOriginalType_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setOriginalType", "(I)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setOriginalType_I, __args);
+				id_setOriginalType_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setOriginalType", "(I)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setOriginalType_I, __args);
 		}
 
 		static Delegate cb_setShareMsgItems_Ljava_util_List_;
@@ -267,7 +267,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetShareMsgItems_Ljava_util_List_Handler ()
 		{
 			if (cb_setShareMsgItems_Ljava_util_List_ == null)
-				cb_setShareMsgItems_Ljava_util_List_ = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShareMsgItems_Ljava_util_List_);
+				cb_setShareMsgItems_Ljava_util_List_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetShareMsgItems_Ljava_util_List_);
 			return cb_setShareMsgItems_Ljava_util_List_;
 		}
 
@@ -276,7 +276,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The incoming Java list is wrapped without taking ownership (DoNotTransfer), because
 			// the Java caller still owns that reference.
-			global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem> p0 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem>.FromJniHandle (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem> p0 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem>.FromJniHandle (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetShareMsgItems (p0);
 		}
 #pragma warning restore 0169
@@ -285,16 +285,16 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetShareMsgItems (global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem> p0)
 		{
 			if (id_setShareMsgItems_Ljava_util_List_ == IntPtr.Zero)
-				id_setShareMsgItems_Ljava_util_List_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgItems", "(Ljava/util/List;)V");
+				id_setShareMsgItems_Ljava_util_List_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgItems", "(Ljava/util/List;)V");
 			// This builds a Java list from the managed items as a local reference. The reference
 			// is freed after the call, so Java must hold its own reference if it keeps the list.
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem>.ToLocalJniHandle (p0);
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (native_p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgItems_Ljava_util_List_, __args);
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (native_p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgItems_Ljava_util_List_, __args);
 			// Only the temporary local handle is deleted here. Any Java object the callee stored
 			// from the list stays reachable through its own references.
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate cb_setShareMsgSubtype_I;
@@ -302,7 +302,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetShareMsgSubtype_IHandler ()
 		{
 			if (cb_setShareMsgSubtype_I == null)
-				cb_setShareMsgSubtype_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetShareMsgSubtype_I);
+				cb_setShareMsgSubtype_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetShareMsgSubtype_I);
 			return cb_setShareMsgSubtype_I;
 		}
 
@@ -317,10 +317,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetShareMsgSubtype (int p0)
 		{
 			if (id_setShareMsgSubtype_I == IntPtr.Zero)
-				id_setShareMsgSubtype_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgSubtype", "(I)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgSubtype_I, __args);
+				id_setShareMsgSubtype_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgSubtype", "(I)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgSubtype_I, __args);
 		}
 
 		static Delegate cb_setShareMsgType_I;
@@ -328,7 +328,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetShareMsgType_IHandler ()
 		{
 			if (cb_setShareMsgType_I == null)
-				cb_setShareMsgType_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetShareMsgType_I);
+				cb_setShareMsgType_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetShareMsgType_I);
 			return cb_setShareMsgType_I;
 		}
 
@@ -343,10 +343,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetShareMsgType (int p0)
 		{
 			if (id_setShareMsgType_I == IntPtr.Zero)
-				id_setShareMsgType_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgType", "(I)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgType_I, __args);
+				id_setShareMsgType_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setShareMsgType", "(I)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setShareMsgType_I, __args);
 		}
 
 		static Delegate cb_setSnsId_J;
@@ -354,7 +354,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetSnsId_JHandler ()
 		{
 			if (cb_setSnsId_J == null)
-				cb_setSnsId_J = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long>) n_SetSnsId_J);
+				cb_setSnsId_J = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long>) n_SetSnsId_J);
 			return cb_setSnsId_J;
 		}
 
@@ -369,10 +369,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetSnsId (long p0)
 		{
 			if (id_setSnsId_J == IntPtr.Zero)
-				id_setSnsId_J = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setSnsId", "(J)V");
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setSnsId_J, __args);
+				id_setSnsId_J = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setSnsId", "(J)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setSnsId_J, __args);
 		}
 
 		static Delegate cb_setText_Ljava_lang_String_;
@@ -380,14 +380,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetText_Ljava_lang_String_Handler ()
 		{
 			if (cb_setText_Ljava_lang_String_ == null)
-				cb_setText_Ljava_lang_String_ = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetText_Ljava_lang_String_);
+				cb_setText_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetText_Ljava_lang_String_);
 			return cb_setText_Ljava_lang_String_;
 		}
 
 		static void n_SetText_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetText (p0);
 		}
 #pragma warning restore 0169
@@ -396,14 +396,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetText (string p0)
 		{
 			if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
-				id_setText_Ljava_lang_String_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+				id_setText_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
 			// The text follows the same order of steps. Create the Java string, call, then delete
 			// the local reference; swapping the last two would hand Java a dead reference.
-			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (native_p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setText_Ljava_lang_String_, __args);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (native_p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setText_Ljava_lang_String_, __args);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate cb_setTitle_Ljava_lang_String_;
@@ -411,14 +411,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetTitle_Ljava_lang_String_Handler ()
 		{
 			if (cb_setTitle_Ljava_lang_String_ == null)
-				cb_setTitle_Ljava_lang_String_ = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTitle_Ljava_lang_String_);
+				cb_setTitle_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTitle_Ljava_lang_String_);
 			return cb_setTitle_Ljava_lang_String_;
 		}
 
 		static void n_SetTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SetTitle (p0);
 		}
 #pragma warning restore 0169
@@ -427,14 +427,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe void SetTitle (string p0)
 		{
 			if (id_setTitle_Ljava_lang_String_ == IntPtr.Zero)
-				id_setTitle_Ljava_lang_String_ = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)V");
+				id_setTitle_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)V");
 			// The title is marshalled exactly like the text, and its local reference is freed
 			// after the setter returns.
-			IntPtr native_p0 = Android.Runtime.JNIEnv.NewString (p0);
-			Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
-			__args [0] = new Android.Runtime.JValue (native_p0);
-			Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue (native_p0);
+			global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setTitle_Ljava_lang_String_, __args);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 		}
 
 		static Delegate cb_getFeedId;
@@ -442,7 +442,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetFeedIdHandler ()
 		{
 			if (cb_getFeedId == null)
-				cb_getFeedId = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetFeedId);
+				cb_getFeedId = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetFeedId);
 			return cb_getFeedId;
 		}
 
@@ -463,8 +463,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe long FeedId {
 			get {
 				if (id_getFeedId == IntPtr.Zero)
-					id_getFeedId = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFeedId", "()J");
-				return Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getFeedId);
+					id_getFeedId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFeedId", "()J");
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getFeedId);
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetImageHandler ()
 		{
 			if (cb_getImage == null)
-				cb_getImage = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetImage);
+				cb_getImage = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetImage);
 			return cb_getImage;
 		}
 
@@ -482,7 +482,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The returned string is a new local reference handed back to Java. The JVM releases
 			// it when this native callback frame exits.
-			return Android.Runtime.JNIEnv.NewString (__this.Image);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Image);
 		}
 #pragma warning restore 0169
 
@@ -490,10 +490,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string Image {
 			get {
 				if (id_getImage == IntPtr.Zero)
-					id_getImage = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImage", "()Ljava/lang/String;");
+					id_getImage = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImage", "()Ljava/lang/String;");
 				// TransferLocalRef lets GetString take over and free the local reference returned
 				// by getImage, so it is not deleted here.
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getImage), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getImage), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetImgHeightHandler ()
 		{
 			if (cb_getImgHeight == null)
-				cb_getImgHeight = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImgHeight);
+				cb_getImgHeight = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImgHeight);
 			return cb_getImgHeight;
 		}
 
@@ -517,8 +517,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int ImgHeight {
 			get {
 				if (id_getImgHeight == IntPtr.Zero)
-					id_getImgHeight = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImgHeight", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getImgHeight);
+					id_getImgHeight = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImgHeight", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getImgHeight);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetImgWidthHandler ()
 		{
 			if (cb_getImgWidth == null)
-				cb_getImgWidth = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImgWidth);
+				cb_getImgWidth = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetImgWidth);
 			return cb_getImgWidth;
 		}
 
@@ -542,8 +542,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int ImgWidth {
 			get {
 				if (id_getImgWidth == IntPtr.Zero)
-					id_getImgWidth = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImgWidth", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getImgWidth);
+					id_getImgWidth = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getImgWidth", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getImgWidth);
 			}
 		}
 
@@ -552,14 +552,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetLinkHandler ()
 		{
 			if (cb_getLink == null)
-				cb_getLink = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLink);
+				cb_getLink = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLink);
 			return cb_getLink;
 		}
 
 		static IntPtr n_GetLink (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.Link);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Link);
 		}
 #pragma warning restore 0169
 
@@ -567,8 +567,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string Link {
 			get {
 				if (id_getLink == IntPtr.Zero)
-					id_getLink = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getLink", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getLink), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getLink = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getLink", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getLink), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -577,7 +577,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetOriginalTypeHandler ()
 		{
 			if (cb_getOriginalType == null)
-				cb_getOriginalType = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetOriginalType);
+				cb_getOriginalType = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetOriginalType);
 			return cb_getOriginalType;
 		}
 
@@ -592,8 +592,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int OriginalType {
 			get {
 				if (id_getOriginalType == IntPtr.Zero)
-					id_getOriginalType = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getOriginalType", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getOriginalType);
+					id_getOriginalType = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getOriginalType", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getOriginalType);
 			}
 		}
 
@@ -602,7 +602,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetShareMsgItemsHandler ()
 		{
 			if (cb_getShareMsgItems == null)
-				cb_getShareMsgItems = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetShareMsgItems);
+				cb_getShareMsgItems = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetShareMsgItems);
 			return cb_getShareMsgItems;
 		}
 
@@ -619,10 +619,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem> ShareMsgItems {
 			get {
 				if (id_getShareMsgItems == IntPtr.Zero)
-					id_getShareMsgItems = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getShareMsgItems", "()Ljava/util/List;");
+					id_getShareMsgItems = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getShareMsgItems", "()Ljava/util/List;");
 				// The list wrapper takes over the returned local reference. The result stays a
 				// view backed by the Java list, not a detached copy.
-				return global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem>.FromJniHandle (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getShareMsgItems), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsgItem>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getShareMsgItems), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -631,7 +631,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetShareMsgSubtypeHandler ()
 		{
 			if (cb_getShareMsgSubtype == null)
-				cb_getShareMsgSubtype = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetShareMsgSubtype);
+				cb_getShareMsgSubtype = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetShareMsgSubtype);
 			return cb_getShareMsgSubtype;
 		}
 
@@ -646,8 +646,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int ShareMsgSubtype {
 			get {
 				if (id_getShareMsgSubtype == IntPtr.Zero)
-					id_getShareMsgSubtype = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getShareMsgSubtype", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getShareMsgSubtype);
+					id_getShareMsgSubtype = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getShareMsgSubtype", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getShareMsgSubtype);
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetSnsIdHandler ()
 		{
 			if (cb_getSnsId == null)
-				cb_getSnsId = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetSnsId);
+				cb_getSnsId = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetSnsId);
 			return cb_getSnsId;
 		}
 
@@ -671,8 +671,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe long SnsId {
 			get {
 				if (id_getSnsId == IntPtr.Zero)
-					id_getSnsId = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSnsId", "()J");
-				return Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getSnsId);
+					id_getSnsId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSnsId", "()J");
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getSnsId);
 			}
 		}
 
@@ -681,14 +681,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetTextHandler ()
 		{
 			if (cb_getText == null)
-				cb_getText = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetText);
+				cb_getText = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetText);
 			return cb_getText;
 		}
 
 		static IntPtr n_GetText (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.Text);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Text);
 		}
 #pragma warning restore 0169
 
@@ -700,8 +700,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string Text {
 			get {
 				if (id_getText == IntPtr.Zero)
-					id_getText = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getText", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getText), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getText = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getText", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getText), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -710,14 +710,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetTitleHandler ()
 		{
 			if (cb_getTitle == null)
-				cb_getTitle = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+				cb_getTitle = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
 			return cb_getTitle;
 		}
 
 		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Ixvonex.Mobileim.Channel.Message.Share.IShareMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.Title);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Title);
 		}
 #pragma warning restore 0169
 
@@ -725,8 +725,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string Title {
 			get {
 				if (id_getTitle == IntPtr.Zero)
-					id_getTitle = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getTitle), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getTitle = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getTitle), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -735,7 +735,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAtFlagHandler ()
 		{
 			if (cb_getAtFlag == null)
-				cb_getAtFlag = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAtFlag);
+				cb_getAtFlag = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAtFlag);
 			return cb_getAtFlag;
 		}
 
@@ -752,8 +752,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int AtFlag {
 			get {
 				if (id_getAtFlag == IntPtr.Zero)
-					id_getAtFlag = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtFlag", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getAtFlag);
+					id_getAtFlag = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtFlag", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getAtFlag);
 			}
 		}
 
@@ -762,7 +762,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAtMemberListHandler ()
 		{
 			if (cb_getAtMemberList == null)
-				cb_getAtMemberList = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMemberList);
+				cb_getAtMemberList = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMemberList);
 			return cb_getAtMemberList;
 		}
 
@@ -780,10 +780,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe global::System.Collections.Generic.IList<global::System.Collections.Generic.IDictionary<string, string>> AtMemberList {
 			get {
 				if (id_getAtMemberList == IntPtr.Zero)
-					id_getAtMemberList = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMemberList", "()Ljava/util/List;");
+					id_getAtMemberList = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMemberList", "()Ljava/util/List;");
 				// Ownership of the returned list reference passes to the wrapper. Nested maps are
 				// wrapped as they are read.
-				return global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, string>>.FromJniHandle (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMemberList), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, string>>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMemberList), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -792,14 +792,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAtMsgAckUUidHandler ()
 		{
 			if (cb_getAtMsgAckUUid == null)
-				cb_getAtMsgAckUUid = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMsgAckUUid);
+				cb_getAtMsgAckUUid = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMsgAckUUid);
 			return cb_getAtMsgAckUUid;
 		}
 
 		static IntPtr n_GetAtMsgAckUUid (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.AtMsgAckUUid);
+			return global::Android.Runtime.JNIEnv.NewString (__this.AtMsgAckUUid);
 		}
 #pragma warning restore 0169
 
@@ -807,8 +807,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string AtMsgAckUUid {
 			get {
 				if (id_getAtMsgAckUUid == IntPtr.Zero)
-					id_getAtMsgAckUUid = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMsgAckUUid", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMsgAckUUid), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getAtMsgAckUUid = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMsgAckUUid", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMsgAckUUid), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -817,14 +817,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAtMsgAckUidHandler ()
 		{
 			if (cb_getAtMsgAckUid == null)
-				cb_getAtMsgAckUid = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMsgAckUid);
+				cb_getAtMsgAckUid = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtMsgAckUid);
 			return cb_getAtMsgAckUid;
 		}
 
 		static IntPtr n_GetAtMsgAckUid (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.AtMsgAckUid);
+			return global::Android.Runtime.JNIEnv.NewString (__this.AtMsgAckUid);
 		}
 #pragma warning restore 0169
 
@@ -832,8 +832,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string AtMsgAckUid {
 			get {
 				if (id_getAtMsgAckUid == IntPtr.Zero)
-					id_getAtMsgAckUid = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMsgAckUid", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMsgAckUid), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getAtMsgAckUid = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtMsgAckUid", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtMsgAckUid), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -842,7 +842,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetIsAtMsgHasReadHandler ()
 		{
 			if (cb_isAtMsgHasRead == null)
-				cb_isAtMsgHasRead = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsAtMsgHasRead);
+				cb_isAtMsgHasRead = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsAtMsgHasRead);
 			return cb_isAtMsgHasRead;
 		}
 
@@ -858,7 +858,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetAtMsgHasRead_ZHandler ()
 		{
 			if (cb_setAtMsgHasRead_Z == null)
-				cb_setAtMsgHasRead_Z = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetAtMsgHasRead_Z);
+				cb_setAtMsgHasRead_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetAtMsgHasRead_Z);
 			return cb_setAtMsgHasRead_Z;
 		}
 
@@ -881,16 +881,16 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe bool AtMsgHasRead {
 			get {
 				if (id_isAtMsgHasRead == IntPtr.Zero)
-					id_isAtMsgHasRead = Android.Runtime.JNIEnv.GetMethodID (class_ref, "isAtMsgHasRead", "()Z");
-				return Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isAtMsgHasRead);
+					id_isAtMsgHasRead = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "isAtMsgHasRead", "()Z");
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isAtMsgHasRead);
 			}
 			set {
 				if (id_setAtMsgHasRead_Z == IntPtr.Zero)
-					id_setAtMsgHasRead_Z = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setAtMsgHasRead", "(Z)V");
-				Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+					id_setAtMsgHasRead_Z = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setAtMsgHasRead", "(Z)V");
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 				// The managed bool is packed as a JNI boolean to match the "(Z)V" signature.
-				__args [0] = new Android.Runtime.JValue (value);
-				Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setAtMsgHasRead_Z, __args);
+				__args [0] = new global::Android.Runtime.JValue (value);
+				global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setAtMsgHasRead_Z, __args);
 			}
 		}
 
@@ -899,7 +899,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAtUserListHandler ()
 		{
 			if (cb_getAtUserList == null)
-				cb_getAtUserList = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtUserList);
+				cb_getAtUserList = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAtUserList);
 			return cb_getAtUserList;
 		}
 
@@ -914,8 +914,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe global::System.Collections.Generic.IList<string> AtUserList {
 			get {
 				if (id_getAtUserList == IntPtr.Zero)
-					id_getAtUserList = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtUserList", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<string>.FromJniHandle (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtUserList), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getAtUserList = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAtUserList", "()Ljava/util/List;");
+				return global::Android.Runtime.JavaList<string>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAtUserList), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -924,14 +924,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAuthorIdHandler ()
 		{
 			if (cb_getAuthorId == null)
-				cb_getAuthorId = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthorId);
+				cb_getAuthorId = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthorId);
 			return cb_getAuthorId;
 		}
 
 		static IntPtr n_GetAuthorId (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.AuthorId);
+			return global::Android.Runtime.JNIEnv.NewString (__this.AuthorId);
 		}
 #pragma warning restore 0169
 
@@ -939,8 +939,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string AuthorId {
 			get {
 				if (id_getAuthorId == IntPtr.Zero)
-					id_getAuthorId = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAuthorId", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAuthorId), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getAuthorId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAuthorId", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAuthorId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -949,14 +949,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetAuthorNameHandler ()
 		{
 			if (cb_getAuthorName == null)
-				cb_getAuthorName = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthorName);
+				cb_getAuthorName = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthorName);
 			return cb_getAuthorName;
 		}
 
 		static IntPtr n_GetAuthorName (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.AuthorName);
+			return global::Android.Runtime.JNIEnv.NewString (__this.AuthorName);
 		}
 #pragma warning restore 0169
 
@@ -964,8 +964,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string AuthorName {
 			get {
 				if (id_getAuthorName == IntPtr.Zero)
-					id_getAuthorName = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAuthorName", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAuthorName), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getAuthorName = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAuthorName", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getAuthorName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -974,14 +974,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetContentHandler ()
 		{
 			if (cb_getContent == null)
-				cb_getContent = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetContent);
+				cb_getContent = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetContent);
 			return cb_getContent;
 		}
 
 		static IntPtr n_GetContent (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.Content);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Content);
 		}
 #pragma warning restore 0169
 
@@ -989,8 +989,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string Content {
 			get {
 				if (id_getContent == IntPtr.Zero)
-					id_getContent = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getContent", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getContent), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getContent = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getContent", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getContent), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -999,7 +999,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetDirectionHandler ()
 		{
 			if (cb_getDirection == null)
-				cb_getDirection = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetDirection);
+				cb_getDirection = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetDirection);
 			return cb_getDirection;
 		}
 
@@ -1014,8 +1014,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int Direction {
 			get {
 				if (id_getDirection == IntPtr.Zero)
-					id_getDirection = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getDirection", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getDirection);
+					id_getDirection = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getDirection", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getDirection);
 			}
 		}
 
@@ -1024,14 +1024,14 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetFromHandler ()
 		{
 			if (cb_getFrom == null)
-				cb_getFrom = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFrom);
+				cb_getFrom = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFrom);
 			return cb_getFrom;
 		}
 
 		static IntPtr n_GetFrom (IntPtr jnienv, IntPtr native__this)
 		{
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			return Android.Runtime.JNIEnv.NewString (__this.From);
+			return global::Android.Runtime.JNIEnv.NewString (__this.From);
 		}
 #pragma warning restore 0169
 
@@ -1039,8 +1039,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe string From {
 			get {
 				if (id_getFrom == IntPtr.Zero)
-					id_getFrom = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFrom", "()Ljava/lang/String;");
-				return Android.Runtime.JNIEnv.GetString (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getFrom), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getFrom = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFrom", "()Ljava/lang/String;");
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getFrom), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -1049,7 +1049,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetIsAtMsgAckHandler ()
 		{
 			if (cb_isAtMsgAck == null)
-				cb_isAtMsgAck = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsAtMsgAck);
+				cb_isAtMsgAck = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsAtMsgAck);
 			return cb_isAtMsgAck;
 		}
 
@@ -1064,8 +1064,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe bool IsAtMsgAck {
 			get {
 				if (id_isAtMsgAck == IntPtr.Zero)
-					id_isAtMsgAck = Android.Runtime.JNIEnv.GetMethodID (class_ref, "isAtMsgAck", "()Z");
-				return Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isAtMsgAck);
+					id_isAtMsgAck = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "isAtMsgAck", "()Z");
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_isAtMsgAck);
 			}
 		}
 
@@ -1074,7 +1074,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetMsgExInfoHandler ()
 		{
 			if (cb_getMsgExInfo == null)
-				cb_getMsgExInfo = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMsgExInfo);
+				cb_getMsgExInfo = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetMsgExInfo);
 			return cb_getMsgExInfo;
 		}
 
@@ -1091,10 +1091,10 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe global::System.Collections.Generic.IDictionary<string, string> MsgExInfo {
 			get {
 				if (id_getMsgExInfo == IntPtr.Zero)
-					id_getMsgExInfo = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgExInfo", "()Ljava/util/Map;");
+					id_getMsgExInfo = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgExInfo", "()Ljava/util/Map;");
 				// The returned Map becomes a dictionary wrapper that owns the local reference; it
 				// is not released here.
-				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMsgExInfo), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMsgExInfo), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -1103,7 +1103,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetMsgIdHandler ()
 		{
 			if (cb_getMsgId == null)
-				cb_getMsgId = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetMsgId);
+				cb_getMsgId = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetMsgId);
 			return cb_getMsgId;
 		}
 
@@ -1118,8 +1118,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe long MsgId {
 			get {
 				if (id_getMsgId == IntPtr.Zero)
-					id_getMsgId = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgId", "()J");
-				return Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getMsgId);
+					id_getMsgId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgId", "()J");
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getMsgId);
 			}
 		}
 
@@ -1128,7 +1128,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetMsgReadStatusHandler ()
 		{
 			if (cb_getMsgReadStatus == null)
-				cb_getMsgReadStatus = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMsgReadStatus);
+				cb_getMsgReadStatus = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMsgReadStatus);
 			return cb_getMsgReadStatus;
 		}
 
@@ -1144,7 +1144,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetSetMsgReadStatus_IHandler ()
 		{
 			if (cb_setMsgReadStatus_I == null)
-				cb_setMsgReadStatus_I = Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetMsgReadStatus_I);
+				cb_setMsgReadStatus_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetMsgReadStatus_I);
 			return cb_setMsgReadStatus_I;
 		}
 
@@ -1167,17 +1167,17 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int MsgReadStatus {
 			get {
 				if (id_getMsgReadStatus == IntPtr.Zero)
-					id_getMsgReadStatus = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgReadStatus", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getMsgReadStatus);
+					id_getMsgReadStatus = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMsgReadStatus", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getMsgReadStatus);
 			}
 			set {
 				if (id_setMsgReadStatus_I == IntPtr.Zero)
-					id_setMsgReadStatus_I = Android.Runtime.JNIEnv.GetMethodID (class_ref, "setMsgReadStatus", "(I)V");
-				Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue [1];
+					id_setMsgReadStatus_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setMsgReadStatus", "(I)V");
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
 				// The int is passed unchanged to the Java setter, and any range check happens on
 				// the Java side.
-				__args [0] = new Android.Runtime.JValue (value);
-				Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setMsgReadStatus_I, __args);
+				__args [0] = new global::Android.Runtime.JValue (value);
+				global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setMsgReadStatus_I, __args);
 			}
 		}
 
@@ -1186,7 +1186,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetSecurityHandler ()
 		{
 			if (cb_getSecurity == null)
-				cb_getSecurity = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSecurity);
+				cb_getSecurity = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSecurity);
 			return cb_getSecurity;
 		}
 
@@ -1201,8 +1201,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int Security {
 			get {
 				if (id_getSecurity == IntPtr.Zero)
-					id_getSecurity = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSecurity", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getSecurity);
+					id_getSecurity = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSecurity", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getSecurity);
 			}
 		}
 
@@ -1211,7 +1211,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetSecurityTipsHandler ()
 		{
 			if (cb_getSecurityTips == null)
-				cb_getSecurityTips = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSecurityTips);
+				cb_getSecurityTips = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSecurityTips);
 			return cb_getSecurityTips;
 		}
 
@@ -1226,8 +1226,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe global::System.Collections.Generic.IList<string> SecurityTips {
 			get {
 				if (id_getSecurityTips == IntPtr.Zero)
-					id_getSecurityTips = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSecurityTips", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<string>.FromJniHandle (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSecurityTips), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					id_getSecurityTips = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSecurityTips", "()Ljava/util/List;");
+				return global::Android.Runtime.JavaList<string>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSecurityTips), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -1236,7 +1236,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetSubTypeHandler ()
 		{
 			if (cb_getSubType == null)
-				cb_getSubType = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSubType);
+				cb_getSubType = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetSubType);
 			return cb_getSubType;
 		}
 
@@ -1251,8 +1251,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe int SubType {
 			get {
 				if (id_getSubType == IntPtr.Zero)
-					id_getSubType = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSubType", "()I");
-				return Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getSubType);
+					id_getSubType = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSubType", "()I");
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getSubType);
 			}
 		}
 
@@ -1261,7 +1261,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetTimeHandler ()
 		{
 			if (cb_getTime == null)
-				cb_getTime = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetTime);
+				cb_getTime = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetTime);
 			return cb_getTime;
 		}
 
@@ -1280,8 +1280,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe long Time {
 			get {
 				if (id_getTime == IntPtr.Zero)
-					id_getTime = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getTime", "()J");
-				return Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getTime);
+					id_getTime = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getTime", "()J");
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getTime);
 			}
 		}
 
@@ -1290,7 +1290,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		static Delegate GetGetBlobHandler ()
 		{
 			if (cb_getBlob == null)
-				cb_getBlob = Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetBlob);
+				cb_getBlob = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetBlob);
 			return cb_getBlob;
 		}
 
@@ -1299,7 +1299,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 			IMsg __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Share.ISharePackerMsg> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The managed bytes are copied into a new Java byte array, and its local reference is
 			// returned to Java.
-			return Android.Runtime.JNIEnv.NewArray (__this.GetBlob ());
+			return global::Android.Runtime.JNIEnv.NewArray (__this.GetBlob ());
 		}
 #pragma warning restore 0169
 
@@ -1311,12 +1311,12 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Share {
 		public unsafe byte[] GetBlob ()
 		{
 			if (id_getBlob == IntPtr.Zero)
-				id_getBlob = Android.Runtime.JNIEnv.GetMethodID (class_ref, "getBlob", "()[B");
+				id_getBlob = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getBlob", "()[B");
 			// GetArray takes over the local array reference and copies it into a new managed byte
 			// array. Changing the result does not change the Java array.
-			return (byte[]) Android.Runtime.JNIEnv.GetArray (Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getBlob), Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getBlob), global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static IntPtr java_class_ref = Android.Runtime.JNIEnv.FindClass ("com/ixvonex/mobileim/channel/message/share/ISharePackerMsg");
+		static IntPtr java_class_ref = global::Android.Runtime.JNIEnv.FindClass ("com/ixvonex/mobileim/channel/message/share/ISharePackerMsg");
 	}
 }

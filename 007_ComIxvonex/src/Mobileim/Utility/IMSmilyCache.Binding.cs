@@ -1,0 +1,25 @@
+// Binding written for the callers in this assembly: only the members they use.
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Mobileim.Utility {
+
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/utility/IMSmilyCache", DoNotGenerateAcw=true)]
+	public partial class IMSmilyCache : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/utility/IMSmilyCache", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IMSmilyCache); }
+		}
+
+		protected IMSmilyCache (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
