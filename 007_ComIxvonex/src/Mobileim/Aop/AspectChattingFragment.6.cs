@@ -6,32 +6,6 @@ namespace Com.Ixvonex.Mobileim.Aop {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.aop']/class[@name='AspectChattingFragment']"
 	[global::Android.Runtime.Register ("com/ixvonex/mobileim/aop/AspectChattingFragment", DoNotGenerateAcw=true)]
 	public abstract partial class AspectChattingFragment : global::Com.Ixvonex.Mobileim.Kit.Common.IMBaseFragment, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Ixvonex.Mobileim.Aop.IPointcut {
-		/// <summary>
-		/// Looks up the Java class once and caches it in java_class_ref. All method IDs below are
-		/// resolved against this class.
-		/// </summary>
-		internal static IntPtr class_ref {
-			get {
-				return global::Android.Runtime.JNIEnv.FindClass ("com/ixvonex/mobileim/aop/AspectChattingFragment", ref java_class_ref);
-			}
-		}
-
-		/// <summary>
-		/// This is the Java class used for non-virtual calls. They must go to the base Java
-		/// implementation and not to a Java subclass generated for a managed override.
-		/// </summary>
-		protected override IntPtr ThresholdClass {
-			get { return class_ref; }
-		}
-
-		/// <summary>
-		/// Each wrapper compares GetType() with this type. Only an instance of exactly this type
-		/// may use ordinary virtual JNI dispatch.
-		/// </summary>
-		protected override global::System.Type ThresholdType {
-			get { return typeof (AspectChattingFragment); }
-		}
-
 		static IntPtr id_getLeftGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.aop']/class[@name='AspectChattingFragment']/method[@name='getLeftGeoMsgBackgroundResId' and count(parameter)=1 and parameter[1][@type='com.ixvonex.mobileim.conversation.YWConversation']]"
 		[Register ("getLeftGeoMsgBackgroundResId", "(Lcom/ixvonex/mobileim/conversation/YWConversation;)I", "GetGetLeftGeoMsgBackgroundResId_Lcom_ixvonex_mobileim_conversation_YWConversation_Handler")]

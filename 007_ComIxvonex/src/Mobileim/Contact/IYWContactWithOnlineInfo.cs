@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Contact {
 
 	[Register ("com/ixvonex/mobileim/contact/IYWContactWithOnlineInfo", "", "Com.Ixvonex.Mobileim.Contact.IYWContactWithOnlineInfoInvoker")]
-	public partial interface IYWContactWithOnlineInfo : IJavaObject {
+	public partial interface IYWContactWithOnlineInfo : global::Com.Ixvonex.Mobileim.Contact.IYWContact, global::Com.Ixvonex.Mobileim.Contact.IYWOnlineContact {
 	}
 }

@@ -6,5 +6,9 @@ namespace Com.Ixvonex.Mobileim.Contact {
 
 	[Register ("com/ixvonex/mobileim/contact/IYWOnlineContact", "", "Com.Ixvonex.Mobileim.Contact.IYWOnlineContactInvoker")]
 	public partial interface IYWOnlineContact : IJavaObject {
+
+		int OnlineStatus {
+			[Register ("getOnlineStatus", "()I", "")] get;
+		}
 	}
 }

@@ -50,12 +50,13 @@ namespace Com.Ixvonex.Mobileim.Contact {
 
 	public partial class UserHeadClickEventArgs : global::System.EventArgs {
 
-		public UserHeadClickEventArgs (global::Android.Support.V4.App.Fragment p0, global::Com.Ixvonex.Mobileim.Conversation.YWConversation p1, string p2, string p3)
+		public UserHeadClickEventArgs (global::Android.Support.V4.App.Fragment p0, global::Com.Ixvonex.Mobileim.Conversation.YWConversation p1, string p2, string p3, bool p4)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
 			this.p2 = p2;
 			this.p3 = p3;
+			this.p4 = p4;
 		}
 
 		global::Android.Support.V4.App.Fragment p0;
@@ -76,6 +77,11 @@ namespace Com.Ixvonex.Mobileim.Contact {
 		string p3;
 		public string P3 {
 			get { return p3; }
+		}
+
+		bool p4;
+		public bool P4 {
+			get { return p4; }
 		}
 	}
 

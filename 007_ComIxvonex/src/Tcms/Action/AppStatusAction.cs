@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Ixvonex.Tcms.Action {
 	[global::Android.Runtime.RegisterAttribute("com/ixvonex/tcms/action/AppStatusAction", DoNotGenerateAcw=true)]

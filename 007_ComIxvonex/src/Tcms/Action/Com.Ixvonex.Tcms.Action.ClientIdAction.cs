@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Ixvonex.Tcms.Action {
     [global::Android.Runtime.RegisterAttribute("com/ixvonex/tcms/action/ClientIdAction", DoNotGenerateAcw = true)]

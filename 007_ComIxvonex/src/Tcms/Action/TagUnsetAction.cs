@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Ixvonex.Tcms.Action {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.tcms.action']/class[@name='TagUnsetAction']"

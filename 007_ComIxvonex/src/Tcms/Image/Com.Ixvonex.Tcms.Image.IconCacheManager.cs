@@ -139,16 +139,16 @@ namespace Com.Ixvonex.Tcms.Image
             IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
-                Android.Graphics.Bitmap result;
+                global::Android.Graphics.Bitmap result;
                 // Same dispatch rule as EvictAll; the non-virtual branch looks up the method ID on
                 // every call instead of using the cached one.
                 if (this.GetType() == this.ThresholdType)
-                    result = Java.Lang.Object.GetObject<Android.Graphics.Bitmap>(JNIEnv.CallObjectMethod(this.Handle, Com.Ixvonex.Tcms.Image.IconCacheManager.id_get_Ljava_lang_String_, new JValue[1]
+                    result = Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap>(JNIEnv.CallObjectMethod(this.Handle, Com.Ixvonex.Tcms.Image.IconCacheManager.id_get_Ljava_lang_String_, new JValue[1]
                     {
               new JValue(native_p0)
                     }), JniHandleOwnership.TransferLocalRef);
                 else
-                    result = Java.Lang.Object.GetObject<Android.Graphics.Bitmap>(JNIEnv.CallNonvirtualObjectMethod(this.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "get", "(Ljava/lang/String;)Landroid/graphics/Bitmap;"), new JValue[1]
+                    result = Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap>(JNIEnv.CallNonvirtualObjectMethod(this.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "get", "(Ljava/lang/String;)Landroid/graphics/Bitmap;"), new JValue[1]
                     {
               new JValue(native_p0)
                     }), JniHandleOwnership.TransferLocalRef);
@@ -177,7 +177,7 @@ namespace Com.Ixvonex.Tcms.Image
         {
             Com.Ixvonex.Tcms.Image.IconCacheManager iconCacheManager = Java.Lang.Object.GetObject<Com.Ixvonex.Tcms.Image.IconCacheManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            Android.Graphics.Bitmap p1 = Java.Lang.Object.GetObject<Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
+            global::Android.Graphics.Bitmap p1 = Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap>(native_p1, JniHandleOwnership.DoNotTransfer);
             iconCacheManager.Put(p0, p1);
         }
 

@@ -287,7 +287,7 @@ namespace Com.Ixvonex.Tcms.Vconn {
 
 
 		// Metadata.xml XPath event reference: path="/api/package[@name='com.ixvonex.tcms.vconn']/class[@name='VConnListenerManager']"
-		public event global::System.EventHandler<RemoveAppEventArgs> RemoveApp {
+		public event global::System.EventHandler<global::Com.Ixvonex.Tcms.Vconn.RemoveAppEventArgs> RemoveApp {
 			add {
 				// The first handler added creates the implementor and registers it through
 				// AddAppInstallListener; later handlers only attach to that same implementor.
@@ -320,7 +320,7 @@ namespace Com.Ixvonex.Tcms.Vconn {
 		
 
 		// Metadata.xml XPath event reference: path="/api/package[@name='com.ixvonex.tcms.vconn']/class[@name='VConnListenerManager']"
-		public event global::System.EventHandler<ReplaceAppEventArgs> ReplaceApp {
+		public event global::System.EventHandler<global::Com.Ixvonex.Tcms.Vconn.ReplaceAppEventArgs> ReplaceApp {
 			add {
 				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Ixvonex.Tcms.Vconn.IAppInstallListener, global::Com.Ixvonex.Tcms.Vconn.IAppInstallListenerImplementor> (
 						ref weak_implementor_AddAppInstallListener,

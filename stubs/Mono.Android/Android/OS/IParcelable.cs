@@ -6,5 +6,7 @@ namespace Android.OS {
 
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
 	public partial interface IParcelable : IJavaObject {
+		int DescribeContents ();
+		void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags);
 	}
 }

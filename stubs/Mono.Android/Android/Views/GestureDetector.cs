@@ -14,5 +14,13 @@ namespace Android.Views {
 
 			protected SimpleOnGestureListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
+
+		[Register ("android/view/GestureDetector$OnGestureListener", DoNotGenerateAcw = true)]
+		public partial interface IOnGestureListener : IJavaObject {
+		}
+
+		[Register ("android/view/GestureDetector$OnDoubleTapListener", DoNotGenerateAcw = true)]
+		public partial interface IOnDoubleTapListener : IJavaObject {
+		}
 	}
 }

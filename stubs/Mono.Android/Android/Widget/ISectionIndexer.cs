@@ -6,5 +6,8 @@ namespace Android.Widget {
 
 	[Register ("android/widget/SectionIndexer", DoNotGenerateAcw = true)]
 	public partial interface ISectionIndexer : IJavaObject {
+		int GetPositionForSection (int sectionIndex);
+		int GetSectionForPosition (int position);
+		Java.Lang.Object [] GetSections ();
 	}
 }

@@ -8,5 +8,7 @@ namespace Java.Lang {
 	public partial class AbstractMethodError : Java.Lang.Error {
 
 		protected AbstractMethodError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public AbstractMethodError () { }
 	}
 }

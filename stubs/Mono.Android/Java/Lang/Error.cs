@@ -8,5 +8,7 @@ namespace Java.Lang {
 	public partial class Error : Java.Lang.Throwable {
 
 		protected Error (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Error () { }
 	}
 }

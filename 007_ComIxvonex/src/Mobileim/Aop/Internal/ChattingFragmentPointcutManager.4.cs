@@ -64,7 +64,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		static IntPtr n_GetCustomUrlView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			ChattingFragmentPointcutManager __this = Java.Lang.Object.GetObject<ChattingFragmentPointcutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<global::Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
 			YWMessage p1 = Java.Lang.Object.GetObject<YWMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			YWConversation p3 = Java.Lang.Object.GetObject<YWConversation> (native_p3, JniHandleOwnership.DoNotTransfer);
@@ -127,7 +127,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		static IntPtr n_GetCustomView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Landroid_view_View_ILcom_ixvonex_mobileim_kit_contact_YWContactHeadLoadHelper_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, int p3, IntPtr native_p4)
 		{
 			ChattingFragmentPointcutManager __this = Java.Lang.Object.GetObject<ChattingFragmentPointcutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<global::Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
 			YWMessage p1 = Java.Lang.Object.GetObject<YWMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			View p2 = Java.Lang.Object.GetObject<View> (native_p2, JniHandleOwnership.DoNotTransfer);
 			YWContactHeadLoadHelper p4 = Java.Lang.Object.GetObject<YWContactHeadLoadHelper> (native_p4, JniHandleOwnership.DoNotTransfer);
@@ -253,7 +253,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		static IntPtr n_GetGoodsInfoFromUrl_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Ljava_lang_String_Lcom_ixvonex_mobileim_conversation_YWConversation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			ChattingFragmentPointcutManager __this = Java.Lang.Object.GetObject<ChattingFragmentPointcutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<global::Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
 			YWMessage p1 = Java.Lang.Object.GetObject<YWMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			YWConversation p3 = Java.Lang.Object.GetObject<YWConversation> (native_p3, JniHandleOwnership.DoNotTransfer);
@@ -305,7 +305,7 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal
 		static IntPtr n_GetImageSavePath_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			ChattingFragmentPointcutManager __this = Java.Lang.Object.GetObject<ChattingFragmentPointcutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Support.V4.App.Fragment p0 = Java.Lang.Object.GetObject<global::Android.Support.V4.App.Fragment> (native_p0, JniHandleOwnership.DoNotTransfer);
 			YWMessage p1 = Java.Lang.Object.GetObject<YWMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// NewString produces a local reference that the Java caller receives as the return
 			// value. For that reason it is not deleted here.

@@ -22,16 +22,16 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal {
 			// TransferLocalRef hands the local reference returned by Java to the wrapper, which
 			// takes ownership of it. That keeps the local reference table from filling up when
 			// this runs once per message in a long conversation.
-			Android.Views.View __ret;
+			global::Android.Views.View __ret;
 			// When the runtime type is exactly the bound type, a plain virtual call lets Java
 			// dispatch to the most derived implementation. For a managed subclass, the else branch
 			// makes a nonvirtual call on ThresholdClass. A virtual call there would land back in
 			// the managed override and recurse without end, so the nonvirtual call reaches the
 			// inherited Java body, which is what an override calling base expects.
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomAdvancedTitleView_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomAdvancedTitleView_Lcom_ixvonex_mobileim_conversation_YWConversation_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomAdvancedTitleView", "(Lcom/ixvonex/mobileim/conversation/YWConversation;Landroid/content/Intent;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomAdvancedTitleView", "(Lcom/ixvonex/mobileim/conversation/YWConversation;Landroid/content/Intent;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
 			// The returned view is a managed peer of the Java object. The Java call may return
 			// null, so callers must handle a missing view.
 			return __ret;
@@ -86,13 +86,13 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			Android.Views.View __ret;
+			global::Android.Views.View __ret;
 			// The exact-type test sends subclasses down the nonvirtual path. Without it, a managed
 			// override that calls base would bounce back into itself.
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomGeoMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomGeoMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomGeoMessageView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomGeoMessageView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -136,13 +136,13 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			Android.Views.View __ret;
+			global::Android.Views.View __ret;
 			// Nonvirtual dispatch for subclasses prevents infinite recursion between the managed
 			// override and the Java method.
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomMessageView_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomMessageView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomMessageView", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -187,12 +187,12 @@ namespace Com.Ixvonex.Mobileim.Aop.Internal {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			Android.Views.View __ret;
+			global::Android.Views.View __ret;
 			// Exact-type check. Only subclasses take the nonvirtual path.
 			if (GetType () == ThresholdType)
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomMessageViewWithoutHead_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getCustomMessageViewWithoutHead_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_conversation_YWMessage_Lcom_ixvonex_mobileim_conversation_YWConversation_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomMessageViewWithoutHead", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Lcom/ixvonex/mobileim/conversation/YWConversation;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCustomMessageViewWithoutHead", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/conversation/YWMessage;Lcom/ixvonex/mobileim/conversation/YWConversation;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 

@@ -15,7 +15,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
     /// fails.
     /// </summary>
     [Register("com/ixvonex/mobileim/kit/chat/MessageContentOnTouchListener", DoNotGenerateAcw = true)]
-    public class MessageContentOnTouchListener : Java.Lang.Object, View.IOnTouchListener, IJavaObject, IDisposable
+    public class MessageContentOnTouchListener : Java.Lang.Object, global::Android.Views.View.IOnTouchListener, IJavaObject, IDisposable
     {
         /// <summary>
         /// Shared by both (Context, listener) constructors, including GestureDetectorSub's. It must
@@ -140,7 +140,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
         static bool n_OnTouch_Landroid_view_View_Landroid_view_MotionEvent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var self = Java.Lang.Object.GetObject<MessageContentOnTouchListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+            var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
             var motionEvent = Java.Lang.Object.GetObject<MotionEvent>(native_p1, JniHandleOwnership.DoNotTransfer);
             // The result goes back to the Java dispatcher. Per View.OnTouchListener, true means
             // the event was consumed and the view's own handling is skipped.
@@ -148,7 +148,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
         }
 
         [Register("onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", "GetOnTouch_Landroid_view_View_Landroid_view_MotionEvent_Handler")]
-        public virtual bool OnTouch(View p0, MotionEvent p1)
+        public virtual bool OnTouch(global::Android.Views.View p0, MotionEvent p1)
         {
             if (id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_ == IntPtr.Zero)
                 id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID(class_ref, "onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z");
@@ -276,7 +276,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             static bool n_OnTouchEvent_Landroid_view_View_Landroid_view_MotionEvent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
             {
                 var self = Java.Lang.Object.GetObject<GestureDetectorSub>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+                var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
                 var motionEvent = Java.Lang.Object.GetObject<MotionEvent>(native_p1, JniHandleOwnership.DoNotTransfer);
                 return self.OnTouchEvent(view, motionEvent);
             }
@@ -286,7 +286,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             /// GestureDetector.onTouchEvent(MotionEvent) and it needs its own method ID.
             /// </summary>
             [Register("onTouchEvent", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", "GetOnTouchEvent_Landroid_view_View_Landroid_view_MotionEvent_Handler")]
-            public virtual bool OnTouchEvent(View p0, MotionEvent p1)
+            public virtual bool OnTouchEvent(global::Android.Views.View p0, MotionEvent p1)
             {
                 if (id_onTouchEvent_Landroid_view_View_Landroid_view_MotionEvent_ == IntPtr.Zero)
                     id_onTouchEvent_Landroid_view_View_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID(class_ref, "onTouchEvent", "(Landroid/view/View;Landroid/view/MotionEvent;)Z");
@@ -408,7 +408,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             static void n_SetLvView_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
                 var self = Java.Lang.Object.GetObject<OnGestureAndDoubleTapListenerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+                var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
                 self.LvView = view;
             }
 
@@ -416,7 +416,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             /// Getter and setter both go to Java. The shown code keeps no managed copy, so a read
             /// returns whatever Java getLvView gives back.
             /// </summary>
-            public virtual View LvView
+            public virtual global::Android.Views.View LvView
             {
                 [Register("getLvView", "()Landroid/view/View;", "GetGetLvViewHandler")]
                 get
@@ -425,8 +425,8 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
                         id_getLvView = JNIEnv.GetMethodID(class_ref, "getLvView", "()Landroid/view/View;");
 
                     if (GetType() == ThresholdType)
-                        return Java.Lang.Object.GetObject<View>(JNIEnv.CallObjectMethod(Handle, id_getLvView), JniHandleOwnership.TransferLocalRef);
-                    return Java.Lang.Object.GetObject<View>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getLvView", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
+                        return Java.Lang.Object.GetObject<global::Android.Views.View>(JNIEnv.CallObjectMethod(Handle, id_getLvView), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.Views.View>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getLvView", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
                 }
                 [Register("setLvView", "(Landroid/view/View;)V", "GetSetLvView_Landroid_view_View_Handler")]
                 set
@@ -484,7 +484,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             static bool n_OnDoubleTap_Landroid_view_View_Landroid_view_MotionEvent_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
             {
                 var self = Java.Lang.Object.GetObject<OnGestureAndDoubleTapListenerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                var view = Java.Lang.Object.GetObject<View>(native_p0, JniHandleOwnership.DoNotTransfer);
+                var view = Java.Lang.Object.GetObject<global::Android.Views.View>(native_p0, JniHandleOwnership.DoNotTransfer);
                 var motionEvent = Java.Lang.Object.GetObject<MotionEvent>(native_p1, JniHandleOwnership.DoNotTransfer);
                 return self.OnDoubleTap(view, motionEvent);
             }
@@ -495,7 +495,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat
             /// separate cached IDs, connectors and delegates.
             /// </summary>
             [Register("onDoubleTap", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", "GetOnDoubleTap_Landroid_view_View_Landroid_view_MotionEvent_Handler")]
-            public virtual bool OnDoubleTap(View p0, MotionEvent p1)
+            public virtual bool OnDoubleTap(global::Android.Views.View p0, MotionEvent p1)
             {
                 if (id_onDoubleTap_Landroid_view_View_Landroid_view_MotionEvent_ == IntPtr.Zero)
                     id_onDoubleTap_Landroid_view_View_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID(class_ref, "onDoubleTap", "(Landroid/view/View;Landroid/view/MotionEvent;)Z");

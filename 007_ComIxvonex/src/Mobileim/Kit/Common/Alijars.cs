@@ -406,14 +406,6 @@ namespace Com.Ixvonex.Mobileim.Kit.Common
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.kit.common']/interface[@name='INotificationSetting']"
 	public partial interface INotificationSetting : IJavaObject {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.kit.common']/interface[@name='INotificationSetting']/method[@name='isPhoneVibrator' and count(parameter)=0]"
-		[Register ("isPhoneVibrator", "()Z", "GetIsPhoneVibratorHandler:Com.Ixvonex.Mobileim.Kit.Common.INotificationSettingInvoker, TalreVik.Android")]
-		bool IsPhoneVibrator {  get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.kit.common']/interface[@name='INotificationSetting']/method[@name='isPhoneVoice' and count(parameter)=0]"
-		[Register ("isPhoneVoice", "()Z", "GetIsPhoneVoiceHandler:Com.Ixvonex.Mobileim.Kit.Common.INotificationSettingInvoker, TalreVik.Android")]
-		bool IsPhoneVoice {  get; }
-
 	}
 
 	/// <summary>

@@ -63,7 +63,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static IntPtr n_GetDefaultBottomInAnimator_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the managed override, so a subclass's GetDefaultBottomInAnimator runs
 			// in place of the Java body.
 			global::Android.Animation.Animator __ret = __this.GetDefaultBottomInAnimator (p0);
@@ -110,7 +110,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static IntPtr n_GetDefaultBottomOutAnimator_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Animation.Animator __ret = __this.GetDefaultBottomOutAnimator (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -150,7 +150,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static IntPtr n_GetDefaultUpInAnimator_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Animation.Animator __ret = __this.GetDefaultUpInAnimator (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -190,7 +190,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static IntPtr n_GetDefaultUpOutAnimator_Landroid_view_View_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Animation.Animator __ret = __this.GetDefaultUpOutAnimator (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -249,8 +249,8 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static void n_HideLayout_Landroid_view_View_Landroid_animation_Animator_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Animation.Animator p1 = global::Java.Lang.Object.GetObject<Android.Animation.Animator> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Animation.Animator p1 = global::Java.Lang.Object.GetObject<global::Android.Animation.Animator> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.HideLayout (p0, p1);
 		}
 #pragma warning restore 0169
@@ -289,8 +289,8 @@ namespace Com.Ixvonex.Mobileim.Kit.Imageviewer
 		static void n_ShowLayout_Landroid_view_View_Landroid_animation_Animator_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			IMAnimatorUtil __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Imageviewer.IMAnimatorUtil> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Animation.Animator p1 = global::Java.Lang.Object.GetObject<Android.Animation.Animator> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Animation.Animator p1 = global::Java.Lang.Object.GetObject<global::Android.Animation.Animator> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ShowLayout (p0, p1);
 		}
 #pragma warning restore 0169

@@ -293,7 +293,7 @@ namespace Com.Ixvonex.Mobileim.UI.Chat {
 			// TransferLocalRef makes the resulting wrapper own the local reference that
 			// CallObjectMethod returned. Without it, every created view would leave one local
 			// reference behind.
-			return global::Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createConvertView_I, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createConvertView_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getItemViewType_Lcom_ixvonex_mobileim_conversation_YWMessage_;
@@ -343,7 +343,7 @@ namespace Com.Ixvonex.Mobileim.UI.Chat {
 		static bool n_HandleCustomView_Landroid_view_View_ILcom_ixvonex_mobileim_kit_contact_ContactHeadLoadHelper_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, int p3)
 		{
 			global::Com.Ixvonex.Mobileim.UI.Chat.IChattingCustomMsgHandler __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.UI.Chat.IChattingCustomMsgHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Ixvonex.Mobileim.Kit.Contact.ContactHeadLoadHelper p2 = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Contact.ContactHeadLoadHelper> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.HandleCustomView (p0, p1, p2, p3);
 		}
@@ -380,10 +380,10 @@ namespace Com.Ixvonex.Mobileim.UI.Chat {
 		static void n_Init_Landroid_content_Context_Ljava_util_List_Landroid_view_View_OnLongClickListener_Landroid_view_View_OnClickListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			global::Com.Ixvonex.Mobileim.UI.Chat.IChattingCustomMsgHandler __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.UI.Chat.IChattingCustomMsgHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::Com.Ixvonex.Mobileim.Conversation.YWMessage> p1 = global::Android.Runtime.JavaList<global::Com.Ixvonex.Mobileim.Conversation.YWMessage>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View.IOnLongClickListener p2 = global::Java.Lang.Object.GetObject<Android.Views.View.IOnLongClickListener> (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View.IOnClickListener p3 = global::Java.Lang.Object.GetObject<Android.Views.View.IOnClickListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View.IOnLongClickListener p2 = global::Java.Lang.Object.GetObject<global::Android.Views.View.IOnLongClickListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View.IOnClickListener p3 = global::Java.Lang.Object.GetObject<global::Android.Views.View.IOnClickListener> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.Init (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
@@ -503,7 +503,7 @@ namespace Com.Ixvonex.Mobileim.UI.Chat {
 			global::Com.Ixvonex.Mobileim.UI.Chat.IChattingMsgUrlHandler __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.UI.Chat.IChattingMsgUrlHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Ixvonex.Mobileim.Conversation.YWMessage p1 = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Conversation.YWMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p2 = global::Java.Lang.Object.GetObject<Android.App.Activity> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p2 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p2, JniHandleOwnership.DoNotTransfer);
 			return __this.OnInterceptClick (p0, p1, p2);
 		}
 #pragma warning restore 0169

@@ -87,7 +87,7 @@ namespace Com.Ixvonex.Tcms.Track.Operator {
 		static void n_Init_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			Com.Ixvonex.Tcms.Track.Operator.LogClickedOperator __this = Java.Lang.Object.GetObject<Com.Ixvonex.Tcms.Track.Operator.LogClickedOperator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Android.Content.Context p0 = Java.Lang.Object.GetObject<Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context p0 = Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Init (p0);
 		}
 #pragma warning restore 0169

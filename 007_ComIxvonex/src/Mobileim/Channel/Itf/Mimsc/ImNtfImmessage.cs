@@ -158,7 +158,6 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 		static IntPtr id_setMsgId_J;
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImNtfImmessage']/method[@name='getMsgId' and count(parameter)=0]"
 		[Register ("getMsgId", "()J", "GetGetMsgIdHandler")]
-		[Register ("setMsgId", "(J)V", "GetSetMsgId_JHandler")]
 		public virtual unsafe long MsgId {
 			get {
 				if (id_getMsgId == IntPtr.Zero)
@@ -168,6 +167,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 				else
 					return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, id_getMsgId);
 			}
+			[Register ("setMsgId", "(J)V", "GetSetMsgId_JHandler")]
 			set {
 				if (id_setMsgId_J == IntPtr.Zero)
 					id_setMsgId_J = JNIEnv.GetMethodID (class_ref, "setMsgId", "(J)V");
@@ -224,7 +224,6 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 		static IntPtr id_setMsgType_B;
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImNtfImmessage']/method[@name='getMsgType' and count(parameter)=0]"
 		[Register ("getMsgType", "()B", "GetGetMsgTypeHandler")]
-		[Register ("setMsgType", "(B)V", "GetSetMsgType_BHandler")]
 		public virtual unsafe sbyte MsgType {
 			get {
 				if (id_getMsgType == IntPtr.Zero)
@@ -234,6 +233,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 				else
 					return JNIEnv.CallNonvirtualByteMethod  (Handle, ThresholdClass, id_getMsgType);
 			}
+			[Register ("setMsgType", "(B)V", "GetSetMsgType_BHandler")]
 			set {
 				if (id_setMsgType_B == IntPtr.Zero)
 					id_setMsgType_B = JNIEnv.GetMethodID (class_ref, "setMsgType", "(B)V");
@@ -287,7 +287,6 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 		static IntPtr id_setNickName_Ljava_lang_String_;
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImNtfImmessage']/method[@name='getNickName' and count(parameter)=0]"
 		[Register ("getNickName", "()Ljava/lang/String;", "GetGetNickNameHandler")]
-		[Register ("setNickName", "(Ljava/lang/String;)V", "GetSetNickName_Ljava_lang_String_Handler")]
 		public virtual unsafe string NickName {
 			get {
 				if (id_getNickName == IntPtr.Zero)
@@ -297,6 +296,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getNickName), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setNickName", "(Ljava/lang/String;)V", "GetSetNickName_Ljava_lang_String_Handler")]
 			set {
 				if (id_setNickName_Ljava_lang_String_ == IntPtr.Zero)
 					id_setNickName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNickName", "(Ljava/lang/String;)V");
@@ -357,7 +357,6 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 		static IntPtr id_setSendId_Ljava_lang_String_;
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImNtfImmessage']/method[@name='getSendId' and count(parameter)=0]"
 		[Register ("getSendId", "()Ljava/lang/String;", "GetGetSendIdHandler")]
-		[Register ("setSendId", "(Ljava/lang/String;)V", "GetSetSendId_Ljava_lang_String_Handler")]
 		public virtual unsafe string SendId {
 			get {
 				if (id_getSendId == IntPtr.Zero)
@@ -367,6 +366,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_getSendId), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setSendId", "(Ljava/lang/String;)V", "GetSetSendId_Ljava_lang_String_Handler")]
 			set {
 				if (id_setSendId_Ljava_lang_String_ == IntPtr.Zero)
 					id_setSendId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSendId", "(Ljava/lang/String;)V");
@@ -422,7 +422,6 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 		static IntPtr id_setSendTime_I;
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.ixvonex.mobileim.channel.itf.mimsc']/class[@name='ImNtfImmessage']/method[@name='getSendTime' and count(parameter)=0]"
 		[Register ("getSendTime", "()I", "GetGetSendTimeHandler")]
-		[Register ("setSendTime", "(I)V", "GetSetSendTime_IHandler")]
 		public virtual unsafe int SendTime {
 			get {
 				if (id_getSendTime == IntPtr.Zero)
@@ -432,6 +431,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Mimsc {
 				else
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_getSendTime);
 			}
+			[Register ("setSendTime", "(I)V", "GetSetSendTime_IHandler")]
 			set {
 				if (id_setSendTime_I == IntPtr.Zero)
 					id_setSendTime_I = JNIEnv.GetMethodID (class_ref, "setSendTime", "(I)V");

@@ -48,9 +48,9 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe {
 			// type, and its overrides are reachable from Java.
 			if (GetType () != typeof (QuitTribePacker)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), __id, null),
+						JNIEnv.StartCreateInstance (GetType (), __id, (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, __id, null);
+				JNIEnv.FinishCreateInstance (Handle, __id, (JValue[]) null);
 				return;
 			}
 

@@ -65,9 +65,9 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe {
 			// A subclass is created from its own Java type, so Java can dispatch to its overrides.
 			if (GetType () != typeof (SendTribeAtAckPacker)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), __id, null),
+						JNIEnv.StartCreateInstance (GetType (), __id, (JValue[]) null),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, __id, null);
+				JNIEnv.FinishCreateInstance (Handle, __id, (JValue[]) null);
 				return;
 			}
 

@@ -36,7 +36,7 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 					id_getInstance = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "()Lcom/ixvonex/mobileim/extra/xblink/jsbridge/WVJsPatch;");
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns it and releases it. A null Java result gives a null instance.
-				return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static Delegate cb_getRuleMap;
@@ -52,7 +52,7 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 		{
 			// DoNotTransfer is used because the reference to this object belongs to the Java
 			// caller and must not be released here.
-			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Called from Java when a managed subclass supplies the map; the managed dictionary is
 			// turned into a new local reference that is returned to Java.
 			return JavaDictionary<string, global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch.PatchConfig>.ToLocalJniHandle (__this.RuleMap);
@@ -70,9 +70,9 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 				// managed subclass, a non-virtual call to this class's Java method is made
 				// instead, so a subclass override that calls base does not loop back into itself.
 				if (GetType () == ThresholdType)
-					return JavaDictionary<string, global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch.PatchConfig>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getRuleMap), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return JavaDictionary<string, global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch.PatchConfig>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getRuleMap), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				else
-					return JavaDictionary<string, global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch.PatchConfig>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRuleMap", "()Ljava/util/Map;")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return JavaDictionary<string, global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch.PatchConfig>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRuleMap", "()Ljava/util/Map;")), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -87,10 +87,10 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 
 		static void n_Config_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The Java caller keeps ownership of the argument string; only its contents are copied
 			// into a managed string.
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Config (p0);
 		}
 #pragma warning restore 0169
@@ -130,7 +130,7 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 
 		static void n_Destroy (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Destroy ();
 		}
 #pragma warning restore 0169
@@ -160,9 +160,9 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 
 		static void n_Execute_Landroid_webkit_WebView_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Webkit.WebView p0 = global::Java.Lang.Object.GetObject<global::Android.Webkit.WebView> (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Android.Webkit.WebView p0 = global::Java.Lang.Object.GetObject<global::Android.Webkit.WebView> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Execute (p0, p1);
 		}
 #pragma warning restore 0169
@@ -203,9 +203,9 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
 
 		static void n_PutConfig_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.WVJsPatch> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.PutConfig (p0, p1);
 		}
 #pragma warning restore 0169

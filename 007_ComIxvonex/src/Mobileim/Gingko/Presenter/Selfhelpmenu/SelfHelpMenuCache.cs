@@ -335,7 +335,7 @@ namespace Com.Ixvonex.Mobileim.Gingko.Presenter.Selfhelpmenu {
 					// creation goes through that type rather than the bound class.
 					if (GetType () != typeof (SelfMenuCacheHolder)) {
 						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "()V", null),
+								JNIEnv.StartCreateInstance (GetType (), "()V", (JValue[]) null),
 								JniHandleOwnership.TransferLocalRef);
 						// Construction is split into start and finish so the handle is attached to
 						// this wrapper before the Java constructor runs; callbacks made during

@@ -105,7 +105,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat.View {
 			global::Com.Ixvonex.Mobileim.Kit.Chat.View.FeedbackViewManager __this = global::Java.Lang.Object.GetObject<Com.Ixvonex.Mobileim.Kit.Chat.View.FeedbackViewManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The clicked view arrives as a borrowed reference, so it is wrapped without taking
 			// ownership; a null view gives a null p0.
-			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnClick (p0);
 		}
 

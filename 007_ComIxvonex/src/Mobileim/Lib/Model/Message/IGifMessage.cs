@@ -5,6 +5,6 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Lib.Model.Message {
 
 	[Register ("com/ixvonex/mobileim/lib/model/message/IGifMessage", "", "Com.Ixvonex.Mobileim.Lib.Model.Message.IGifMessageInvoker")]
-	public partial interface IGifMessage : IJavaObject {
+	public partial interface IGifMessage : global::Com.Ixvonex.Mobileim.Lib.Model.Message.IImageMessage {
 	}
 }

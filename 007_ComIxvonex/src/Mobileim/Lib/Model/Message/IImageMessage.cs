@@ -134,7 +134,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 				// The call returns a local reference that the wrapper takes over through
 				// TransferLocalRef. Keep this ownership mode, or the reference is either leaked or
 				// deleted twice.
-				return global::Java.Lang.Object.GetObject<Android.Graphics.Rect> (JNIEnv.CallObjectMethod  (Handle, id_getOriImageSize), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (JNIEnv.CallObjectMethod  (Handle, id_getOriImageSize), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -110,9 +110,9 @@ namespace Com.Ixvonex.Mobileim.Gingko.Presenter.Contact.Cache
 				// it would re-enter the override. Subclasses therefore take the nonvirtual path,
 				// which is pinned to the Java class.
 				if (GetType () == ThresholdType)
-					return Android.Runtime.JavaDictionary<string, Java.Lang.Integer>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getMsgReceiveFlagCache), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaDictionary<string, Java.Lang.Integer>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getMsgReceiveFlagCache), JniHandleOwnership.TransferLocalRef);
 				else
-					return Android.Runtime.JavaDictionary<string, Java.Lang.Integer>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMsgReceiveFlagCache", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaDictionary<string, Java.Lang.Integer>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMsgReceiveFlagCache", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

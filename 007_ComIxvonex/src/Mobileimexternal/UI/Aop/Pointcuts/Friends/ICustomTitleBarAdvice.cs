@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Friends {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileimexternal.ui.aop.pointcuts.friends']/interface[@name='CustomTitleBarAdvice']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileimexternal/ui/aop/pointcuts/friends/CustomTitleBarAdvice")]
-	public partial interface ICustomTitleBarAdvice {
+	[global::Android.Runtime.Register ("com/ixvonex/mobileimexternal/ui/aop/pointcuts/friends/CustomTitleBarAdvice", "", "Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Friends.ICustomTitleBarAdviceInvoker")]
+	public partial interface ICustomTitleBarAdvice : IJavaObject, IDisposable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileimexternal.ui.aop.pointcuts.friends']/interface[@name='CustomTitleBarAdvice']/method[@name='getCustomTitle' and count(parameter)=3 and parameter[1][@type='android.support.v4.app.Fragment'] and parameter[2][@type='android.content.Context'] and parameter[3][@type='android.view.LayoutInflater']]"
 		[Register ("getCustomTitle", "(Landroid/support/v4/app/Fragment;Landroid/content/Context;Landroid/view/LayoutInflater;)Landroid/view/View;", "GetGetCustomTitle_Landroid_support_v4_app_Fragment_Landroid_content_Context_Landroid_view_LayoutInflater_Handler")]

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileimexternal.ui.aop.pointcuts.tribeat']/interface[@name='CustomTribeAtTabAdvice']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileimexternal/ui/aop/pointcuts/tribeat/CustomTribeAtTabAdvice")]
-	public partial interface ICustomTribeAtTabAdvice {
+	[global::Android.Runtime.Register ("com/ixvonex/mobileimexternal/ui/aop/pointcuts/tribeat/CustomTribeAtTabAdvice", "", "Com.Ixvonex.Mobileimexternal.UI.Aop.Pointcuts.Tribeat.ICustomTribeAtTabAdviceInvoker")]
+	public partial interface ICustomTribeAtTabAdvice : IJavaObject, IDisposable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileimexternal.ui.aop.pointcuts.tribeat']/interface[@name='CustomTribeAtTabAdvice']/method[@name='getCustomAtMsgTabIndicatorColorId' and count(parameter)=0]"
 		[Register ("getCustomAtMsgTabIndicatorColorId", "()I", "GetGetCustomAtMsgTabIndicatorColorIdHandler")]

@@ -1,0 +1,25 @@
+// Binding written for the callers in this assembly: only the members they use.
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Android.Volley {
+
+	[global::Android.Runtime.Register ("com/ixvonex/android/volley/Cache$Entry", DoNotGenerateAcw=true)]
+	public partial class CacheEntry : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/android/volley/Cache$Entry", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (CacheEntry); }
+		}
+
+		protected CacheEntry (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,25 @@
+// Binding written for the callers in this assembly: only the members they use.
+using System;
+using Android.Runtime;
+
+namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge {
+
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/extra/xblink/jsbridge/WVCallBackContext", DoNotGenerateAcw=true)]
+	public partial class WVCallBackContext : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/ixvonex/mobileim/extra/xblink/jsbridge/WVCallBackContext", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (WVCallBackContext); }
+		}
+
+		protected WVCallBackContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
