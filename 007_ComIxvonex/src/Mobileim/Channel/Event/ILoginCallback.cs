@@ -5,38 +5,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Mobileim.Channel.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']"
-	[global::Android.Runtime.Register ("com/ixvonex/mobileim/channel/event/ILoginCallback", "", "Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker")]
 	public partial interface ILoginCallback : global::Android.Runtime.IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onEServiceStatusUpdate' and count(parameter)=1 and parameter[1][@type='byte']]"
-		[global::Android.Runtime.Register ("onEServiceStatusUpdate", "(B)V", "GetOnEServiceStatusUpdate_BHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnEServiceStatusUpdate (sbyte p0);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onFail' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::Android.Runtime.Register ("onFail", "(I)V", "GetOnFail_IHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnFail (int p0);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onForceDisconnect' and count(parameter)=3 and parameter[1][@type='byte'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("onForceDisconnect", "(BLjava/lang/String;Ljava/lang/String;)V", "GetOnForceDisconnect_BLjava_lang_String_Ljava_lang_String_Handler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnForceDisconnect (sbyte p0, string p1, string p2);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onLoginSuccess' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("onLoginSuccess", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnLoginSuccess_Ljava_lang_String_Ljava_lang_String_Handler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnLoginSuccess (string p0, string p1);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onLogining' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onLogining", "()V", "GetOnLoginingHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnLogining ();
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onLogout' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onLogout", "()V", "GetOnLogoutHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnLogout ();
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onOtherPlatformLoginStateChange' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[global::Android.Runtime.Register ("onOtherPlatformLoginStateChange", "(III)V", "GetOnOtherPlatformLoginStateChange_IIIHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnOtherPlatformLoginStateChange (int p0, int p1, int p2);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onReLoginSuccess' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("onReLoginSuccess", "()V", "GetOnReLoginSuccessHandler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnReLoginSuccess ();
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onServerAddressNotify' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("onServerAddressNotify", "(Ljava/lang/String;)V", "GetOnServerAddressNotify_Ljava_lang_String_Handler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnServerAddressNotify (string p0);
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onVersionNotify' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[global::Android.Runtime.Register ("onVersionNotify", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnVersionNotify_Ljava_lang_String_Ljava_lang_String_Handler:Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker, TalreVik.Android")]
-		void OnVersionNotify (string p0, string p1);
 	}
 
 	/// <summary>

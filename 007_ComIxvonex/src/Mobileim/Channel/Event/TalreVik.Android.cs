@@ -5,7 +5,8 @@ using Android.Runtime;
 namespace Com.Ixvonex.Mobileim.Channel.Event
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']"
-	public interface ILoginCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable
+	[Register ("com/ixvonex/mobileim/channel/event/ILoginCallback", "", "Com.Ixvonex.Mobileim.Channel.Event.ILoginCallbackInvoker")]
+	public partial interface ILoginCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.channel.event']/interface[@name='ILoginCallback']/method[@name='onEServiceStatusUpdate' and count(parameter)=1 and parameter[1][@type='byte']]"

@@ -6,18 +6,6 @@ namespace Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']"
 	public partial interface IAnimation : IJavaObject
 	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']/method[@name='onAnimDraw' and count(parameter)=1 and parameter[1][@type='android.view.SurfaceHolder']]"
-		[Register ("onAnimDraw", "(Landroid/view/SurfaceHolder;)V", "GetOnAnimDraw_Landroid_view_SurfaceHolder_Handler:Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim.IAnimationInvoker, TalreVik.Android, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
-		void OnAnimDraw (global::Android.Views.ISurfaceHolder p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']/method[@name='onAnimEnd' and count(parameter)=0]"
-		[Register ("onAnimEnd", "()V", "GetOnAnimEndHandler:Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim.IAnimationInvoker, TalreVik.Android, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
-		void OnAnimEnd ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.appmonitor.tiptool.anim']/interface[@name='IAnimation']/method[@name='onAnimStart' and count(parameter)=0]"
-		[Register ("onAnimStart", "()V", "GetOnAnimStartHandler:Com.Ixvonex.Mobileim.Appmonitor.Tiptool.Anim.IAnimationInvoker, TalreVik.Android, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
-		void OnAnimStart ();
-
 	}
 
 	/// <summary>

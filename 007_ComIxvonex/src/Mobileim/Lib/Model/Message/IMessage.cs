@@ -6,24 +6,6 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']"
 	public partial interface IMessage : global::Android.Runtime.IJavaObject {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']/method[@name='getConversationId' and count(parameter)=0]"
-		[Register ("getConversationId", "()Ljava/lang/String;", "GetGetConversationIdHandler")]
-		string ConversationId {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']/method[@name='getFrom' and count(parameter)=0]"
-		[Register ("getFrom", "()Ljava/lang/String;", "GetGetFromHandler")]
-		string From {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']/method[@name='getMessageTimeVisable' and count(parameter)=0]"
-		[Register ("getMessageTimeVisable", "()Ljava/lang/String;", "GetGetMessageTimeVisableHandler")]
-		string MessageTimeVisable {
-			get;
-		}
-
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='IMessage']"

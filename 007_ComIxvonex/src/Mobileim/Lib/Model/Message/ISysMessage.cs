@@ -6,18 +6,6 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']"
 	public partial interface ISysMessage : global::Com.Ixvonex.Mobileim.Lib.Model.Message.IMessage {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']/method[@name='isAccepted' and count(parameter)=0]"
-		[Register ("isAccepted", "()Z", "GetIsAcceptedHandler")]
-		bool IsAccepted {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']/method[@name='isIgnored' and count(parameter)=0]"
-		[Register ("isIgnored", "()Z", "GetIsIgnoredHandler")]
-		bool IsIgnored {
-			get;
-		}
-
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ISysMessage']"

@@ -6,18 +6,6 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']"
 	public partial interface ITribeSysMessage : global::Com.Ixvonex.Mobileim.Lib.Model.Message.ISysMessage {
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']/method[@name='isHint' and count(parameter)=0]"
-		[Register ("isHint", "()Z", "GetIsHintHandler")]
-		bool IsHint {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']/method[@name='getRecommender' and count(parameter)=0]"
-		[Register ("getRecommender", "()Ljava/lang/String;", "GetGetRecommenderHandler")]
-		string Recommender {
-			get;
-		}
-
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.lib.model.message']/interface[@name='ITribeSysMessage']"
