@@ -78,7 +78,7 @@ namespace YanZhi {
 		{
 			var user = Program.Arg (input, 0, "visitor1");
 			var password = Program.Arg (input, 1, "secret");
-			var login = HandedBack<IYWLoginService> ("com/ixvonex/mobileim/YWLoginService");
+			var login = HandedBack<IYWLoginService> ("com/ixvonex/mobileim/IYWLoginService");
 			var callback = new Callback ();
 			login.Login (new YWLoginParam (user, password), callback);
 			// No IM server stands behind the host: the Java side answers the log-in with an error.
@@ -93,7 +93,7 @@ namespace YanZhi {
 		public static int Conversations (string [] input)
 		{
 			var user = Program.Arg (input, 0, "visitor2");
-			var service = HandedBack<IYWConversationService> ("com/ixvonex/mobileim/conversation/YWConversationService");
+			var service = HandedBack<IYWConversationService> ("com/ixvonex/mobileim/conversation/IYWConversationService");
 			var callback = new Callback ();
 			service.GetRecentConversations (20, true, true, callback);
 			var conversation = service.GetConversationByUserId (user);
@@ -134,7 +134,7 @@ namespace YanZhi {
 			var name = Program.Arg (input, 0, "friends");
 			var tribeId = long.Parse (Program.Arg (input, 1, "1001"));
 			var member = Program.Arg (input, 2, "visitor3");
-			var tribes = HandedBack<IYWTribeService> ("com/ixvonex/mobileim/tribe/YWTribeService");
+			var tribes = HandedBack<IYWTribeService> ("com/ixvonex/mobileim/tribe/IYWTribeService");
 			var callback = new Callback ();
 			tribes.CreateTribe (callback, name, "notice", new List<string> { member });
 			tribes.JoinTribe (callback, tribeId);

@@ -79,7 +79,7 @@ namespace YanZhi.Tests {
 		{
 			Host.Reset ();
 			var callback = new Jobs007.Callback ();
-			var login = Jobs007.HandedBack<Com.Ixvonex.Mobileim.IYWLoginService> ("com/ixvonex/mobileim/YWLoginService");
+			var login = Jobs007.HandedBack<Com.Ixvonex.Mobileim.IYWLoginService> ("com/ixvonex/mobileim/IYWLoginService");
 			login.Login (new Com.Ixvonex.Mobileim.YWLoginParam ("eve", "x"), callback);
 			Assert.Empty (callback.Got);
 			Host.CallBack (callback, "onSuccess", "([Ljava/lang/Object;)V", (object) new Java.Lang.Object [] { new Java.Lang.Object () });
