@@ -55,6 +55,8 @@ namespace Java.Lang {
 			return (IJavaObject) Host.Wrap (handle, transfer, type);
 		}
 
+		public static explicit operator Object (string value) => value == null ? null : new Java.Lang.String (value);
+
 		public void Dispose ()
 		{
 			Dispose (true);
