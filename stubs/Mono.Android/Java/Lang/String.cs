@@ -5,9 +5,10 @@ using Android.Runtime;
 namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
-	public sealed partial class String : Java.Lang.Object, ICharSequence {
+	public sealed partial class String : Java.Lang.Object, Java.Lang.ICharSequence {
 		protected String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
-		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
+		readonly string value;
+		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { this.value = value; }
+		public override string ToString () { return value; }
 	}
 }
