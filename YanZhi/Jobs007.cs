@@ -60,7 +60,7 @@ namespace YanZhi {
 		[Job ("007-a", "IM start: YWChannel.Prepare (application, appKey), IMChannel push data [appKey] [data]")]
 		public static int ImStart (string [] input)
 		{
-			var appKey = Program.Arg (input, 0, "23015524");
+			var appKey = Program.Arg (input, 0, "demo-im-key");
 			var data = Program.Arg (input, 1, "{\"hello\":1}");
 			var app = Host.Boot ();
 			YWChannel.Prepare (app, appKey);
@@ -115,7 +115,7 @@ namespace YanZhi {
 		public static int ChatScreens (string [] input)
 		{
 			var user = Program.Arg (input, 0, "visitor2");
-			var appKey = Program.Arg (input, 1, "23015524");
+			var appKey = Program.Arg (input, 1, "demo-im-key");
 			var tribeId = long.Parse (Program.Arg (input, 2, "1001"));
 			var kit = HandedBack<YWIMKit> ("com/ixvonex/mobileim/YWIMKit");
 			var intent = kit.GetChattingActivityIntent (user, appKey);
@@ -151,7 +151,7 @@ namespace YanZhi {
 		[Job ("007-f", "push: XPushManager Init/EnablePush/BindAlias/SetTag, VConnManager, push listener events [appKey] [alias] [tag]")]
 		public static int Push (string [] input)
 		{
-			var appKey = Program.Arg (input, 0, "23015524");
+			var appKey = Program.Arg (input, 0, "demo-im-key");
 			var alias = Program.Arg (input, 1, "visitor1");
 			var tag = Program.Arg (input, 2, "news");
 			var app = Host.Boot ();
