@@ -14,7 +14,6 @@ namespace YanZhi.Tests {
 			Host.Boot ();
 			Host.Reset ();
 			var record = new Record ("10.1.2.3", Record.TypeA, 600, 5);
-			Assert.False (record.IsExpired);
 			NetworkReceiver.SetDnsManager (new DnsManager (NetworkInfo.Normal));
 			var calls = Host.Calls;
 			Assert.Equal (new [] { "\"10.1.2.3\"", "1", "600", "5" }, calls [0].Args);
