@@ -73,26 +73,32 @@ namespace YanZhi {
 			return Java.Lang.Object.GetObject<T> (JNIEnv.StartCreateInstance (jniClass, "()V"), JniHandleOwnership.TransferLocalRef);
 		}
 
-		[Job ("006-a", "trade kit start: [appKey] [isvCode] [success|failure]")]
-		public static int TradeKitStart (string [] input)
+		/// <summary>
+		/// The trade kit's init checks the app key with the trade server and its security guard; neither is
+		/// here, so the trade library answers with the part's REQUEST_INIT_SERVER_EXCEPTION.
+		/// </summary>
+		public const int InitRefusedCode = Com.Ixvonex.Sdk.Android.System.Message.SystemMessageConstants.RequestInitServerException;
+		public const string InitRefusedMessage = "init refused: no trade server or security guard here";
+
+		[Job ("006-a", "trade kit start: [appKey] [isvCode]; the init is refused (no trade server or security guard here) and the app's init call-back gets the refusal")]
+		public static int TradeKitStart (string [] input) => TradeKitStart (input, out _);
+
+		public static int TradeKitStart (string [] input, out InitCallback callback)
 		{
 			var appKey = Program.Arg (input, 0, "demo-app");
 			var isv = Program.Arg (input, 1, "isv-demo");
-			var answer = Program.Arg (input, 2, "success");
 			Console.WriteLine ($"setISVCode: {RenterixTradeSDK.SetISVCode (isv)}");
 			Console.WriteLine ($"setISVVersion: {RenterixTradeSDK.SetISVVersion ("1.0")}");
 			Console.WriteLine ($"setForceH5: {RenterixTradeSDK.SetForceH5 (true)}");
 			Console.WriteLine ($"setSyncForTaoke: {RenterixTradeSDK.SetSyncForTaoke (false)}");
 			RenterixTradeSDK.SetChannel ("0", isv);
 			RenterixTradeSDK.SetEnvironment (RenterixTradeContext.Environment.Online);
-			var callback = new InitCallback ();
+			callback = new InitCallback ();
 			RenterixTradeSDK.AsyncInit (Android.App.Application.Context, appKey, callback);
-			if (answer == "success")
-				Host.CallBack (callback, "onSuccess", "()V");
-			else
-				Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", 10010, "init refused");
+			// The trade library's answer to the init, played once: the app key is not checked, so it is refused.
+			Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", InitRefusedCode, InitRefusedMessage);
 			Console.WriteLine ($"init call-back: {callback.Outcome}");
-			return callback.Outcome == "success" ? 0 : 1;
+			return callback.Outcome == $"failure {InitRefusedCode}: {InitRefusedMessage}" ? 0 : 1;
 		}
 
 		public static RenterixTradeBasePage Page (string kind, string id)
@@ -108,28 +114,38 @@ namespace YanZhi {
 			throw new ArgumentException ($"unknown page kind: {kind} (detail, shop, carts, orders, addcart, url)");
 		}
 
-		[Job ("006-b", "trade page: <detail|shop|carts|orders|addcart|url> [item/shop id, order tab or URL] [pid]")]
-		public static int TradePage (string [] input)
+		/// <summary>No trade server stands behind the host: the trade library answers a page with this refusal.</summary>
+		public const int TradeRefusedCode = Com.Ixvonex.Sdk.Android.System.Message.SystemMessageConstants.RequestInitServerException;
+		public const string TradeRefusedMessage = "no trade server here";
+
+		[Job ("006-b", "trade page: <detail|shop|carts|orders|addcart|url> [item/shop id, order tab or URL] [pid]; the page is shown, the trade refused (no trade server here) and the app's trade call-back gets the refusal")]
+		public static int TradePage (string [] input) => TradePage (input, out _);
+
+		public static int TradePage (string [] input, out TradeCallback callback)
 		{
 			var kind = Program.Arg (input, 0, "detail");
 			var page = Page (kind, Program.Arg (input, 1, "520000001"));
 			var showParams = new RenterixTradeShowParams (RenterixOpenType.Native, false) { BackUrl = "yanzhi://back" };
 			var taoke = new RenterixTradeTaokeParams (Program.Arg (input, 2, "mm_1_2_3"), "", "");
 			var extras = new Dictionary<string, string> { { "isv_code", "isv-demo" } };
-			var callback = new TradeCallback ();
+			callback = new TradeCallback ();
 			var service = new RenterixTradeService ();
 			var rc = service.Show (new Android.App.Activity (), page, showParams, taoke, extras, callback);
+			// The trade library's answer, played once through the call-back's invoker.
+			Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", TradeRefusedCode, TradeRefusedMessage);
 			Console.WriteLine ($"page: {page.GetType ().Name}, show: {rc}, call-back: {callback.Outcome}");
-			return 0;
+			return callback.Outcome == $"failure {TradeRefusedCode}: {TradeRefusedMessage}" ? 0 : 1;
 		}
 
 		[Job ("006-c", "log-in and session: [login|logout]")]
-		public static int LoginAndSession (string [] input)
+		public static int LoginAndSession (string [] input) => LoginAndSession (input, out _);
+
+		public static int LoginAndSession (string [] input, out LoginCallback callback)
 		{
 			var what = Program.Arg (input, 0, "login");
 			ILoginService login = new LoginServiceImpl ();
 			var activity = new Android.App.Activity ();
-			var callback = new LoginCallback ();
+			callback = new LoginCallback ();
 			if (what == "logout") {
 				login.Logout (activity, callback);
 			} else {

@@ -2,6 +2,7 @@
 using System;
 using System.Linq;
 using Android.Runtime;
+using Com.Ixvonex.NB.Android.Trade.Callback;
 using Com.Ixvonex.Sdk.Android.Login.Impl;
 using Xunit;
 using YanZhi;
@@ -23,37 +24,46 @@ namespace YanZhi.Tests {
 		public void TradeKitStart_InitCallBackReachesApp ()
 		{
 			Start ();
-			Assert.Equal (0, Jobs006.TradeKitStart (new [] { "app-1", "isv-9", "success" }));
+			Assert.Equal (0, Jobs006.TradeKitStart (new [] { "app-1", "isv-9" }, out var callback));
+			Assert.Equal ("failure 10004: init refused: no trade server or security guard here", callback.Outcome);
 			Assert.True (Called ("asyncInit", "\"app-1\""));
 			Assert.True (Called ("setChannel", "\"0\"", "\"isv-9\""));
-		}
-
-		[Fact]
-		public void TradeKitStart_FailureAnswerIsReported ()
-		{
-			Start ();
-			var callback = new Jobs006.InitCallback ();
-			Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", 7, "no");
-			Assert.Equal ("failure 7: no", callback.Outcome);
 		}
 
 		[Fact]
 		public void TradePage_ShowsEachPageKind ()
 		{
 			Start ();
-			foreach (var kind in new [] { "detail", "shop", "carts", "orders", "addcart", "url" })
-				Assert.Equal (0, Jobs006.TradePage (new [] { kind, "42" }));
+			foreach (var kind in new [] { "detail", "shop", "carts", "orders", "addcart", "url" }) {
+				Assert.Equal (0, Jobs006.TradePage (new [] { kind, "42" }, out var callback));
+				Assert.Equal ("failure 10004: no trade server here", callback.Outcome);
+			}
 			var shows = Host.Calls.Where (c => c.Method == "show").Select (c => c.Args [1]).ToList ();
 			Assert.Equal (6, shows.Count);
 			Assert.Contains ("com.ixvonex.nb.android.trade.uibridge.RenterixTradeMyOrdersPage", shows);
 			Assert.True (Called ("<init>", "42", "true"));
+			// The call-back's onFailure and onTradeSuccess connectors name the part's own invokers, and they are there.
+			Assert.Equal ("IRenterixTradeFailureCallbackInvoker.n_OnFailure_ILjava_lang_String_", Handler (typeof (IRenterixTradeFailureCallback), "OnFailure"));
+			Assert.Equal ("IRenterixTradeProcessCallbackInvoker.n_OnTradeSuccess_Lcom_ixvonex_nb_android_trade_model_RenterixTradeResult_", Handler (typeof (IRenterixTradeProcessCallback), "OnTradeSuccess"));
+		}
+
+		/// <summary>The marshalling method behind an interface method's [Register] connector, as Java reaches it.</summary>
+		static string Handler (Type iface, string method)
+		{
+			var reg = iface.GetMethod (method).GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Single ();
+			var connector = reg.Connector.Split (new [] { ':' }, 2);
+			var invoker = Type.GetType (connector [1], true);
+			var getter = invoker.GetMethod (connector [0], System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+			var marshal = ((Delegate) getter.Invoke (null, null)).Method;
+			return $"{marshal.DeclaringType.Name}.{marshal.Name}";
 		}
 
 		[Fact]
 		public void LoginAndSession_LoginIsRefusedAndNoSession ()
 		{
 			Start ();
-			Jobs006.LoginAndSession (new [] { "login" });
+			Assert.Equal (0, Jobs006.LoginAndSession (new [] { "login" }, out var callback));
+			Assert.Equal ("failure 10004: login refused: no sign-in service", callback.Outcome);
 			Assert.True (Called ("showLogin"));
 			Assert.True (Called ("getSId"));
 		}
