@@ -6,6 +6,7 @@ namespace Com.Ixvonex.Mobileim.Conversation {
 
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.conversation']/interface[@name='YWConversationManager']"
+	[global::Android.Runtime.Register ("com/ixvonex/mobileim/conversation/YWConversationManager", "", "Com.Ixvonex.Mobileim.Conversation.IYWConversationManagerInvoker")]
 	public partial interface IYWConversationManager : global::Android.Runtime.IJavaObject {
 
 

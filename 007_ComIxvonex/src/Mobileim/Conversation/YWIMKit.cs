@@ -352,6 +352,7 @@ internal partial class YWVideoMessageBodyInvoker : YWVideoMessageBody {
 namespace Com.Ixvonex.Mobileim.Contact {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IWMContact']"
+[global::Android.Runtime.Register ("com/ixvonex/mobileim/contact/IWMContact", "", "Com.Ixvonex.Mobileim.Contact.IWMContactInvoker")]
 public partial interface IWMContact : global::Android.Runtime.IJavaObject {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IWMContact']/method[@name='getAvatarPath' and count(parameter)=0]"
@@ -521,6 +522,7 @@ internal partial class IWMContactInvoker : global::Java.Lang.Object, IWMContact 
 
 }
 // Metadata.xml XPath class reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IYWContact']"
+[global::Android.Runtime.Register ("com/ixvonex/mobileim/contact/IYWContact", "", "Com.Ixvonex.Mobileim.Contact.IYWContactInvoker")]
 public partial interface IYWContact : global::Android.Runtime.IJavaObject {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.contact']/class[@name='IYWContact']/method[@name='getAppKey' and count(parameter)=0]"

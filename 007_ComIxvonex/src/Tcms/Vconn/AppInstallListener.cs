@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Tcms.Vconn
 {
+	[global::Android.Runtime.Register("com/ixvonex/tcms/vconn/AppInstallListener", "", "Com.Ixvonex.Tcms.Vconn.IAppInstallListenerInvoker")]
 	public interface IAppInstallListener : IJavaObject
 	{
 

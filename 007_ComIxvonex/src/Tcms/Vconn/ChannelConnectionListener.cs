@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Tcms.Vconn
 {
+	[global::Android.Runtime.Register("com/ixvonex/tcms/vconn/ChannelConnectionListener", "", "Com.Ixvonex.Tcms.Vconn.IChannelConnectionListenerInvoker")]
 	public interface IChannelConnectionListener : IJavaObject
 	{
 

@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Com.Ixvonex.Tcms.Vconn
 {
+	[global::Android.Runtime.Register("com/ixvonex/tcms/vconn/IVConnManager", "", "Com.Ixvonex.Tcms.Vconn.IVConnManagerInvoker")]
 	public interface IVConnManager : IJavaObject
 	{
 

@@ -4,6 +4,7 @@ using System;
 namespace Com.Ixvonex.Mobileim.Aop.Custom
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/interface[@name='IMChattingBizService']"
+	[Register ("com/ixvonex/mobileim/aop/custom/IMChattingBizService", "", "Com.Ixvonex.Mobileim.Aop.Custom.IMChattingBizServiceInvoker", DoNotGenerateAcw=true)]
 	public partial interface IMChattingBizService : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ixvonex.mobileim.aop.custom']/interface[@name='IMChattingBizService']/method[@name='getConversation' and count(parameter)=0]"
 		[Register ("getConversation", "()Lcom/ixvonex/mobileim/conversation/YWConversation;", "GetGetConversationHandler:Com.Ixvonex.Mobileim.Aop.Custom.IMChattingBizServiceInvoker, TalreVik.Android")]
