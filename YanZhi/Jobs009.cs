@@ -95,7 +95,7 @@ namespace YanZhi {
 			return 0;
 		}
 
-		[Job ("009-c", "video upload: [video file] [thumbnail file] [description]")]
+		[Job ("009-c", "video upload: [video file] [thumbnail file] [description]; Java reports progress, then an upload error (no server here)")]
 		public static int Upload (string [] input)
 		{
 			string video = Program.Arg (input, 0, "/sdcard/record/out.mp4");
@@ -111,7 +111,8 @@ namespace YanZhi {
 			upload.StartUpload (task);
 			var listener = Handed<IBradetroUploadListener> (upload, "SetBradetroUploadListener");
 			Host.CallBack (listener, "onUploadProgress", "(Ljava/lang/String;JJ)V", "uid-1", 512L, 2048L);
-			Host.CallBack (listener, "onUploadComplte", "(Ljava/lang/String;ILjava/lang/String;)V", "uid-1", 200, "video-42");
+			// No upload server can be reached from the host: the Java uploader fails the task.
+			Host.CallBack (listener, "onUploadError", "(Ljava/lang/String;ILjava/lang/String;)V", "uid-1", -1, "network unreachable");
 			return 0;
 		}
 

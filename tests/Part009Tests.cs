@@ -35,13 +35,22 @@ namespace YanZhi.Tests {
 		}
 
 		[Fact]
-		public void Job009c_UploadCreatesAndStartsTheTask ()
+		public void Job009c_UploadCreatesAndStartsTheTaskThenFails ()
 		{
 			Host.Boot ();
 			Host.Reset ();
-			Assert.Equal (0, Jobs009.Upload (new [] { "/tmp/v.mp4", "/tmp/v.jpg", "clip" }));
+			var output = new System.IO.StringWriter ();
+			var console = System.Console.Out;
+			System.Console.SetOut (output);
+			try {
+				Assert.Equal (0, Jobs009.Upload (new [] { "/tmp/v.mp4", "/tmp/v.jpg", "clip" }));
+			} finally {
+				System.Console.SetOut (console);
+			}
 			Assert.Equal (new [] { "getInstance", "<init>", "setBradetroUploadListener", "createTask", "startUpload" }, Methods ("com/quabetia/bradetro/upload/UploadService"));
 			Assert.Equal ("\"/tmp/v.mp4\"", Host.Calls.First (c => c.Class == "java/io/File").Args [0]);
+			Assert.Contains ("UploadError: uid-1 -1 network unreachable", output.ToString ());
+			Assert.DoesNotContain ("UploadComplte", output.ToString ());
 		}
 
 		[Fact]
