@@ -39,10 +39,10 @@ namespace YanZhi {
 			var view = NewRecycler (Attrs (header, footer, 1), count, out var items);
 			var adapter = (MvxHeaderFooterRecyclerViewAdapter) view.Adapter;
 			Print ($"ItemCount={adapter.ItemCount} headers={adapter.HeaderViewsCount} footers={adapter.FooterViewsCount}");
-			foreach (int p in new [] { 0, 1, adapter.ItemCount - 2, adapter.ItemCount - 1 }.Distinct ())
+			foreach (int p in new [] { 0, 1, adapter.ItemCount - 2, adapter.ItemCount - 1 }.Where (p => p >= 0 && p < adapter.ItemCount).Distinct ())
 				Print ($"position {p}: {Kind (adapter.GetItemViewType (p))} header={adapter.IsHeader (p)} footer={adapter.IsFooter (p)}");
-			var first = view.GetChildAt (adapter.HeaderViewsCount);
-			Print ($"first item row: layout position {RecyclerViewUtils.GetLayoutPosition (view, Holder (view, first))}");
+			if (count > 0)
+				Print ($"first item row: layout position {RecyclerViewUtils.GetLayoutPosition (view, Holder (view, view.GetChildAt (adapter.HeaderViewsCount)))}");
 
 			view.LoadMore = new Command (p => Print ("LoadMore executed"));
 			var manager = (LinearLayoutManager) view.GetLayoutManager ();
@@ -57,6 +57,8 @@ namespace YanZhi {
 			view.IsLoading = false;
 			Print ($"loaded: footers={adapter.FooterViewsCount}");
 
+			if (count < 2)
+				return 0;
 			adapter.RegisterAdapterDataObserver (new Notes ());
 			Print ($"move item {count - 2} to {count - 1} (ItemCount {adapter.ItemCount}):");
 			items.Move (count - 2, count - 1);
@@ -136,11 +138,11 @@ namespace YanZhi {
 			var view = NewRecycler (Attrs (header, false, spans), count, out _);
 			var adapter = (MvxHeaderFooterRecyclerViewAdapter) view.Adapter;
 			view.AddItemDecoration (new GridItemDividerDecoration (view.Context, Resource.Drawable.jobdivider, outer, adapter.HeaderViewsCount));
-			var manager = (GridLayoutManager) view.GetLayoutManager ();
+			var manager = view.GetLayoutManager ();
 			for (int i = 0; i < view.ChildCount; i++) {
 				var child = view.GetChildAt (i);
-				var lp = (GridLayoutManager.LayoutParams) child.LayoutParameters;
-				Print ($"position {view.GetChildAdapterPosition (child)} span {lp.SpanIndex}+{lp.SpanSize}: left {manager.GetLeftDecorationWidth (child)} top {manager.GetTopDecorationHeight (child)} right {manager.GetRightDecorationWidth (child)} bottom {manager.GetBottomDecorationHeight (child)}");
+				var span = child.LayoutParameters is GridLayoutManager.LayoutParams lp ? $" span {lp.SpanIndex}+{lp.SpanSize}" : "";
+				Print ($"position {view.GetChildAdapterPosition (child)}{span}: left {manager.GetLeftDecorationWidth (child)} top {manager.GetTopDecorationHeight (child)} right {manager.GetRightDecorationWidth (child)} bottom {manager.GetBottomDecorationHeight (child)}");
 			}
 			return 0;
 		}

@@ -64,6 +64,24 @@ namespace YanZhi.Tests {
 		}
 
 		[Fact]
+		public void EmptyListKeepsHeaderThenFooter ()
+		{
+			Host.Reset ();
+			Assert.Equal (0, Jobs011.Recycler (new [] { "0", "1", "1", "500" }));
+			Assert.True (Printed ("position 0: header/footer type -2147483648 header=True footer=False"));
+			Assert.True (Printed ("position 1: header/footer type -2147483647 header=False footer=True"));
+		}
+
+		[Fact]
+		public void OneColumnGridOffsetsOnALinearManager ()
+		{
+			Host.Reset ();
+			Assert.Equal (0, Jobs011.Grid (new [] { "5", "1", "1", "1" }));
+			Assert.True (Printed ("position 1: left 5 top 5 right 5 bottom 5"));
+			Assert.True (Printed ("position 5: left 5 top 5 right 5 bottom 10"));
+		}
+
+		[Fact]
 		public void SlowShortSwipeSnapsBackClosed ()
 		{
 			Host.Reset ();
