@@ -35,7 +35,7 @@ namespace YanZhi {
 		{
 			var activity = new Activity ();
 			var content = new ShareContent { MText = text, MTargetUrl = url };
-			var r = new ShareResult { Text = content.MText, TargetUrl = content.MTargetUrl };
+			var r = new ShareResult ();
 
 			var wx = new UMWXHandler ();
 			wx.SetScope ("snsapi_userinfo");
@@ -53,6 +53,10 @@ namespace YanZhi {
 			var alipay = new AlipayHandler ();
 			r.AlipayApi = alipay.Api;
 			r.AlipayShared = alipay.Share (activity, content, new ShareListener ());
+			// What the Alipay handler got: the ShareContent handed to Java, read through its own fields.
+			var handed = (ShareContent) Host.Handed ("share", alipay, 1);
+			r.Text = handed?.MText;
+			r.TargetUrl = handed?.MTargetUrl;
 			return r;
 		}
 
@@ -60,7 +64,7 @@ namespace YanZhi {
 		public static int Share (string [] input)
 		{
 			var r = Share (Program.Arg (input, 0, "Hello from YanZhi"), Program.Arg (input, 1, "https://example.org/yanzhi"));
-			Console.WriteLine ($"content: text=\"{r.Text}\" url=\"{r.TargetUrl}\"");
+			Console.WriteLine ($"content handed to Alipay: text=\"{r.Text}\" url=\"{r.TargetUrl}\"");
 			Console.WriteLine ($"WeChat: client installed={r.WeChatInstalled}, shared={r.WeChatShared}");
 			Console.WriteLine ($"QQ: share type={r.QQShareType}, params={Shown (r.QQParams)}, Qzone params={Shown (r.QzoneParams)}");
 			Console.WriteLine ($"Alipay: text object={Shown (r.AlipayText)}, web page={Shown (r.AlipayWebpage)}, api={Shown (r.AlipayApi)}, shared={r.AlipayShared}");

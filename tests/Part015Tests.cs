@@ -17,8 +17,9 @@ namespace YanZhi.Tests {
 		{
 			Host.Reset ();
 			var r = Jobs015.Share ("hi", "https://example.org/a");
-			Assert.Equal ("hi", r.Text);
-			Assert.Equal ("https://example.org/a", r.TargetUrl);
+			var handed = (ShareContent) Host.Handed ("share", index: 1);
+			Assert.Equal ("hi", handed.MText);
+			Assert.Equal ("https://example.org/a", handed.MTargetUrl);
 			Assert.Equal (1, r.QQShareType);
 			Assert.False (r.WeChatShared);
 			Assert.False (r.AlipayShared);
