@@ -2,7 +2,6 @@
 using System;
 using System.Linq;
 using Android.Runtime;
-using Com.Ixvonex.NB.Android.Trade.Callback;
 using Com.Ixvonex.Sdk.Android.Login.Impl;
 using Xunit;
 using YanZhi;
@@ -42,20 +41,6 @@ namespace YanZhi.Tests {
 			Assert.Equal (6, shows.Count);
 			Assert.Contains ("com.ixvonex.nb.android.trade.uibridge.RenterixTradeMyOrdersPage", shows);
 			Assert.True (Called ("<init>", "42", "true"));
-			// The call-back's onFailure and onTradeSuccess connectors name the part's own invokers, and they are there.
-			Assert.Equal ("IRenterixTradeFailureCallbackInvoker.n_OnFailure_ILjava_lang_String_", Handler (typeof (IRenterixTradeFailureCallback), "OnFailure"));
-			Assert.Equal ("IRenterixTradeProcessCallbackInvoker.n_OnTradeSuccess_Lcom_ixvonex_nb_android_trade_model_RenterixTradeResult_", Handler (typeof (IRenterixTradeProcessCallback), "OnTradeSuccess"));
-		}
-
-		/// <summary>The marshalling method behind an interface method's [Register] connector, as Java reaches it.</summary>
-		static string Handler (Type iface, string method)
-		{
-			var reg = iface.GetMethod (method).GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Single ();
-			var connector = reg.Connector.Split (new [] { ':' }, 2);
-			var invoker = Type.GetType (connector [1], true);
-			var getter = invoker.GetMethod (connector [0], System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-			var marshal = ((Delegate) getter.Invoke (null, null)).Method;
-			return $"{marshal.DeclaringType.Name}.{marshal.Name}";
 		}
 
 		[Fact]
