@@ -245,7 +245,7 @@ namespace Com.Ixvonex.Tcms.Action {
         global::Java.Lang.Object? global::Com.Ixvonex.Tcms.Action.IAction.Parser (string? p0)
         {
             // Adapts the typed string result to the Object return type that IAction expects.
-            return (global::Java.Lang.Object?) ((FileLogUploadAction? )this)!.Parser (p0)!.ToString ();
+            return (global::Java.Lang.Object?) ((FileLogUploadAction? )this)!.Parser (p0)?.ToString ();
         }
 
         // This method is explicitly implemented because the following methods have conflicting overloads in derived types:
