@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace Cynovio.YanZhi.AppModel
 {
     /// <summary>
-    /// Author summary embedded in articles. The Avatar getter never returns the stored value
-    /// unchanged.
+    /// Author summary embedded in articles. The Avatar getter appends a query suffix unless the
+    /// stored value is empty or already ends with it.
     /// </summary>
     [Serializable]
     [DataContract]
@@ -37,8 +37,12 @@ namespace Cynovio.YanZhi.AppModel
         {
             get
             {
-                // The suffix is added on every read. A null avatar still comes back as the bare
-                // suffix, and re-assigning a read value adds it again.
+                // The suffix is added on read, except for an empty avatar or one that already
+                // ends with it.
+                if (string.IsNullOrEmpty(_Avatar) || _Avatar.EndsWith("?t=20170203", StringComparison.Ordinal))
+                {
+                    return _Avatar;
+                }
                 return _Avatar + "?t=20170203"; //临时修改头像路径区分大小图
             }
             set
