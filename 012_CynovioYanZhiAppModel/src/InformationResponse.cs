@@ -25,8 +25,8 @@ namespace Cynovio.YanZhi.AppModel
         public string Avatar {
             get
             {
-                // The suffix is appended on every read, even when the value is null or empty.
-                return _Avatar + "?t=20170203";  //临时修改头像路径区分大小图
+                // The suffix is appended on every read unless the value is null or empty.
+                return string.IsNullOrEmpty(_Avatar) ? _Avatar : _Avatar + "?t=20170203";  //临时修改头像路径区分大小图
             }
             set
             {
@@ -41,8 +41,8 @@ namespace Cynovio.YanZhi.AppModel
         {
             get
             {
-                // The same suffix as Avatar is added on every read.
-                return _BgImg + "?t=20170203";  //临时修改
+                // The same suffix as Avatar is added on every read unless the value is null or empty.
+                return string.IsNullOrEmpty(_BgImg) ? _BgImg : _BgImg + "?t=20170203";  //临时修改
             }
             set
             {
