@@ -47,8 +47,12 @@ namespace Cynovio.YanZhi.AppModel
         {
             get
             {
-                // The suffix is appended on every read, so a null value returns only the suffix.
-                // Assigning a value that was read back appends it a second time.
+                // The suffix is appended on read, except for an empty value or one that already
+                // ends with it.
+                if (string.IsNullOrEmpty(_AvatarMid) || _AvatarMid.EndsWith("?t=20170203", StringComparison.Ordinal))
+                {
+                    return _AvatarMid;
+                }
                 return _AvatarMid + "?t=20170203";  //临时修改头像路径区分大小图
             }
             set
