@@ -36,6 +36,17 @@ namespace YanZhi.Tests {
 		}
 
 		[Fact]
+		public void MissingImagesStayMissing ()
+		{
+			var path = Answer ("{\"Obj\":{\"Data\":[{\"Author\":{}}]}}");
+			Assert.Null (Jobs012.Read<PageData<ArticleResponse>> (path).Obj.Data [0].Author.Avatar);
+			var info = Jobs012.Read<PageData<InformationResponse>> (path).Obj.Data [0];
+			Assert.Null (info.Avatar);
+			Assert.Null (info.BgImg);
+			Assert.Null (Jobs012.Read<PageData<RelationResponse>> (path).Obj.Data [0].AvatarMid);
+		}
+
+		[Fact]
 		public void PagingRulesAtTheEdges ()
 		{
 			Assert.Equal (0, new PageData<int> { TotalCount = 5 }.TotalPage);
