@@ -66,7 +66,7 @@ namespace IO.Card.Payment.UI {
 			JValue* __args = stackalloc JValue [1];
 			// A null activity is passed to Java as null rather than rejected here; how Java
 			// handles it is left to the library.
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_addActionBarIfSupported_Landroid_app_Activity_, __args);
 		}
 
@@ -89,7 +89,7 @@ namespace IO.Card.Payment.UI {
 			if (id_setActivityTheme_Landroid_app_Activity_Z == IntPtr.Zero)
 				id_setActivityTheme_Landroid_app_Activity_Z = JNIEnv.GetStaticMethodID (class_ref, "setActivityTheme", "(Landroid/app/Activity;Z)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			// The bool is marshalled as a JNI boolean, matching the Z in the signature.
 			__args [1] = new JValue (p1);
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setActivityTheme_Landroid_app_Activity_Z, __args);
@@ -103,7 +103,7 @@ namespace IO.Card.Payment.UI {
 			if (id_setFlagSecure_Landroid_app_Activity_ == IntPtr.Zero)
 				id_setFlagSecure_Landroid_app_Activity_ = JNIEnv.GetStaticMethodID (class_ref, "setFlagSecure", "(Landroid/app/Activity;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			// The flag is applied to the activity that is passed in, so it has to be called for
 			// each activity that should have it.
 			JNIEnv.CallStaticVoidMethod (class_ref, id_setFlagSecure_Landroid_app_Activity_, __args);
@@ -124,11 +124,11 @@ namespace IO.Card.Payment.UI {
 			// to delete.
 			try {
 				JValue* __args = stackalloc JValue [5];
-				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (native_p3);
-				__args [4] = new JValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				__args [4] = new JValue ((p4 == null) ? IntPtr.Zero : p4.Handle);
 				// If the Java method throws, the finally block still frees both string references
 				// before the exception reaches managed code.
 				JNIEnv.CallStaticVoidMethod (class_ref, id_setupActionBarIfSupported_Landroid_app_Activity_Landroid_widget_TextView_Ljava_lang_String_Ljava_lang_String_Landroid_graphics_drawable_Drawable_, __args);

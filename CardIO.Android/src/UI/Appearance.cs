@@ -329,7 +329,7 @@ namespace IO.Card.Payment.UI {
 			if (id_buttonBackgroundPrimary_Landroid_content_Context_ == IntPtr.Zero)
 				id_buttonBackgroundPrimary_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "buttonBackgroundPrimary", "(Landroid/content/Context;)Landroid/graphics/drawable/Drawable;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			// The Java method runs on every call, so callers that reuse the background should keep
 			// the Drawable they get back. TransferLocalRef gives the returned reference to the
 			// wrapper.
@@ -344,7 +344,7 @@ namespace IO.Card.Payment.UI {
 			if (id_buttonBackgroundSecondary_Landroid_content_Context_ == IntPtr.Zero)
 				id_buttonBackgroundSecondary_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "buttonBackgroundSecondary", "(Landroid/content/Context;)Landroid/graphics/drawable/Drawable;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			// This matches ButtonBackgroundPrimary except for the Java method it calls. A null
 			// context is passed through to Java as null.
 			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallStaticObjectMethod  (class_ref, id_buttonBackgroundSecondary_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
