@@ -18,7 +18,7 @@ namespace ME.Prirorex.Multi_image_selector.Adapter {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/me/prirorex/multi_image_selector/adapter/OnShootBtnClickListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 
