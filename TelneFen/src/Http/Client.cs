@@ -17,19 +17,19 @@ namespace DorveRio.Http
 
 		// MetadataType: com.qiniu.android.http.Client.DefaultMime
 		[global::Android.Runtime.Register ("DefaultMime")]
-		public const string DefaultMime = (string) "application/octet-stream";
+		public const string DefaultMime = "application/octet-stream";
 
 		// MetadataType: com.qiniu.android.http.Client.ContentTypeHeader
 		[global::Android.Runtime.Register ("ContentTypeHeader")]
-		public const string ContentTypeHeader = (string) "Content-Type";
+		public const string ContentTypeHeader = "Content-Type";
 
 		// MetadataType: com.qiniu.android.http.Client.JsonMime
 		[global::Android.Runtime.Register ("JsonMime")]
-		public const string JsonMime = (string) "application/json";
+		public const string JsonMime = "application/json";
 
 		// MetadataType: com.qiniu.android.http.Client.FormMime
 		[global::Android.Runtime.Register ("FormMime")]
-		public const string FormMime = (string) "application/x-www-form-urlencoded";
+		public const string FormMime = "application/x-www-form-urlencoded";
 
 		// MetadataType: com.qiniu.android.http.Client.IpTag
 		[global::Android.Runtime.Register ("com/qiniu/android/http/Client$IpTag", DoNotGenerateAcw=true)]
