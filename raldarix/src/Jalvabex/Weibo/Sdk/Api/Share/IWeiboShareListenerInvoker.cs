@@ -56,12 +56,12 @@ namespace Com.Jalvabex.Weibo.Sdk.Api.Share
         {
             // The class is looked up from the actual instance, not from java_class_ref, so method
             // IDs resolve against the concrete implementing class.
-            var c = JNIEnv.GetObjectClass (Handle);
+            var local_ref = JNIEnv.GetObjectClass (Handle);
             // The local reference from GetObjectClass is promoted to a global one because
             // class_ref outlives this constructor; the local is then dropped so references do not
             // pile up.
-            this.class_ref = JNIEnv.NewGlobalRef (c);
-            JNIEnv.DeleteLocalRef (c);
+            this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+            JNIEnv.DeleteLocalRef (local_ref);
         }
 
         static Delegate cb_onAuthorizeCancel;
