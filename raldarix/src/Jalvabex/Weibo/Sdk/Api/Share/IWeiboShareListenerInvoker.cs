@@ -52,7 +52,7 @@ namespace Com.Jalvabex.Weibo.Sdk.Api.Share
         /// Validate runs before the base constructor takes the handle, so a handle of the wrong
         /// Java type is rejected before this wrapper takes ownership of it.
         /// </summary>
-        public IWeiboShareListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base ((IntPtr) Validate (handle), transfer)
+        public IWeiboShareListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
         {
             // The class is looked up from the actual instance, not from java_class_ref, so method
             // IDs resolve against the concrete implementing class.
