@@ -50,8 +50,8 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             var defaultTemplateSelector = MvxListViewAttributeExtensions.BuildItemTemplateSelector(context, attrs);
             // The layout's root must be a LinearLayout whose first child is the indicator. It is
             // passed as the header list, so it sits above the messages.
-            var footer = GetFixedViewInfos(Resource.Layout.deflayoutloadmore);
-            loadMoreView = (LinearLayout)footer[0].View;
+            var headers = GetFixedViewInfos(Resource.Layout.deflayoutloadmore);
+            loadMoreView = (LinearLayout)headers[0].View;
 
             // Stays collapsed to zero height until a load starts.
             loadMoreView.LayoutParameters.Height = 0;
@@ -59,7 +59,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             loadMoreView.RequestLayout();
             // Replaces the adapter set by the base constructor. The chat adapter sits behind one
             // header and no footer.
-            var adapter = new HeaderViewMvxAdapter(footer,null, new MChatAdapter(this, MvxAndroidBindingContextHelpers.Current(), defaultTemplateSelector));
+            var adapter = new HeaderViewMvxAdapter(headers,null, new MChatAdapter(this, MvxAndroidBindingContextHelpers.Current(), defaultTemplateSelector));
             base.Adapter = adapter;
             this.SetOnScrollListener(new MScrollListener(this));
         }

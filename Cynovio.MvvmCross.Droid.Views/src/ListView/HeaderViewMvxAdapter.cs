@@ -16,7 +16,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
     {
         private readonly IMvxAdapter _adapter;
         IList<FixedViewInfo> _headers;
-        IList<FixedViewInfo> _footer;
+        IList<FixedViewInfo> _footers;
         /// <summary>
         /// Uses an empty footer list.
         /// </summary>
@@ -29,7 +29,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             : base(headers, footers, adapter)
         {
             _headers = headers;
-            _footer = footers;
+            _footers = footers;
             _adapter = adapter;
         }
 
@@ -61,7 +61,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             } }
         public IList<FixedViewInfo> Footers { get
             {
-                return _footer;
+                return _footers;
             }
         }
 

@@ -27,7 +27,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
     [Android.Runtime.Register("cynovio.mvvmcross.droid.views.listview.MvxHeaderFooterListView")]
     public class MvxHeaderFooterListView : MvxListView
     {
-        private const int DEFAULT_HEADER_ID = -1;
+        private const int NO_VIEW_ID = -1;
         int headercount;
         int footercount;
         private int _footerId;
@@ -63,8 +63,8 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
         private void ApplyAttributes(Context c, IAttributeSet attrs)
         {
             // -1 means no view. GetBoundView then returns null and the list stays empty.
-            _headerId = DEFAULT_HEADER_ID;
-            _footerId = DEFAULT_HEADER_ID;
+            _headerId = NO_VIEW_ID;
+            _footerId = NO_VIEW_ID;
             TypedArray typedArray = c.ObtainStyledAttributes(attrs, Resource.Styleable.MvxHeaderFooterListView);
 
             int numStyleAttrs = typedArray.IndexCount;
@@ -173,7 +173,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
 
         private View GetBoundView(int id)
         {
-            if (id == DEFAULT_HEADER_ID)
+            if (id == NO_VIEW_ID)
                 return null;
          var view=   MvxAndroidBindingContextHelpers.Current().BindingInflate(id, this, false);
             if (type == 0)
