@@ -53,7 +53,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         }
 
         LayoutManagerType layoutManagerType;
-        int screenHeight;
+        int screenWidth;
 
         int[] lastPositions;
         int[] firstPositions;
@@ -76,7 +76,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         View mHeader;
         View mFooter;
 
-        float mDistance = 0;
+        float mDownY = 0;
         float pointDistance;
 
         /// <summary>
@@ -113,8 +113,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 return;
             }
 
-            // Despite the field name, this stores the display width in pixels.
-            screenHeight = (int)DisplayPXWidth();
+            screenWidth = (int)DisplayPXWidth();
 
             // Attributes must be read before the header, footer and span count are used below.
             InitCustomAttrs(context, attrs);
@@ -149,11 +148,11 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             }
         }
 
-        public void SetViewHolderOperationListener(IViewHolderOperationListener lintener)
+        public void SetViewHolderOperationListener(IViewHolderOperationListener listener)
         {
             if (Adapter is MvxHeaderFooterRecyclerViewAdapter)
             {
-                (Adapter as MvxHeaderFooterRecyclerViewAdapter).SetViewHolderOperationListener(lintener);
+                (Adapter as MvxHeaderFooterRecyclerViewAdapter).SetViewHolderOperationListener(listener);
             }
         }
 
@@ -296,16 +295,16 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
 
             if (e.Action == MotionEventActions.Down)
             {
-                mDistance = e.RawY;
+                mDownY = e.RawY;
 
             }
             else if (e.Action == MotionEventActions.Up)
             {
                 // A zero start point means no Down was recorded or the gesture was cancelled, so
                 // the last distance is kept.
-                if (mDistance != 0)
+                if (mDownY != 0)
                 {
-                    pointDistance = e.RawY - mDistance;
+                    pointDistance = e.RawY - mDownY;
 
                 }
             }
@@ -315,7 +314,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             else
             {
                 // Cancel and other actions clear the start point so a later Up is ignored.
-                mDistance = 0;
+                mDownY = 0;
             }
             var result = base.DispatchTouchEvent(e);
             return result;
@@ -474,10 +473,10 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         /// </summary>
         public float DisplayPXWidth()
         {
-            var windowManager = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
-            var w_width = windowManager.WindowManager;
+            var activity = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
+            var w_width = activity.WindowManager;
             DisplayMetrics dm = new DisplayMetrics();
-            windowManager.WindowManager.DefaultDisplay.GetMetrics(dm);
+            activity.WindowManager.DefaultDisplay.GetMetrics(dm);
             return dm.WidthPixels;
         }
     }

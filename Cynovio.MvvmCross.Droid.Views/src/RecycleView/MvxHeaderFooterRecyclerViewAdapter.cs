@@ -336,10 +336,10 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             public override void OnItemRangeMoved(int fromPosition, int toPosition, int itemCount)
             {
                 base.OnItemRangeMoved(fromPosition, toPosition, itemCount);
-                int headerViewCouont = adapter.HeaderViewsCount;
+                int headerViewCount = adapter.HeaderViewsCount;
                 // Reports a changed range rather than a move; the second argument is passed as the
                 // count.
-                adapter.NotifyItemRangeChanged(Math.Min(fromPosition, toPosition) + headerViewCouont, Math.Abs(toPosition - fromPosition) + itemCount);
+                adapter.NotifyItemRangeChanged(Math.Min(fromPosition, toPosition) + headerViewCount, Math.Abs(toPosition - fromPosition) + itemCount);
             }
         }
 

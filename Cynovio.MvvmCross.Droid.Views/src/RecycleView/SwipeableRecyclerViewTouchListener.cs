@@ -422,35 +422,35 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
 
                                 // E.g. deltaX -100 with slop 24 gives mSwipingSlop -24 and a
                                 // translation of -76.
-                                float xtranslattion = deltaX - mSwipingSlop;//位置偏移
+                                float xTranslation = deltaX - mSwipingSlop;//位置偏移
                                 // Clamped to ±mDistance, e.g. -250 with a distance of 200 becomes
                                 // -200.
-                                if (System.Math.Abs(xtranslattion) >  mDistance)
+                                if (System.Math.Abs(xTranslation) >  mDistance)
                                 {
-                                    xtranslattion = (xtranslattion / System.Math.Abs(xtranslattion)) * mDistance;
+                                    xTranslation = (xTranslation / System.Math.Abs(xTranslation)) * mDistance;
 
                                 }
 
                                 // Dragging against the current offset shrinks it and keeps its
                                 // sign. Current -200 with a drag of +50 gives -150.
-                                if (mFgView.TranslationX / xtranslattion < 0)
+                                if (mFgView.TranslationX / xTranslation < 0)
                                 {
                                     //如果两次偏移相反，则减真是的偏移量
-                                    float trueLeft = System.Math.Abs(mFgView.TranslationX) - System.Math.Abs(xtranslattion);
-                                    xtranslattion = ((float)mFgView.TranslationX / System.Math.Abs(mFgView.TranslationX)) * trueLeft;
+                                    float trueLeft = System.Math.Abs(mFgView.TranslationX) - System.Math.Abs(xTranslation);
+                                    xTranslation = ((float)mFgView.TranslationX / System.Math.Abs(mFgView.TranslationX)) * trueLeft;
                                 }
                                
                                          // A translation against the allowed direction pins the
                                          // row at 0. Otherwise it is applied and the gesture is
                                          // claimed.
-                                         if (swipeDirection == Right & xtranslattion < 0 )
+                                         if (swipeDirection == Right & xTranslation < 0 )
                                             mFgView.TranslationX = 0;
-                                        else if (swipeDirection == Left && xtranslattion > 0)
+                                        else if (swipeDirection == Left && xTranslation > 0)
                                            mFgView.TranslationX = 0;
                                         else
                                         { 
 
-                                            mFgView.TranslationX = xtranslattion;
+                                            mFgView.TranslationX = xTranslation;
                                              return true;
                                         }
                             }

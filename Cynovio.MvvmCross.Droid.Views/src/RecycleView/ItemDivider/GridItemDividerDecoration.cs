@@ -32,12 +32,12 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView.ItemDivider
             this.headerViewCount = headerViewCount;
         }
 
-        public override void OnDraw(Canvas cValue, RecyclerView parent, RecyclerView.State state)
+        public override void OnDraw(Canvas c, RecyclerView parent, RecyclerView.State state)
         {
 
             //绘制横线，再绘制竖线
-            DrawHorizontal(cValue, parent);
-            DrawVertical(cValue, parent);
+            DrawHorizontal(c, parent);
+            DrawVertical(c, parent);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView.ItemDivider
                 
             }
             // The column comes from the layout params, which must be grid layout params.
-            int childCount = GetSpanIndex(parent, view);
+            int spanIndex = GetSpanIndex(parent, view);
 
             int spanCount = GetSpanCount(parent);
 
@@ -107,13 +107,13 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView.ItemDivider
 
             if (hasOutRectBoard)
             {
-                if (childCount == 0)
+                if (spanIndex == 0)
                 {
                     left = mDivider.IntrinsicWidth;
                 }
 
 
-                if (childCount == spanCount - 1)
+                if (spanIndex == spanCount - 1)
                 {
                     right = mDivider.IntrinsicWidth;
                 }
@@ -134,13 +134,13 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView.ItemDivider
             }
             else
             {
-                if (childCount == 0)
+                if (spanIndex == 0)
                 {
                     left = 0;
                 }
 
 
-                if (childCount == spanCount - 1)
+                if (spanIndex == spanCount - 1)
                 {
                     right = 0;
                 }
