@@ -83,13 +83,13 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             if (attr == Resource.Styleable.MvxHeaderFooterListView_MvxHeader)
             {
                 // A missing resource also gives -1, which means no header.
-                _headerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxHeader,-1);
+                _headerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxHeader,NO_VIEW_ID);
 
 
             }
             if (attr == Resource.Styleable.MvxHeaderFooterListView_MvxFooter)
             {
-                _footerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxFooter, -1);
+                _footerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxFooter, NO_VIEW_ID);
             }
         }
 
