@@ -102,7 +102,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             var headerView = GetBoundView(id);
             if (headerView != null)
             {
-                var headerInfo = new FixedViewInfo((Android.Widget.ListView)this)
+                var headerInfo = new FixedViewInfo(this)
                 {
                     Data = null,
                     IsSelectable = true,

@@ -118,7 +118,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             // Attributes must be read before the header, footer and span count are used below.
             InitCustomAttrs(context, attrs);
 
-            var inflater = (IMvxAndroidBindingContext)MvxAndroidBindingContextHelpers.Current();
+            var inflater = MvxAndroidBindingContextHelpers.Current();
 
             // The given adapter is wrapped so that header and footer positions are added around
             // its items.

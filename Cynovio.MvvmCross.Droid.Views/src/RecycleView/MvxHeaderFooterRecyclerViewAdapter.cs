@@ -88,7 +88,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         {
             // A binding context built for the parent's context, reusing the shared inflater
             // holder.
-            var inflater = (IMvxAndroidBindingContext)new MvxAndroidBindingContext(parent.Context, _bindingContext.LayoutInflaterHolder);
+            var inflater = new MvxAndroidBindingContext(parent.Context, _bindingContext.LayoutInflaterHolder);
             int headerViewCount = HeaderViewsCount;
             // Header types start at int.MinValue, so any type below MinValue plus the header count
             // is a header.

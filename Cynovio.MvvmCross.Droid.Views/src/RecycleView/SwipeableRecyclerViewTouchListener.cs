@@ -437,7 +437,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                                 {
                                     //如果两次偏移相反，则减真是的偏移量
                                     float trueLeft = System.Math.Abs(mFgView.TranslationX) - System.Math.Abs(xTranslation);
-                                    xTranslation = ((float)mFgView.TranslationX / System.Math.Abs(mFgView.TranslationX)) * trueLeft;
+                                    xTranslation = (mFgView.TranslationX / System.Math.Abs(mFgView.TranslationX)) * trueLeft;
                                 }
                                
                                          // A translation against the allowed direction pins the
