@@ -59,8 +59,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             loadMoreView.RequestLayout();
             // Replaces the adapter set by the base constructor. The chat adapter sits behind one
             // header and no footer.
-            var adapter = new HeaderViewMvxAdapter(headers,null, new MChatAdapter(this, MvxAndroidBindingContextHelpers.Current(), defaultTemplateSelector));
-            base.Adapter = adapter;
+            base.Adapter = new HeaderViewMvxAdapter(headers,null, new MChatAdapter(this, MvxAndroidBindingContextHelpers.Current(), defaultTemplateSelector));
             this.SetOnScrollListener(new MScrollListener(this));
         }
         bool hasInAnimation;

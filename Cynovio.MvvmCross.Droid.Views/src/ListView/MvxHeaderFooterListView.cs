@@ -45,8 +45,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             if (adapter == null)
                adapter = new MvxAdapter(context);
             ApplyAttributes(context, attrs);
-           int templateId= MvxAttributeHelpers.ReadListItemTemplateId(context, attrs);
-            adapter.ItemTemplateId = templateId;
+            adapter.ItemTemplateId = MvxAttributeHelpers.ReadListItemTemplateId(context, attrs);
            // Each getter sets type before inflating, so GetBoundView stores the view in the header
            // or footer field.
            var headers = GetHeaders();
@@ -55,8 +54,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             footercount = footers.Count;
 
             // Replaces the adapter the base constructor set.
-            IMvxAdapter adpater = new HeaderViewMvxAdapter(headers,footers, adapter);
-            base.Adapter = adpater;
+            base.Adapter = new HeaderViewMvxAdapter(headers,footers, adapter);
            
         }
 
@@ -165,9 +163,6 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             }
             catch (System.Exception e)
             {
-
-                var s = e.Message;
-                
             }
         }
 

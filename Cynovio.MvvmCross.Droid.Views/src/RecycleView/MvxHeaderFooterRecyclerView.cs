@@ -291,8 +291,6 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         /// </summary>
         public override bool DispatchTouchEvent(MotionEvent e)
         {
-            var layoutManager = GetLayoutManager();
-
             if (e.Action == MotionEventActions.Down)
             {
                 mDownY = e.RawY;
@@ -316,8 +314,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 // Cancel and other actions clear the start point so a later Up is ignored.
                 mDownY = 0;
             }
-            var result = base.DispatchTouchEvent(e);
-            return result;
+            return base.DispatchTouchEvent(e);
         }
 
         void GetFirstLastVisibleItemPosition()
@@ -410,16 +407,14 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                     {
                         if (mFooter == null)
                         {
-                            var footView = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
-                            mFooter = footView;
+                            mFooter = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
                         }
                     }
                     if (loadMoreOrientation == 1)
                     {
                         if (mHeader == null)
                         {
-                            var headerView = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
-                            mHeader = headerView;
+                            mHeader = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
                         }
                     }
                 }

@@ -49,9 +49,8 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 var adapter = (MvxHeaderFooterRecyclerViewAdapter)tmpAdapter;
                 if (adapter.FooterViewsCount > 0)
                 {
-                    Android.Views.View view = adapter.FooterView;
                     // Removes the first footer, which is the only one these helpers ever add.
-                    adapter.RemoveFooterView(view);
+                    adapter.RemoveFooterView(adapter.FooterView);
                 }
             }
         }
@@ -64,8 +63,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 var adapter = (MvxHeaderFooterRecyclerViewAdapter)tmpAdapter;
                 if (adapter.HeaderViewsCount > 0)
                 {
-                    Android.Views.View view = adapter.HeaderView;
-                    adapter.RemoveHeaderView(view);
+                    adapter.RemoveHeaderView(adapter.HeaderView);
                 }
             }
         }
