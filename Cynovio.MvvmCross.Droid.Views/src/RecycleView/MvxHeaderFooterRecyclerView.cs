@@ -469,7 +469,6 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         public float DisplayPXWidth()
         {
             var activity = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
-            var w_width = activity.WindowManager;
             DisplayMetrics dm = new DisplayMetrics();
             activity.WindowManager.DefaultDisplay.GetMetrics(dm);
             return dm.WidthPixels;
