@@ -96,14 +96,14 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView.ItemDivider
             var rows = (int)Math.Ceiling(allCount * 1.0 / spanCount);//行数
             // E.g. a 10px divider leaves 5px per side. Offsets use IntrinsicWidth for every side,
             // while the horizontal line is drawn IntrinsicHeight thick.
-            int childSize = mDivider.IntrinsicWidth / 2;
+            int halfDividerWidth = mDivider.IntrinsicWidth / 2;
             if (itemPosition == -1)
             {
 
                 // 如果position =-1 或者子view的不是切分好的xml文件;
                 return;
             }
-            int left = childSize, top = childSize, right = childSize, bottom = childSize;
+            int left = halfDividerWidth, top = halfDividerWidth, right = halfDividerWidth, bottom = halfDividerWidth;
 
             if (hasOutRectBoard)
             {
