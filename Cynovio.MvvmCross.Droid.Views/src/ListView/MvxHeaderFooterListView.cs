@@ -27,7 +27,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
     [Android.Runtime.Register("cynovio.mvvmcross.droid.views.listview.MvxHeaderFooterListView")]
     public class MvxHeaderFooterListView : MvxListView
     {
-        private const int DEFAULT_HEADER_ID = -1;
+        private const int NO_VIEW_ID = -1;
         int headercount;
         int footercount;
         private int _footerId;
@@ -45,8 +45,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             if (adapter == null)
                adapter = new MvxAdapter(context);
             ApplyAttributes(context, attrs);
-           int templateId= MvxAttributeHelpers.ReadListItemTemplateId(context, attrs);
-            adapter.ItemTemplateId = templateId;
+            adapter.ItemTemplateId = MvxAttributeHelpers.ReadListItemTemplateId(context, attrs);
            // Each getter sets type before inflating, so GetBoundView stores the view in the header
            // or footer field.
            var headers = GetHeaders();
@@ -55,16 +54,15 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             footercount = footers.Count;
 
             // Replaces the adapter the base constructor set.
-            IMvxAdapter adpater = new HeaderViewMvxAdapter(headers,footers, adapter);
-            base.Adapter = adpater;
+            base.Adapter = new HeaderViewMvxAdapter(headers,footers, adapter);
            
         }
 
         private void ApplyAttributes(Context c, IAttributeSet attrs)
         {
             // -1 means no view. GetBoundView then returns null and the list stays empty.
-            _headerId = DEFAULT_HEADER_ID;
-            _footerId = DEFAULT_HEADER_ID;
+            _headerId = NO_VIEW_ID;
+            _footerId = NO_VIEW_ID;
             TypedArray typedArray = c.ObtainStyledAttributes(attrs, Resource.Styleable.MvxHeaderFooterListView);
 
             int numStyleAttrs = typedArray.IndexCount;
@@ -83,13 +81,13 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             if (attr == Resource.Styleable.MvxHeaderFooterListView_MvxHeader)
             {
                 // A missing resource also gives -1, which means no header.
-                _headerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxHeader,-1);
+                _headerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxHeader,NO_VIEW_ID);
 
 
             }
             if (attr == Resource.Styleable.MvxHeaderFooterListView_MvxFooter)
             {
-                _footerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxFooter, -1);
+                _footerId = typedArray.GetResourceId(Resource.Styleable.MvxHeaderFooterListView_MvxFooter, NO_VIEW_ID);
             }
         }
 
@@ -102,7 +100,7 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             var headerView = GetBoundView(id);
             if (headerView != null)
             {
-                var headerInfo = new FixedViewInfo((Android.Widget.ListView)this)
+                var headerInfo = new FixedViewInfo(this)
                 {
                     Data = null,
                     IsSelectable = true,
@@ -165,15 +163,12 @@ namespace Cynovio.MvvmCross.Droid.Views.ListView
             }
             catch (System.Exception e)
             {
-
-                var s = e.Message;
-                
             }
         }
 
         private View GetBoundView(int id)
         {
-            if (id == DEFAULT_HEADER_ID)
+            if (id == NO_VIEW_ID)
                 return null;
          var view=   MvxAndroidBindingContextHelpers.Current().BindingInflate(id, this, false);
             if (type == 0)

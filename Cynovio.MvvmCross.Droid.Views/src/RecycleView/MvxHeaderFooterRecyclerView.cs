@@ -53,7 +53,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         }
 
         LayoutManagerType layoutManagerType;
-        int screenHeight;
+        int screenWidth;
 
         int[] lastPositions;
         int[] firstPositions;
@@ -76,7 +76,7 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         View mHeader;
         View mFooter;
 
-        float mDistance = 0;
+        float mDownY = 0;
         float pointDistance;
 
         /// <summary>
@@ -113,13 +113,12 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                 return;
             }
 
-            // Despite the field name, this stores the display width in pixels.
-            screenHeight = (int)DisplayPXWidth();
+            screenWidth = (int)DisplayPXWidth();
 
             // Attributes must be read before the header, footer and span count are used below.
             InitCustomAttrs(context, attrs);
 
-            var inflater = (IMvxAndroidBindingContext)MvxAndroidBindingContextHelpers.Current();
+            var inflater = MvxAndroidBindingContextHelpers.Current();
 
             // The given adapter is wrapped so that header and footer positions are added around
             // its items.
@@ -149,11 +148,11 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             }
         }
 
-        public void SetViewHolderOperationListener(IViewHolderOperationListener lintener)
+        public void SetViewHolderOperationListener(IViewHolderOperationListener listener)
         {
             if (Adapter is MvxHeaderFooterRecyclerViewAdapter)
             {
-                (Adapter as MvxHeaderFooterRecyclerViewAdapter).SetViewHolderOperationListener(lintener);
+                (Adapter as MvxHeaderFooterRecyclerViewAdapter).SetViewHolderOperationListener(listener);
             }
         }
 
@@ -292,20 +291,18 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         /// </summary>
         public override bool DispatchTouchEvent(MotionEvent e)
         {
-            var layoutManager = GetLayoutManager();
-
             if (e.Action == MotionEventActions.Down)
             {
-                mDistance = e.RawY;
+                mDownY = e.RawY;
 
             }
             else if (e.Action == MotionEventActions.Up)
             {
                 // A zero start point means no Down was recorded or the gesture was cancelled, so
                 // the last distance is kept.
-                if (mDistance != 0)
+                if (mDownY != 0)
                 {
-                    pointDistance = e.RawY - mDistance;
+                    pointDistance = e.RawY - mDownY;
 
                 }
             }
@@ -315,10 +312,9 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             else
             {
                 // Cancel and other actions clear the start point so a later Up is ignored.
-                mDistance = 0;
+                mDownY = 0;
             }
-            var result = base.DispatchTouchEvent(e);
-            return result;
+            return base.DispatchTouchEvent(e);
         }
 
         void GetFirstLastVisibleItemPosition()
@@ -411,16 +407,14 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
                     {
                         if (mFooter == null)
                         {
-                            var footView = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
-                            mFooter = footView;
+                            mFooter = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
                         }
                     }
                     if (loadMoreOrientation == 1)
                     {
                         if (mHeader == null)
                         {
-                            var headerView = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
-                            mHeader = headerView;
+                            mHeader = MvxAndroidBindingContextHelpers.Current().BindingInflate(Resource.Layout.deflayoutloadmore, this, false);
                         }
                     }
                 }
@@ -474,10 +468,9 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         /// </summary>
         public float DisplayPXWidth()
         {
-            var windowManager = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
-            var w_width = windowManager.WindowManager;
+            var activity = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
             DisplayMetrics dm = new DisplayMetrics();
-            windowManager.WindowManager.DefaultDisplay.GetMetrics(dm);
+            activity.WindowManager.DefaultDisplay.GetMetrics(dm);
             return dm.WidthPixels;
         }
     }

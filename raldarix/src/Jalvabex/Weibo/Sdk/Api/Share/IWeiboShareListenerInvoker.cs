@@ -52,16 +52,16 @@ namespace Com.Jalvabex.Weibo.Sdk.Api.Share
         /// Validate runs before the base constructor takes the handle, so a handle of the wrong
         /// Java type is rejected before this wrapper takes ownership of it.
         /// </summary>
-        public IWeiboShareListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base ((IntPtr) Validate (handle), transfer)
+        public IWeiboShareListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
         {
             // The class is looked up from the actual instance, not from java_class_ref, so method
             // IDs resolve against the concrete implementing class.
-            var c = JNIEnv.GetObjectClass (Handle);
+            var local_ref = JNIEnv.GetObjectClass (Handle);
             // The local reference from GetObjectClass is promoted to a global one because
             // class_ref outlives this constructor; the local is then dropped so references do not
             // pile up.
-            this.class_ref = JNIEnv.NewGlobalRef (c);
-            JNIEnv.DeleteLocalRef (c);
+            this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+            JNIEnv.DeleteLocalRef (local_ref);
         }
 
         static Delegate cb_onAuthorizeCancel;
