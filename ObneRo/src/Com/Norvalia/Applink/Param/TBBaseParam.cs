@@ -292,7 +292,7 @@ namespace Com.Norvalia.Applink.Param
 			global::Com.Norvalia.Applink.Param.TBBaseParam __this = global::Java.Lang.Object.GetObject<global::Com.Norvalia.Applink.Param.TBBaseParam> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The map argument is borrowed as well. Only the converted dictionary view is handed
 			// to the managed override.
-			global::System.Collections.Generic.IDictionary<string, string> p0 = (IDictionary<string, string>) global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The returned local reference becomes the Java caller's after return, so it is not
 			// deleted here.
 			return JNIEnv.ToLocalJniHandle (__this.AddExtraParams (p0));

@@ -123,7 +123,7 @@ namespace Com.Ixvonex.Sdk.Android.Login.Callback
             // Copies the Java string into a managed string. The JNI reference stays owned by the
             // caller.
             string message = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-            ((Com.Ixvonex.Sdk.Android.Callback.IFailureCallback)__this).OnFailure(p0, message);
+            __this.OnFailure(p0, message);
         }
 
         public unsafe void OnFailure(int p0, string p1)
@@ -239,7 +239,7 @@ namespace Com.Ixvonex.Sdk.Android.Login.Callback
         {
             ILogoutCallback __this = Java.Lang.Object.GetObject<ILogoutCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string message = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-            ((Com.Ixvonex.Sdk.Android.Callback.IFailureCallback)__this).OnFailure(p0, message);
+            __this.OnFailure(p0, message);
         }
 
         public unsafe void OnFailure(int p0, string p1)
