@@ -93,8 +93,7 @@ namespace Com.Ixvonex.Sdk.Android
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                Com.Ixvonex.Sdk.Android.Environment __retval = Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Environment>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __retval;
+                return Java.Lang.Object.GetObject<Com.Ixvonex.Sdk.Android.Environment>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The name string is freed even if valueOf throws.
                 JNIEnv.DeleteLocalRef(native_p0);

@@ -73,8 +73,7 @@ namespace Com.Ixvonex.Sdk.Android.UI.Util {
 				__args [0] = new JValue (native_p0);
 				// The returned local reference is taken over and freed by GetString, and a Java
 				// null comes back as a null string.
-				var __rsval = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_sign_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_sign_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The argument string is freed whether the call succeeds or throws.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -98,8 +97,7 @@ namespace Com.Ixvonex.Sdk.Android.UI.Util {
 				__args [1] = new JValue (native_p1);
 				// The boolean is passed straight through by value and needs no reference cleanup.
 				__args [2] = new JValue (p2);
-				var __rsval = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_sign_Ljava_lang_String_Ljava_util_Map_Z, __args), JniHandleOwnership.TransferLocalRef);
-				return __rsval;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_sign_Ljava_lang_String_Ljava_util_Map_Z, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both local references are freed here, even when the Java call throws.
 				JNIEnv.DeleteLocalRef (native_p0);
