@@ -146,10 +146,10 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 	/// </summary>
 	private static void n_SendCustomHit_Ljava_lang_String_Landroid_app_Activity_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
-		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService objectV = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-		global::Android.App.Activity p2 = global::Java.Lang.Object.GetObject<global::Android.App.Activity>(native_p1, JniHandleOwnership.DoNotTransfer);
-		objectV.SendCustomHit(p, p2);
+		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+		global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity>(native_p1, JniHandleOwnership.DoNotTransfer);
+		__this.SendCustomHit(p0, p1);
 	}
 
 	/// <summary>
@@ -164,13 +164,13 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 		}
 		// Only the string is converted here; the Activity already has a Java handle and is put
 		// into the argument array directly.
-		IntPtr intPtr = JNIEnv.NewString(p0);
+		IntPtr native_p0 = JNIEnv.NewString(p0);
 		// Argument slots must follow the JNI signature order: String, then Activity.
-		JValue* ptr = stackalloc JValue[2];
-		*ptr = new JValue(intPtr);
-		ptr[1] = new JValue(p1);
-		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_Landroid_app_Activity_, ptr);
-		JNIEnv.DeleteLocalRef(intPtr);
+		JValue* __args = stackalloc JValue[2];
+		*__args = new JValue(native_p0);
+		__args[1] = new JValue(p1);
+		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_Landroid_app_Activity_, __args);
+		JNIEnv.DeleteLocalRef(native_p0);
 	}
 
 	private static Delegate GetSendCustomHit_Ljava_lang_String_ILjava_lang_String_JLjava_lang_String_Ljava_util_Map_Handler()
@@ -188,12 +188,12 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 	/// </summary>
 	private static void n_SendCustomHit_Ljava_lang_String_ILjava_lang_String_JLjava_lang_String_Ljava_util_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, long p3, IntPtr native_p4, IntPtr native_p5)
 	{
-		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService objectV = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 		string p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
-		string p3_ = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-		IDictionary<string, string> p4 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(native_p5, JniHandleOwnership.DoNotTransfer);
-		objectV.SendCustomHit(p, p1, p2, p3, p3_, p4);
+		string p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
+		IDictionary<string, string> p5 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(native_p5, JniHandleOwnership.DoNotTransfer);
+		__this.SendCustomHit(p0, p1, p2, p3, p4, p5);
 	}
 
 	/// <summary>
@@ -206,27 +206,27 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 		{
 			id_sendCustomHit_Ljava_lang_String_ILjava_lang_String_JLjava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID(class_ref, "sendCustomHit", "(Ljava/lang/String;ILjava/lang/String;JLjava/lang/String;Ljava/util/Map;)V");
 		}
-		IntPtr intPtr = JNIEnv.NewString(p0);
-		IntPtr intPtr2 = JNIEnv.NewString(p2);
-		IntPtr intPtr3 = JNIEnv.NewString(p4);
+		IntPtr native_p0 = JNIEnv.NewString(p0);
+		IntPtr native_p2 = JNIEnv.NewString(p2);
+		IntPtr native_p4 = JNIEnv.NewString(p4);
 		// The dictionary is copied into a new Java map whose local reference is deleted after the
 		// call together with the three strings.
-		IntPtr intPtr4 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p5);
-		JValue* ptr = stackalloc JValue[6];
-		*ptr = new JValue(intPtr);
-		ptr[1] = new JValue(p1);
-		ptr[2] = new JValue(intPtr2);
+		IntPtr native_p5 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p5);
+		JValue* __args = stackalloc JValue[6];
+		*__args = new JValue(native_p0);
+		__args[1] = new JValue(p1);
+		__args[2] = new JValue(native_p2);
 		// p3 is a long, matching the J slot.
-		ptr[3] = new JValue(p3);
-		ptr[4] = new JValue(intPtr3);
-		ptr[5] = new JValue(intPtr4);
-		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_ILjava_lang_String_JLjava_lang_String_Ljava_util_Map_, ptr);
+		__args[3] = new JValue(p3);
+		__args[4] = new JValue(native_p4);
+		__args[5] = new JValue(native_p5);
+		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_ILjava_lang_String_JLjava_lang_String_Ljava_util_Map_, __args);
 		// Local references are freed after the call so repeated hits do not fill the JNI local
 		// reference table.
-		JNIEnv.DeleteLocalRef(intPtr);
-		JNIEnv.DeleteLocalRef(intPtr2);
-		JNIEnv.DeleteLocalRef(intPtr3);
-		JNIEnv.DeleteLocalRef(intPtr4);
+		JNIEnv.DeleteLocalRef(native_p0);
+		JNIEnv.DeleteLocalRef(native_p2);
+		JNIEnv.DeleteLocalRef(native_p4);
+		JNIEnv.DeleteLocalRef(native_p5);
 	}
 
 	private static Delegate GetSendCustomHit_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_Handler()
@@ -240,11 +240,11 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 
 	private static void n_SendCustomHit_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 	{
-		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService objectV = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-		string p2 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-		IDictionary<string, string> p3 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(native_p2, JniHandleOwnership.DoNotTransfer);
-		objectV.SendCustomHit(p, p2, p3);
+		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+		string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
+		IDictionary<string, string> p2 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(native_p2, JniHandleOwnership.DoNotTransfer);
+		__this.SendCustomHit(p0, p1, p2);
 	}
 
 	/// <summary>
@@ -256,17 +256,17 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 		{
 			id_sendCustomHit_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID(class_ref, "sendCustomHit", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;)V");
 		}
-		IntPtr intPtr = JNIEnv.NewString(p0);
-		IntPtr intPtr2 = JNIEnv.NewString(p1);
-		IntPtr intPtr3 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p2);
-		JValue* ptr = stackalloc JValue[3];
-		*ptr = new JValue(intPtr);
-		ptr[1] = new JValue(intPtr2);
-		ptr[2] = new JValue(intPtr3);
-		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, ptr);
-		JNIEnv.DeleteLocalRef(intPtr);
-		JNIEnv.DeleteLocalRef(intPtr2);
-		JNIEnv.DeleteLocalRef(intPtr3);
+		IntPtr native_p0 = JNIEnv.NewString(p0);
+		IntPtr native_p1 = JNIEnv.NewString(p1);
+		IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p2);
+		JValue* __args = stackalloc JValue[3];
+		*__args = new JValue(native_p0);
+		__args[1] = new JValue(native_p1);
+		__args[2] = new JValue(native_p2);
+		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
+		JNIEnv.DeleteLocalRef(native_p0);
+		JNIEnv.DeleteLocalRef(native_p1);
+		JNIEnv.DeleteLocalRef(native_p2);
 	}
 
 	private static Delegate GetSendCustomHit_Ljava_lang_String_JLjava_lang_String_Ljava_util_Map_Handler()
@@ -280,11 +280,11 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 
 	private static void n_SendCustomHit_Ljava_lang_String_JLjava_lang_String_Ljava_util_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2, IntPtr native_p3)
 	{
-		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService objectV = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 		string p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
 		IDictionary<string, string> p3 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(native_p3, JniHandleOwnership.DoNotTransfer);
-		objectV.SendCustomHit(p, p1, p2, p3);
+		__this.SendCustomHit(p0, p1, p2, p3);
 	}
 
 	/// <summary>
@@ -297,18 +297,18 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 		{
 			id_sendCustomHit_Ljava_lang_String_JLjava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID(class_ref, "sendCustomHit", "(Ljava/lang/String;JLjava/lang/String;Ljava/util/Map;)V");
 		}
-		IntPtr intPtr = JNIEnv.NewString(p0);
-		IntPtr intPtr2 = JNIEnv.NewString(p2);
-		IntPtr intPtr3 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p3);
-		JValue* ptr = stackalloc JValue[4];
-		*ptr = new JValue(intPtr);
-		ptr[1] = new JValue(p1);
-		ptr[2] = new JValue(intPtr2);
-		ptr[3] = new JValue(intPtr3);
-		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_JLjava_lang_String_Ljava_util_Map_, ptr);
-		JNIEnv.DeleteLocalRef(intPtr);
-		JNIEnv.DeleteLocalRef(intPtr2);
-		JNIEnv.DeleteLocalRef(intPtr3);
+		IntPtr native_p0 = JNIEnv.NewString(p0);
+		IntPtr native_p2 = JNIEnv.NewString(p2);
+		IntPtr native_p3 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle(p3);
+		JValue* __args = stackalloc JValue[4];
+		*__args = new JValue(native_p0);
+		__args[1] = new JValue(p1);
+		__args[2] = new JValue(native_p2);
+		__args[3] = new JValue(native_p3);
+		JNIEnv.CallVoidMethod(base.Handle, id_sendCustomHit_Ljava_lang_String_JLjava_lang_String_Ljava_util_Map_, __args);
+		JNIEnv.DeleteLocalRef(native_p0);
+		JNIEnv.DeleteLocalRef(native_p2);
+		JNIEnv.DeleteLocalRef(native_p3);
 	}
 
 	private static Delegate GetUpdateUserTrackerProperties_Ljava_util_Map_Handler()
@@ -326,9 +326,9 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 	/// </summary>
 	private static void n_UpdateUserTrackerProperties_Ljava_util_Map_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
-		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService objectV = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-		IDictionary<string, global::Java.Lang.Object> p = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
-		objectV.UpdateUserTrackerProperties(p);
+		global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Sdk.Android.UT.IUserTrackerService>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		IDictionary<string, global::Java.Lang.Object> p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
+		__this.UpdateUserTrackerProperties(p0);
 	}
 
 	/// <summary>
@@ -341,10 +341,10 @@ internal class IUserTrackerServiceInvoker : global::Java.Lang.Object, global::Co
 		{
 			id_updateUserTrackerProperties_Ljava_util_Map_ = JNIEnv.GetMethodID(class_ref, "updateUserTrackerProperties", "(Ljava/util/Map;)V");
 		}
-		IntPtr intPtr = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(p0);
-		JValue* ptr = stackalloc JValue[1];
-		*ptr = new JValue(intPtr);
-		JNIEnv.CallVoidMethod(base.Handle, id_updateUserTrackerProperties_Ljava_util_Map_, ptr);
-		JNIEnv.DeleteLocalRef(intPtr);
+		IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(p0);
+		JValue* __args = stackalloc JValue[1];
+		*__args = new JValue(native_p0);
+		JNIEnv.CallVoidMethod(base.Handle, id_updateUserTrackerProperties_Ljava_util_Map_, __args);
+		JNIEnv.DeleteLocalRef(native_p0);
 	}
 }
