@@ -27,7 +27,7 @@ namespace ObneRo
 
             //jsbridge：app 调用 H5
 
-            response.AddJsRequest("alert('我是app调用H5方法')", (value, b) =>
+            response.AddJsRequest("alert('我是app调用H5方法')", (result, succeeded) =>
             {
 
             }, "android.norvalia.getUser");
@@ -35,19 +35,19 @@ namespace ObneRo
 
             //jsbridge：H5 调用 app
 
-            string anyName = null;
-            // anyName is assigned from RegisterJsCallback's return value, and the lambda reads it
+            string callbackName = null;
+            // callbackName is assigned from RegisterJsCallback's return value, and the lambda reads it
             // only when the callback runs. The name built into the script is therefore the
             // registered one only if the callback fires after this assignment completes. A
             // callback invoked synchronously during registration would see null.
-            anyName = context.RegisterJsCallback((result, b) =>
+            callbackName = context.RegisterJsCallback((result, succeeded) =>
             {
 
                 // 获取参数
                 var param = result.JSONObject;
 
                 // 操作UI 和 js ，修改 response里的内容
-                response.CallJs(new RenterixTradeJsRequest("window.injectCallback(JSON.stringify({errCode:'1',message:'6666666'}),'" + anyName + "')"), RenterixTradeBridgeRequestStatus.Success);
+                response.CallJs(new RenterixTradeJsRequest("window.injectCallback(JSON.stringify({errCode:'1',message:'6666666'}),'" + callbackName + "')"), RenterixTradeBridgeRequestStatus.Success);
 
             }, "android.norvalia.jsCallback");
 
