@@ -1,7 +1,7 @@
 namespace Com.Quabetia.Bradetro.Engine.Session
 {
     /// <summary>
-    /// The values the chained setters in VideoSessionCreateInfo_Builder_Extensions store; each
+    /// The values the chained setters in VideoSessionCreateInfo_Builder.Setters.cs store; each
     /// stays at zero (or null) until its setter is called.
     /// </summary>
     public partial class VideoSessionCreateInfo_Builder
