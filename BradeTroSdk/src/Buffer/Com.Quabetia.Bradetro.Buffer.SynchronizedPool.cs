@@ -281,7 +281,7 @@ namespace Com.Quabetia.Bradetro.Buffer {
 				// The object's own class is kept as a global reference so method IDs resolve
 				// against the real implementation; the temporary local reference is freed right
 				// away.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -314,7 +314,7 @@ namespace Com.Quabetia.Bradetro.Buffer {
 					id_onBufferAvailable_Lcom_quabetia_bradetro_buffer_SynchronizedPool_ = JNIEnv.GetMethodID (class_ref, "onBufferAvailable", "(Lcom/quabetia/bradetro/buffer/SynchronizedPool;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBufferAvailable_Lcom_quabetia_bradetro_buffer_SynchronizedPool_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onBufferAvailable_Lcom_quabetia_bradetro_buffer_SynchronizedPool_, __args);
 			}
 
 		}

@@ -47,7 +47,7 @@ namespace Com.Quabetia.Bradetro.Live {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/quabetia/bradetro/live/LiveplayListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -18,7 +18,7 @@ namespace Com.Quabetia.Bradetro.Mediaplayer
 		{
 			// Completes the Java-side construction started in the base call; the handle must exist
 			// before this runs, so it cannot move into the base initializer.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// Every event is raised with this stored sender rather than with the listener itself,
 			// so handlers see the object that created the adapter.
 			this.sender = sender;

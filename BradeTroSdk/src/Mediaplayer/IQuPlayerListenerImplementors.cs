@@ -75,7 +75,7 @@ namespace Com.Quabetia.Bradetro.Mediaplayer {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/quabetia/bradetro/mediaplayer/QuPlayer_OnErrorListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

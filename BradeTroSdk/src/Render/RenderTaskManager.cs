@@ -277,7 +277,7 @@ namespace Com.Quabetia.Bradetro.Render
 				// GetObjectClass returns a local reference that is only valid during this native
 				// frame. It is promoted to a global reference so that method lookups on later
 				// callbacks still work.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}

@@ -27,7 +27,7 @@ namespace Com.Quabetia.Bradetro.Utils {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/quabetia/bradetro/utils/ProgressIndicator_ProgressListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -337,7 +337,7 @@ namespace Com.Quabetia.Bradetro.Stage.Android {
 				 global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/quabetia/bradetro/stage/android/SurfaceTextureAdapter_SurfaceTextureListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Android.Runtime.IJavaObject) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				// Every event is raised with this object as sender, not the adapter passed in the
 				// callback arguments.
 				this.sender = sender;

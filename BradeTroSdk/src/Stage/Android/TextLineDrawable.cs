@@ -36,7 +36,7 @@ namespace Com.Quabetia.Bradetro.Stage.Android {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Android.Runtime.IJavaObject) this).Handle, "()V");
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
 				}
 				if (id_ctor == IntPtr.Zero)
@@ -46,7 +46,7 @@ namespace Com.Quabetia.Bradetro.Stage.Android {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Android.Runtime.IJavaObject) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}

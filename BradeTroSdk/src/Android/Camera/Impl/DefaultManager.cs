@@ -66,7 +66,7 @@ namespace Com.Quabetia.Bradetro.Android.Camera.Impl {
 				if (id_getCameraCount == IntPtr.Zero)
 					id_getCameraCount = JNIEnv.GetMethodID (class_ref, "getCameraCount", "()I");
 				// The count comes from Java on every read and is never cached on the C# side.
-				var __rm = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getCameraCount);
+				var __rm = JNIEnv.CallIntMethod (Handle, id_getCameraCount);
 				return __rm;
 			}
 		}
@@ -82,7 +82,7 @@ namespace Com.Quabetia.Bradetro.Android.Camera.Impl {
 			__args [0] = new JValue (p0);
 			// The int from Java is returned exactly as received, with no range check on either p0
 			// or the result.
-			var __rm = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_findByFacing_I, __args);
+			var __rm = JNIEnv.CallIntMethod (Handle, id_findByFacing_I, __args);
 			return __rm;
 		}
 
