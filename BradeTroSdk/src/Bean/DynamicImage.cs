@@ -17,19 +17,19 @@ namespace Com.Quabetia.Bradetro.Bean {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.bean']/class[@name='DynamicImage']/field[@name='TEXTONLYCONFIG']"
 		[Register ("TEXTONLYCONFIG")]
-		public const string Textonlyconfig = (string) "assets://Bradetro/paster/text_sample";
+		public const string Textonlyconfig = "assets://Bradetro/paster/text_sample";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.bean']/class[@name='DynamicImage']/field[@name='TYPE_FACE']"
 		[Register ("TYPE_FACE")]
-		public const int TypeFace = (int) 1;
+		public const int TypeFace = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.bean']/class[@name='DynamicImage']/field[@name='TYPE_NORMAL']"
 		[Register ("TYPE_NORMAL")]
-		public const int TypeNormal = (int) 2;
+		public const int TypeNormal = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.bean']/class[@name='DynamicImage']/field[@name='TYPE_TEXT']"
 		[Register ("TYPE_TEXT")]
-		public const int TypeText = (int) 0;
+		public const int TypeText = 0;
 		/// <summary>
 		/// Each property has its own cached field ID. A Java field renamed or retyped without a
 		/// matching change to the name or signature string makes GetFieldID fail at first access,

@@ -15,7 +15,7 @@ namespace Com.Quabetia.Bradetro.Render {
 		static IntPtr POSITION_ACCESSOR_jfieldId;
 
 		[global::Android.Runtime.Register ("SHADER_BASE_URL")]
-		protected const string ShaderBaseUrl = (string) "assets://Bradetro/GLESv2/Shader/";
+		protected const string ShaderBaseUrl = "assets://Bradetro/GLESv2/Shader/";
 
 		static IntPtr TEXTURE_SAMPLER_jfieldId;
 

@@ -387,9 +387,9 @@ namespace Com.Quabetia.Bradetro.Render
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.render']/class[@name='RendererProcessor']/field[@name='WHAT_RENDER_DATA_REFRESH']"
 		[Register("WHAT_RENDER_DATA_REFRESH")]
-		public const int WhatRenderDataRefresh = (int)2;
+		public const int WhatRenderDataRefresh = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.render']/class[@name='RendererProcessor']/field[@name='WHAT_RENDER_VERIFY']"
 		[Register("WHAT_RENDER_VERIFY")]
-		public const int WhatRenderVerify = (int)1;
+		public const int WhatRenderVerify = 1;
 	}
 }

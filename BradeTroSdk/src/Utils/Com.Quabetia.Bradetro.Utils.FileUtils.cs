@@ -35,7 +35,7 @@ namespace Com.Quabetia.Bradetro.Utils {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.utils']/class[@name='FileUtils']/field[@name='PREFIX']"
 		[Register ("PREFIX")]
-		public const string Prefix = (string) "default";
+		public const string Prefix = "default";
 
 		/// <summary>
 		/// Each binding class keeps its own cached class handle; "new" hides the base field.

@@ -112,13 +112,13 @@ namespace Com.Quabetia.Bradetro.Utils
         /// rebuilt.
         /// </summary>
         [global::Android.Runtime.Register ("ERROR")]
-        public const int Error =  (int) 100001;
+        public const int Error = 100001;
         [global::Android.Runtime.Register ("NETWORK_ERROR")]
-        public const int NetworkError =  (int) 502;
+        public const int NetworkError = 502;
         [global::Android.Runtime.Register ("NETWORK_ERROR_TIMEOUT")]
-        public const int NetworkErrorTimeout =  (int) 504;
+        public const int NetworkErrorTimeout = 504;
         [global::Android.Runtime.Register ("RANGE_ERROR")]
-        public const int RangeError =  (int) 101;
+        public const int RangeError = 101;
     
         internal static IntPtr java_class_handle;
         internal static IntPtr class_ref {

@@ -9,15 +9,15 @@ namespace Com.Quabetia.Bradetro.Engine.Session
 	public abstract class PageNavigator : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.engine.session']/class[@name='PageNavigator']/field[@name='PAGE_DOWNLOAD_MUSIC']"
 		[Register ("PAGE_DOWNLOAD_MUSIC")]
-		public const int PageDownloadMusic = (int) 1;
+		public const int PageDownloadMusic = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.engine.session']/class[@name='PageNavigator']/field[@name='PAGE_DOWNLOAD_MV']"
 		[Register ("PAGE_DOWNLOAD_MV")]
-		public const int PageDownloadMv = (int) 2;
+		public const int PageDownloadMv = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.engine.session']/class[@name='PageNavigator']/field[@name='PAGE_DOWNLOAD_PASTER']"
 		[Register ("PAGE_DOWNLOAD_PASTER")]
-		public const int PageDownloadPaster = (int) 3;
+		public const int PageDownloadPaster = 3;
 		/// <summary>
 		/// The class reference is cached through java_class_handle. PageNavigatorInvoker registers
 		/// under the same Java name, so it also uses the abstract PageNavigator class.

@@ -11,7 +11,7 @@ namespace Com.Quabetia.Bradetro.Face.Faceplusplus {
 		/// TAG
 		/// </java-name>
 		[global::Android.Runtime.Register ("TAG")]
-		public const string Tag = (string) "FaceDetectTask";
+		public const string Tag = "FaceDetectTask";
 
 
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Com.Quabetia.Bradetro.Face.Impl {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.face.impl']/class[@name='FaceDetectSource']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "FaceDetectSource";
+		public const string Tag = "FaceDetectSource";
 
 		/// <summary>
 		/// Cached class handle, filled in on first use by FindClass through the ref argument.

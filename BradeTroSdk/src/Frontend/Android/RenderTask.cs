@@ -10,11 +10,11 @@ namespace Com.Quabetia.Bradetro.Frontend.Android
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.frontend.android']/class[@name='RenderTask']/field[@name='PIXEL_FORMAT_NV12']"
 		[Register ("PIXEL_FORMAT_NV12")]
-		public const string PixelFormatNv12 = (string) "nv12";
+		public const string PixelFormatNv12 = "nv12";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.frontend.android']/class[@name='RenderTask']/field[@name='PIXEL_FORMAT_RGBA']"
 		[Register ("PIXEL_FORMAT_RGBA")]
-		public const string PixelFormatRgba = (string) "rgba";
+		public const string PixelFormatRgba = "rgba";
 
 		/// <summary>
 		/// This holds the cached class handle that FindClass fills in on first use. Every method-ID

@@ -348,13 +348,13 @@ namespace Com.Quabetia.Bradetro.Orch {
 		/// be changed on this side alone.
 		/// </summary>
 		[global::Android.Runtime.Register ("GROUP_AUDIO_MIX")]
-		public const int GroupAudioMix = (int) 1;
+		public const int GroupAudioMix = 1;
 
 		/// <summary>
 		/// Group 0 is the primary group; values match the Java constant of the same name.
 		/// </summary>
 		[global::Android.Runtime.Register ("GROUP_PRIMARY")]
-		public const int GroupPrimary = (int) 0;
+		public const int GroupPrimary = 0;
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -202,7 +202,7 @@ namespace Com.Quabetia.Bradetro.Android.Camera.Mediacodec.Opengl {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.quabetia.bradetro.android.camera.mediacodec.opengl']/class[@name='QpEgl11Core']/field[@name='FLAG_RECORDABLE']"
 		[Register ("FLAG_RECORDABLE")]
-		public const int FlagRecordable = (int) 1;
+		public const int FlagRecordable = 1;
 
 		/// <summary>
 		/// Delegate for the no-argument release callback, made once.
