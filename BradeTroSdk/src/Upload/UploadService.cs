@@ -547,9 +547,7 @@ namespace Com.Quabetia.Bradetro.Upload {
 		static void n_SetBradetroUploadListener_Lcom_quabetia_bradetro_upload_BradetroUploadListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			UploadService __this = global::Java.Lang.Object.GetObject<UploadService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The cast is redundant with the generic type but keeps the callback's parameter typed
-			// as the interface.
-			IBradetroUploadListener p0 = (IBradetroUploadListener)global::Java.Lang.Object.GetObject<global::Com.Quabetia.Bradetro.Upload.IBradetroUploadListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			IBradetroUploadListener p0 = global::Java.Lang.Object.GetObject<global::Com.Quabetia.Bradetro.Upload.IBradetroUploadListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetBradetroUploadListener (p0);
 		}
 #pragma warning restore 0169

@@ -84,7 +84,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 // JNI returns a Java int, which fits a C# int as it is, so no range conversion is
                 // needed. The meaning of the number is left entirely to the Java side.
                 int __ret = JNIEnv.CallIntMethod(Handle, id_getBeautyProgress);
-                return ((int)((int)(__ret)));
+                return __ret;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 if (id_getBeautySkinOn == IntPtr.Zero)
                     id_getBeautySkinOn = JNIEnv.GetMethodID(class_ref, "getBeautySkinOn", "()Z");
                 bool __ret = JNIEnv.CallBooleanMethod(Handle, id_getBeautySkinOn);
-                return ((bool)(__ret));
+                return __ret;
             }
         }
 
@@ -112,7 +112,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 if (id_getCameraFacing == IntPtr.Zero)
                     id_getCameraFacing = JNIEnv.GetMethodID(class_ref, "getCameraFacing", "()I");
                 int __ret = JNIEnv.CallIntMethod(Handle, id_getCameraFacing);
-                return ((int)((int)(__ret)));
+                return __ret;
             }
         }
 
@@ -127,7 +127,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 // JNI floats map one to one onto C# float, so the zoom maximum comes through
                 // without any rounding.
                 float __ret = JNIEnv.CallFloatMethod(Handle, id_getCameraZoomLevelMax);
-                return ((float)((float)(__ret)));
+                return __ret;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 // The capture height is a float on the Java side, signature ()F. Reading it with
                 // CallIntMethod would not match the signature, so the float call is required here.
                 float __ret = JNIEnv.CallFloatMethod(Handle, id_getCaptureHeight);
-                return ((float)((float)(__ret)));
+                return __ret;
             }
         }
 
@@ -184,7 +184,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 if (id_getTimelineTimeIndicator == IntPtr.Zero)
                     id_getTimelineTimeIndicator = JNIEnv.GetMethodID(class_ref, "getTimelineTimeIndicator", "()Z");
                 bool __ret = JNIEnv.CallBooleanMethod(Handle, id_getTimelineTimeIndicator);
-                return ((bool)(__ret));
+                return __ret;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 if (id_getWaterMarkPosition == IntPtr.Zero)
                     id_getWaterMarkPosition = JNIEnv.GetMethodID(class_ref, "getWaterMarkPosition", "()I");
                 int __ret = JNIEnv.CallIntMethod(Handle, id_getWaterMarkPosition);
-                return ((int)(__ret));
+                return __ret;
             }
         }
 
