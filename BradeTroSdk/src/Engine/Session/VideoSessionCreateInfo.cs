@@ -83,8 +83,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                     id_getBeautyProgress = JNIEnv.GetMethodID(class_ref, "getBeautyProgress", "()I");
                 // JNI returns a Java int, which fits a C# int as it is, so no range conversion is
                 // needed. The meaning of the number is left entirely to the Java side.
-                int __ret = JNIEnv.CallIntMethod(Handle, id_getBeautyProgress);
-                return __ret;
+                return JNIEnv.CallIntMethod(Handle, id_getBeautyProgress);
             }
         }
 
@@ -96,8 +95,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
             {
                 if (id_getBeautySkinOn == IntPtr.Zero)
                     id_getBeautySkinOn = JNIEnv.GetMethodID(class_ref, "getBeautySkinOn", "()Z");
-                bool __ret = JNIEnv.CallBooleanMethod(Handle, id_getBeautySkinOn);
-                return __ret;
+                return JNIEnv.CallBooleanMethod(Handle, id_getBeautySkinOn);
             }
         }
 
@@ -111,8 +109,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                 // and both look the ID up, which is harmless because they write the same value.
                 if (id_getCameraFacing == IntPtr.Zero)
                     id_getCameraFacing = JNIEnv.GetMethodID(class_ref, "getCameraFacing", "()I");
-                int __ret = JNIEnv.CallIntMethod(Handle, id_getCameraFacing);
-                return __ret;
+                return JNIEnv.CallIntMethod(Handle, id_getCameraFacing);
             }
         }
 
@@ -126,8 +123,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                     id_getCameraZoomLevelMax = JNIEnv.GetMethodID(class_ref, "getCameraZoomLevelMax", "()F");
                 // JNI floats map one to one onto C# float, so the zoom maximum comes through
                 // without any rounding.
-                float __ret = JNIEnv.CallFloatMethod(Handle, id_getCameraZoomLevelMax);
-                return __ret;
+                return JNIEnv.CallFloatMethod(Handle, id_getCameraZoomLevelMax);
             }
         }
 
@@ -141,8 +137,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
                     id_getCaptureHeight = JNIEnv.GetMethodID(class_ref, "getCaptureHeight", "()F");
                 // The capture height is a float on the Java side, signature ()F. Reading it with
                 // CallIntMethod would not match the signature, so the float call is required here.
-                float __ret = JNIEnv.CallFloatMethod(Handle, id_getCaptureHeight);
-                return __ret;
+                return JNIEnv.CallFloatMethod(Handle, id_getCaptureHeight);
             }
         }
 
@@ -183,8 +178,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
             {
                 if (id_getTimelineTimeIndicator == IntPtr.Zero)
                     id_getTimelineTimeIndicator = JNIEnv.GetMethodID(class_ref, "getTimelineTimeIndicator", "()Z");
-                bool __ret = JNIEnv.CallBooleanMethod(Handle, id_getTimelineTimeIndicator);
-                return __ret;
+                return JNIEnv.CallBooleanMethod(Handle, id_getTimelineTimeIndicator);
             }
         }
 
@@ -210,8 +204,7 @@ namespace Com.Quabetia.Bradetro.Engine.Session
             {
                 if (id_getWaterMarkPosition == IntPtr.Zero)
                     id_getWaterMarkPosition = JNIEnv.GetMethodID(class_ref, "getWaterMarkPosition", "()I");
-                int __ret = JNIEnv.CallIntMethod(Handle, id_getWaterMarkPosition);
-                return __ret;
+                return JNIEnv.CallIntMethod(Handle, id_getWaterMarkPosition);
             }
         }
 
