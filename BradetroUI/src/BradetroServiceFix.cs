@@ -126,10 +126,10 @@ namespace Com.Cynovio.Qupaiui
                 __args [2] = new JValue(native_p2);
                 // An exact BradetroServiceFix dispatches virtually; a managed subclass calls the Java
                 // implementation non-virtually so an override calling base does not loop.
-                if (((object) this).GetType() == ThresholdType)
-                    JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_addMusic_ILjava_lang_String_Ljava_lang_String_, __args);
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_addMusic_ILjava_lang_String_Ljava_lang_String_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod(((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "addMusic", "(ILjava/lang/String;Ljava/lang/String;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "addMusic", "(ILjava/lang/String;Ljava/lang/String;)V"), __args);
             }
             finally
             {
@@ -230,10 +230,10 @@ namespace Com.Cynovio.Qupaiui
             JValue * __args = stackalloc JValue [1];
             __args [0] = new JValue(p0);
 
-            if (((object) this).GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_initBradetroService_Landroid_content_Context_, __args);
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_initBradetroService_Landroid_content_Context_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod(((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "initBradetroService", "(Landroid/content/Context;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "initBradetroService", "(Landroid/content/Context;)V"), __args);
         }
 
         /// <summary>
@@ -274,10 +274,10 @@ namespace Com.Cynovio.Qupaiui
             __args [0] = new JValue(p0);
             __args [1] = new JValue(p1);
 
-            if (((object) this).GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_initRecord_Lcom_quabetia_bradetro_engine_session_ProjectOptions_Lcom_quabetia_bradetro_engine_session_VideoSessionCreateInfo_, __args);
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_initRecord_Lcom_quabetia_bradetro_engine_session_ProjectOptions_Lcom_quabetia_bradetro_engine_session_VideoSessionCreateInfo_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod(((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "initRecord", "(Lcom/quabetia/bradetro/engine/session/ProjectOptions;Lcom/quabetia/bradetro/engine/session/VideoSessionCreateInfo;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "initRecord", "(Lcom/quabetia/bradetro/engine/session/ProjectOptions;Lcom/quabetia/bradetro/engine/session/VideoSessionCreateInfo;)V"), __args);
         }
 
         /// <summary>
@@ -313,10 +313,10 @@ namespace Com.Cynovio.Qupaiui
             JValue * __args = stackalloc JValue [1];
             __args [0] = new JValue(p0);
 
-            if (((object) this).GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_showRecordPage_Landroid_app_Activity_, __args);
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_showRecordPage_Landroid_app_Activity_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod(((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "showRecordPage", "(Landroid/app/Activity;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "showRecordPage", "(Landroid/app/Activity;)V"), __args);
         }
 
         /// <summary>

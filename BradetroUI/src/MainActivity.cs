@@ -113,10 +113,10 @@ namespace Com.Cynovio.Qupaiui
             // Only an exact MainActivity uses the virtual call; a subclass calls the Java base
             // method non-virtually so a managed override calling base does not recurse back into
             // itself.
-            if (((object) this).GetType() == ThresholdType)
-                JNIEnv.CallVoidMethod(((Java.Lang.Object) this).Handle, id_onClick_Landroid_view_View_, __args);
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_onClick_Landroid_view_View_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod(((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onClick", "(Landroid/view/View;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onClick", "(Landroid/view/View;)V"), __args);
         }
     }
 }
