@@ -611,23 +611,23 @@ namespace Com.Cynovio.Qupaiui.Session {
 		/// ExportThumbnailCompose is 4, so the order here is not the numeric order.
 		/// </summary>
 		[Register ("RENDER_MODE_EXPORT")]
-		public const int RenderModeExport = (int) 0;
+		public const int RenderModeExport = 0;
 
 
 		[Register ("RENDER_MODE_EXPORT_THUMBNAIL")]
-		public const int RenderModeExportThumbnail = (int) 3;
+		public const int RenderModeExportThumbnail = 3;
 
 
 		[Register ("RENDER_MODE_EXPORT_THUMBNAIL_COMPOSE")]
-		public const int RenderModeExportThumbnailCompose = (int) 4;
+		public const int RenderModeExportThumbnailCompose = 4;
 
 
 		[Register ("RENDER_MODE_EXPORT_VIDEO")]
-		public const int RenderModeExportVideo = (int) 2;
+		public const int RenderModeExportVideo = 2;
 
 
 		[Register ("RENDER_MODE_THUMBNAIL")]
-		public const int RenderModeThumbnail = (int) 1;
+		public const int RenderModeThumbnail = 1;
 
 	}
 }
