@@ -31,7 +31,7 @@ namespace Com.Ixvonex.Tcms.Heart
                 if (Com.Ixvonex.Tcms.Heart.HeartbeatManager.instance_jfieldId == IntPtr.Zero)
                     Com.Ixvonex.Tcms.Heart.HeartbeatManager.instance_jfieldId = JNIEnv.GetStaticFieldID(Com.Ixvonex.Tcms.Heart.HeartbeatManager.class_ref, "instance", "Lcom/ixvonex/tcms/heart/HeartbeatManager;");
                 // Setting null yields a zero handle, which clears the Java field.
-                IntPtr local_value = JNIEnv.ToLocalJniHandle((IJavaObject) value);
+                IntPtr local_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
                     JNIEnv.SetStaticField(Com.Ixvonex.Tcms.Heart.HeartbeatManager.class_ref, Com.Ixvonex.Tcms.Heart.HeartbeatManager.instance_jfieldId, local_value);
@@ -151,7 +151,7 @@ namespace Com.Ixvonex.Tcms.Heart
             // still owns it.
             JValue[] jvalueArray = new JValue[1];
             int index = 0;
-            JValue contextValue = new JValue((IJavaObject)p0);
+            JValue contextValue = new JValue(p0);
             jvalueArray[index] = contextValue;
             return Java.Lang.Object.GetObject<Com.Ixvonex.Tcms.Heart.HeartbeatManager>(JNIEnv.CallStaticObjectMethod(Com.Ixvonex.Tcms.Heart.HeartbeatManager.class_ref, Com.Ixvonex.Tcms.Heart.HeartbeatManager.id_getInstance_Landroid_content_Context_, jvalueArray), JniHandleOwnership.TransferLocalRef);
         }

@@ -198,7 +198,7 @@ namespace Com.Ixvonex.Tcms.Image
                 int bitmapIndex = 1;
                 // The Bitmap is passed through its existing handle, so only the key string needs
                 // releasing afterwards.
-                JValue bitmapValue = new JValue((IJavaObject)p1);
+                JValue bitmapValue = new JValue(p1);
                 jvalueArray[bitmapIndex] = bitmapValue;
                 if (this.GetType() == this.ThresholdType)
                     JNIEnv.CallVoidMethod(this.Handle, Com.Ixvonex.Tcms.Image.IconCacheManager.id_put_Ljava_lang_String_Landroid_graphics_Bitmap_, jvalueArray);

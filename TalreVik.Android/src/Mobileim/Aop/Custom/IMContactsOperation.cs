@@ -142,9 +142,9 @@ namespace Com.Ixvonex.Mobileim.Aop.Custom
 		// subclass a non-virtual call is required; a virtual call would dispatch back into the
 		// subclass's Java peer, then into the managed override, and recurse without end.
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.CallBooleanMethod ((IntPtr) Handle, id_enableSyncContactOnlineStatus_Landroid_support_v4_app_Fragment_Landroid_content_Context_, __args);
+			__ret = JNIEnv.CallBooleanMethod (Handle, id_enableSyncContactOnlineStatus_Landroid_support_v4_app_Fragment_Landroid_content_Context_, __args);
 		else
-			__ret = JNIEnv.CallNonvirtualBooleanMethod ((IntPtr) Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableSyncContactOnlineStatus", "(Landroid/support/v4/app/Fragment;Landroid/content/Context;)Z"), __args);
+			__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableSyncContactOnlineStatus", "(Landroid/support/v4/app/Fragment;Landroid/content/Context;)Z"), __args);
 		return __ret;
 	}
 
@@ -189,9 +189,9 @@ namespace Com.Ixvonex.Mobileim.Aop.Custom
 		// Non-virtual call for subclasses avoids looping back into a managed override that calls
 		// base.
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.CallBooleanMethod ((IntPtr) Handle, id_onListItemClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_contact_IYWContact_, __args);
+			__ret = JNIEnv.CallBooleanMethod (Handle, id_onListItemClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_contact_IYWContact_, __args);
 		else
-			__ret = JNIEnv.CallNonvirtualBooleanMethod ((IntPtr) Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onListItemClick", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/contact/IYWContact;)Z"), __args);
+			__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onListItemClick", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/contact/IYWContact;)Z"), __args);
 		return __ret;
 	}
 
@@ -236,9 +236,9 @@ namespace Com.Ixvonex.Mobileim.Aop.Custom
 		// Virtual dispatch only when the runtime type is exactly this binding class; subclasses
 		// take the non-virtual path to prevent re-entry.
 		if (GetType () == ThresholdType)
-			__ret = JNIEnv.CallBooleanMethod ((IntPtr) Handle, id_onListItemLongClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_contact_IYWContact_, __args);
+			__ret = JNIEnv.CallBooleanMethod (Handle, id_onListItemLongClick_Landroid_support_v4_app_Fragment_Lcom_ixvonex_mobileim_contact_IYWContact_, __args);
 		else
-			__ret = JNIEnv.CallNonvirtualBooleanMethod ((IntPtr) Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onListItemLongClick", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/contact/IYWContact;)Z"), __args);
+			__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onListItemLongClick", "(Landroid/support/v4/app/Fragment;Lcom/ixvonex/mobileim/contact/IYWContact;)Z"), __args);
 		return __ret;
 	}
 

@@ -112,7 +112,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Helper {
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			// A managed subclass needs its own Java peer type, so creation goes through GetType()
 			// and not the cached constructor ID of this class.
 			if (GetType () != typeof (UploadImageJsonInterpret)) {
@@ -369,7 +369,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Helper {
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			// A managed subclass needs its own Java peer type, so creation goes through GetType()
 			// and not the cached constructor ID of this class.
 			if (GetType () != typeof (UploadTribeImageJsonInterpret)) {

@@ -153,9 +153,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getFtsport == IntPtr.Zero) {
 					id_getFtsport = JNIEnv.GetMethodID (class_ref, "getFtsport", "()I");
 				}
-				// The "()I" signature must match the Java return type exactly. CallIntMethod
-				// already yields an int, so the cast changes nothing.
-				return (int) JNIEnv.CallIntMethod (Handle, id_getFtsport);
+				// The "()I" signature must match the Java return type exactly.
+				return JNIEnv.CallIntMethod (Handle, id_getFtsport);
 			}
 		}
 
@@ -229,7 +228,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getFileSize == IntPtr.Zero) {
 					id_getFileSize = JNIEnv.GetMethodID (class_ref, "getFileSize", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getFileSize);
+				return JNIEnv.CallIntMethod (Handle, id_getFileSize);
 			}
 		}
 
@@ -253,7 +252,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getHeight == IntPtr.Zero) {
 					id_getHeight = JNIEnv.GetMethodID (class_ref, "getHeight", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getHeight);
+				return JNIEnv.CallIntMethod (Handle, id_getHeight);
 			}
 		}
 
@@ -356,7 +355,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getWidth == IntPtr.Zero) {
 					id_getWidth = JNIEnv.GetMethodID (class_ref, "getWidth", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getWidth);
+				return JNIEnv.CallIntMethod (Handle, id_getWidth);
 			}
 		}
 
@@ -416,7 +415,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getAtFlag == IntPtr.Zero) {
 					id_getAtFlag = JNIEnv.GetMethodID (class_ref, "getAtFlag", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getAtFlag);
+				return JNIEnv.CallIntMethod (Handle, id_getAtFlag);
 			}
 		}
 
@@ -650,7 +649,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getDirection == IntPtr.Zero) {
 					id_getDirection = JNIEnv.GetMethodID (class_ref, "getDirection", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getDirection);
+				return JNIEnv.CallIntMethod (Handle, id_getDirection);
 			}
 		}
 
@@ -792,7 +791,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getMsgReadStatus == IntPtr.Zero) {
 					id_getMsgReadStatus = JNIEnv.GetMethodID (class_ref, "getMsgReadStatus", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getMsgReadStatus);
+				return JNIEnv.CallIntMethod (Handle, id_getMsgReadStatus);
 			}
 			// Passes the int through a one-element JValue block to the "(I)V" setter.
 			set {
@@ -827,7 +826,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getSecurity == IntPtr.Zero) {
 					id_getSecurity = JNIEnv.GetMethodID (class_ref, "getSecurity", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getSecurity);
+				return JNIEnv.CallIntMethod (Handle, id_getSecurity);
 			}
 		}
 
@@ -875,7 +874,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 				if (id_getSubType == IntPtr.Zero) {
 					id_getSubType = JNIEnv.GetMethodID (class_ref, "getSubType", "()I");
 				}
-				return (int) JNIEnv.CallIntMethod (Handle, id_getSubType);
+				return JNIEnv.CallIntMethod (Handle, id_getSubType);
 			}
 		}
 

@@ -176,7 +176,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Wantu
 				try {
 					// Each access calls into Java, so the result is not cached on the managed
 					// side.
-					return (bool) JNIEnv.CallStaticBooleanMethod  (class_ref, id_isWantuEnabled);
+					return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isWantuEnabled);
 				} finally {
 				}
 			}

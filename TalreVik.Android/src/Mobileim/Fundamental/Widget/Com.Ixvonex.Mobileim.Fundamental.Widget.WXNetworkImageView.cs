@@ -601,9 +601,9 @@ namespace Com.Ixvonex.Mobileim.Fundamental.Widget
 		static void n_SetWXNetworkImageViewLoadListener_Lcom_ixvonex_mobileim_fundamental_widget_WXNetworkImageView_WXNetworkImageViewLoadListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView __this = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The listener wrapper is cast to the interface, so either an implementor or an
+			// The listener is wrapped as the interface, so either an implementor or an
 			// invoker over a foreign Java listener can arrive here.
-			global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView.IWXNetworkImageViewLoadListener p0 = (global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView.IWXNetworkImageViewLoadListener)global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView.IWXNetworkImageViewLoadListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView.IWXNetworkImageViewLoadListener p0 = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Fundamental.Widget.WXNetworkImageView.IWXNetworkImageViewLoadListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetWXNetworkImageViewLoadListener (p0);
 		}
 		#pragma warning restore 0169

@@ -98,7 +98,7 @@ namespace Com.Ixvonex.Wxlib.Thread.Threadpool
         static void n_Execute_Ljava_lang_Runnable_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             IWXExecutorSevice __this = global::Java.Lang.Object.GetObject<IWXExecutorSevice>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            Java.Lang.IRunnable p0 = (Java.Lang.IRunnable)global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.Execute(p0);
         }
 #pragma warning restore 0169
@@ -118,7 +118,7 @@ namespace Com.Ixvonex.Wxlib.Thread.Threadpool
         static void n_Execute_Ljava_lang_Runnable_Lcom_ixvonex_wxlib_thread_threadpool_PriorityLevel_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             IWXExecutorSevice __this = global::Java.Lang.Object.GetObject<IWXExecutorSevice>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            Java.Lang.IRunnable p0 = (Java.Lang.IRunnable)global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
             // The priority arrives as a Java enum object and is wrapped the same way, without
             // taking ownership.
             PriorityLevel p1 = global::Java.Lang.Object.GetObject<PriorityLevel>(native_p1, JniHandleOwnership.DoNotTransfer);
@@ -181,7 +181,7 @@ namespace Com.Ixvonex.Wxlib.Thread.Threadpool
         static IntPtr n_Submit_Ljava_lang_Runnable_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             IWXExecutorSevice __this = global::Java.Lang.Object.GetObject<IWXExecutorSevice>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            Java.Lang.IRunnable p0 = (Java.Lang.IRunnable)global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.Submit(p0));
             return __ret;
         }
@@ -202,7 +202,7 @@ namespace Com.Ixvonex.Wxlib.Thread.Threadpool
         static IntPtr n_Submit_Ljava_lang_Runnable_Lcom_ixvonex_wxlib_thread_threadpool_PriorityLevel_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             IWXExecutorSevice __this = global::Java.Lang.Object.GetObject<IWXExecutorSevice>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            Java.Lang.IRunnable p0 = (Java.Lang.IRunnable)global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
             PriorityLevel p1 = global::Java.Lang.Object.GetObject<PriorityLevel>(native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.Submit(p0, p1));
             return __ret;

@@ -39,7 +39,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Flow.Processor {
 				JValue* __args = stackalloc JValue [2];
 				// The status source is passed as its Java object, so it must be a Java-backed
 				// implementation.
-				__args [0] = new JValue ((IJavaObject) p0);
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				// Managed subclasses are created from their own registered Java type, not from the
 				// cached BaiduProcessor constructor.

@@ -38,7 +38,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Flow.Processor {
 				JValue* __args = stackalloc JValue [2];
 				// The status argument travels as its Java peer, so a pure managed object without
 				// one cannot be passed through.
-				__args [0] = new JValue ((IJavaObject) p0);
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				// Managed subclasses need their own Java type, so the cached NetworkInfoProcessor
 				// constructor ID is skipped for them.

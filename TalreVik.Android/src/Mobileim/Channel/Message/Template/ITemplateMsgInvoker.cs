@@ -479,7 +479,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetContent (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.Content);
 		}
 #pragma warning restore 0169
@@ -504,7 +504,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetFileSize (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.FileSize;
 		}
 #pragma warning restore 0169
@@ -529,7 +529,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetHeight (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.Height;
 		}
 #pragma warning restore 0169
@@ -554,7 +554,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetImagePreUrl (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.ImagePreUrl);
 		}
 #pragma warning restore 0169
@@ -579,7 +579,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetMimeType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.MimeType);
 		}
 #pragma warning restore 0169
@@ -604,7 +604,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetSendImageResolutionType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The enum crosses back to Java as a new local reference to the wrapped Java object,
 			// not as an ordinal.
 			return JNIEnv.ToLocalJniHandle (this_inst.SendImageResolutionType);
@@ -633,7 +633,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetWidth (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.Width;
 		}
 #pragma warning restore 0169
@@ -658,7 +658,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static void n_SetSubType_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			this_inst.SetSubType (p0);
 		}
 #pragma warning restore 0169
@@ -687,7 +687,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetAtFlag (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.AtFlag;
 		}
 #pragma warning restore 0169
@@ -712,7 +712,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAtMemberList (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed list of dictionaries is copied into a new Java list handle for the Java
 			// caller. A null list gives a null handle.
 			return global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (this_inst.AtMemberList);
@@ -741,7 +741,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAtMsgAckUUid (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.AtMsgAckUUid);
 		}
 #pragma warning restore 0169
@@ -766,7 +766,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAtMsgAckUid (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.AtMsgAckUid);
 		}
 #pragma warning restore 0169
@@ -791,7 +791,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static bool n_IsAtMsgHasRead (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.AtMsgHasRead;
 		}
 #pragma warning restore 0169
@@ -811,7 +811,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static void n_SetAtMsgHasRead_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			this_inst.AtMsgHasRead = p0;
 		}
 #pragma warning restore 0169
@@ -845,7 +845,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAtUserList (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (this_inst.AtUserList);
 		}
 #pragma warning restore 0169
@@ -870,7 +870,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAuthorId (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.AuthorId);
 		}
 #pragma warning restore 0169
@@ -895,7 +895,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetAuthorName (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.AuthorName);
 		}
 #pragma warning restore 0169
@@ -920,7 +920,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetDirection (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.Direction;
 		}
 #pragma warning restore 0169
@@ -945,7 +945,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetFrom (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (this_inst.From);
 		}
 #pragma warning restore 0169
@@ -970,7 +970,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static bool n_IsAtMsgAck (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.IsAtMsgAck;
 		}
 #pragma warning restore 0169
@@ -995,7 +995,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetMsgExInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The dictionary is copied into a new java.util.Map handle. A null dictionary gives a
 			// null handle.
 			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (this_inst.MsgExInfo);
@@ -1024,7 +1024,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static long n_GetMsgId (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.MsgId;
 		}
 #pragma warning restore 0169
@@ -1050,7 +1050,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetMsgReadStatus (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.MsgReadStatus;
 		}
 #pragma warning restore 0169
@@ -1066,7 +1066,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static void n_SetMsgReadStatus_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			this_inst.MsgReadStatus = p0;
 		}
 #pragma warning restore 0169
@@ -1101,7 +1101,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetSecurity (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.Security;
 		}
 #pragma warning restore 0169
@@ -1126,7 +1126,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetSecurityTips (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (this_inst.SecurityTips);
 		}
 #pragma warning restore 0169
@@ -1151,7 +1151,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static int n_GetSubType (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.SubType;
 		}
 #pragma warning restore 0169
@@ -1176,7 +1176,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static long n_GetTime (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return this_inst.Time;
 		}
 #pragma warning restore 0169
@@ -1203,7 +1203,7 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Template {
 
 		static IntPtr n_GetBlob (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = (global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg) global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg this_inst = global::Java.Lang.Object.GetObject<global::Com.Ixvonex.Mobileim.Channel.Message.Template.ITemplateMsg> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed byte array is copied into a new Java byte[] local reference for the
 			// caller.
 			return JNIEnv.NewArray (this_inst.GetBlob ());

@@ -24,7 +24,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat.Widget
 			set {
 				if (mNeedRound_jfieldId == IntPtr.Zero)
 					mNeedRound_jfieldId = JNIEnv.GetFieldID (class_ref, "mNeedRound", "Z");
-				JNIEnv.SetField (Handle, mNeedRound_jfieldId, (bool) value);
+				JNIEnv.SetField (Handle, mNeedRound_jfieldId, value);
 			}
 		}
 	
@@ -45,7 +45,7 @@ namespace Com.Ixvonex.Mobileim.Kit.Chat.Widget
 			set {
 				if (mRoundPixels_jfieldId == IntPtr.Zero)
 					mRoundPixels_jfieldId = JNIEnv.GetFieldID (class_ref, "mRoundPixels", "F");
-				JNIEnv.SetField (Handle, mRoundPixels_jfieldId, (float) value);
+				JNIEnv.SetField (Handle, mRoundPixels_jfieldId, value);
 			}
 		}
 

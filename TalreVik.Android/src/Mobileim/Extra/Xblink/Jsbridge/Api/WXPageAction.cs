@@ -107,7 +107,7 @@ namespace Com.Ixvonex.Mobileim.Extra.Xblink.Jsbridge.Api
                 JValue* args = stackalloc JValue[3];
                 args[0] = new JValue(actionRef);
                 args[1] = new JValue(parametersRef);
-                args[2] = new JValue((IJavaObject)p2);
+                args[2] = new JValue(p2);
 
                 bool result;
                 // Only an instance whose runtime type is exactly this class makes a virtual Java
