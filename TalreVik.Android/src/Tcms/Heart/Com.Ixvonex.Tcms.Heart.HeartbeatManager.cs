@@ -150,9 +150,7 @@ namespace Com.Ixvonex.Tcms.Heart
             // The Context is passed by its existing handle and is not released here; the caller
             // still owns it.
             JValue[] jvalueArray = new JValue[1];
-            int index = 0;
-            JValue contextValue = new JValue(p0);
-            jvalueArray[index] = contextValue;
+            jvalueArray[0] = new JValue(p0);
             return Java.Lang.Object.GetObject<Com.Ixvonex.Tcms.Heart.HeartbeatManager>(JNIEnv.CallStaticObjectMethod(Com.Ixvonex.Tcms.Heart.HeartbeatManager.class_ref, Com.Ixvonex.Tcms.Heart.HeartbeatManager.id_getInstance_Landroid_content_Context_, jvalueArray), JniHandleOwnership.TransferLocalRef);
         }
 
@@ -173,8 +171,7 @@ namespace Com.Ixvonex.Tcms.Heart
         {
             Com.Ixvonex.Tcms.Heart.HeartbeatManager heartbeatManager = Java.Lang.Object.GetObject<Com.Ixvonex.Tcms.Heart.HeartbeatManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            int interval = p1;
-            heartbeatManager.SaveHeartbeatConfig(p0, interval);
+            heartbeatManager.SaveHeartbeatConfig(p0, p1);
         }
 
         [Register("saveHeartbeatConfig", "(Ljava/lang/String;I)V", "GetSaveHeartbeatConfig_Ljava_lang_String_IHandler")]
@@ -189,12 +186,8 @@ namespace Com.Ixvonex.Tcms.Heart
                 // "(Ljava/lang/String;I)V" signature; swapping them would pass the wrong types to
                 // Java.
                 JValue[] jvalueArray = new JValue[2];
-                int keyIndex = 0;
-                JValue jvalue = new JValue(native_p0);
-                jvalueArray[keyIndex] = jvalue;
-                int intervalIndex = 1;
-                JValue intervalValue = new JValue(p1);
-                jvalueArray[intervalIndex] = intervalValue;
+                jvalueArray[0] = new JValue(native_p0);
+                jvalueArray[1] = new JValue(p1);
                 // Same virtual or non-virtual choice as the other instance methods, to keep
                 // subclass overrides from recursing.
                 if (this.GetType() == this.ThresholdType)

@@ -192,14 +192,10 @@ namespace Com.Ixvonex.Tcms.Image
                 // Argument order must match the JNI signature: the key at index 0, then the Bitmap
                 // at index 1.
                 JValue[] jvalueArray = new JValue[2];
-                int keyIndex = 0;
-                JValue jvalue = new JValue(native_p0);
-                jvalueArray[keyIndex] = jvalue;
-                int bitmapIndex = 1;
+                jvalueArray[0] = new JValue(native_p0);
                 // The Bitmap is passed through its existing handle, so only the key string needs
                 // releasing afterwards.
-                JValue bitmapValue = new JValue(p1);
-                jvalueArray[bitmapIndex] = bitmapValue;
+                jvalueArray[1] = new JValue(p1);
                 if (this.GetType() == this.ThresholdType)
                     JNIEnv.CallVoidMethod(this.Handle, Com.Ixvonex.Tcms.Image.IconCacheManager.id_put_Ljava_lang_String_Landroid_graphics_Bitmap_, jvalueArray);
                 else
