@@ -880,9 +880,9 @@ namespace Com.Ixvonex.Mobileim.Channel.Message {
 			// The runtime class of this instance is pinned as a global ref, because a local ref
 			// would be invalid once this JNI frame returns. The temporary local ref is deleted
 			// right away so that local refs do not pile up when many messages are wrapped.
-			var c = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (c);
-			JNIEnv.DeleteLocalRef (c);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 	}

@@ -46,14 +46,14 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting {
 		{
 			// Use the object's runtime class, not the interface class, so the method IDs looked up
 			// later resolve against the actual implementation.
-			var __o = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			var local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
 			// Promote the class to a global reference because local references die when the
 			// current JNI frame returns, while class_ref is reused by every later method lookup on
 			// this instance.
-			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (__o);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			// Release the local reference at once: the global ref above now owns the class, and
 			// local refs count against a small per-frame table.
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (__o);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>

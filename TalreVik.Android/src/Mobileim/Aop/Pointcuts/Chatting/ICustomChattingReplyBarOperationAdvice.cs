@@ -40,12 +40,12 @@ namespace Com.Ixvonex.Mobileim.Aop.Pointcuts.Chatting {
 		/// </summary>
 		public ICustomChattingReplyBarOperationAdviceInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			var __o = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			var local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
 			// Global reference for the same reason as in the item advice invoker: the class is
 			// reused for every later method lookup on this instance.
-			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (__o);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			// The local reference is released once the global reference owns the class.
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (__o);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		protected override IntPtr ThresholdClass {

@@ -77,11 +77,11 @@ namespace Com.Ixvonex.Mobileim.Channel.Message.Pub {
 			// GetObjectClass yields a local reference that dies when the current native frame
 			// returns. It is promoted to a global reference so the cached class outlives this
 			// call.
-			IntPtr lrf = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (lrf);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			// The local reference is no longer needed once the global one exists. Dropping it
 			// keeps the JNI local-reference table from filling up.
-			JNIEnv.DeleteLocalRef (lrf);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 #pragma warning disable 0169
