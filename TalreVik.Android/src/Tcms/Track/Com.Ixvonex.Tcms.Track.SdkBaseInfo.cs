@@ -27,11 +27,11 @@ namespace Com.Ixvonex.Tcms.Track {
 				// NewString creates a Java string local reference that this setter owns; the
 				// finally block deletes it even when SetField throws, so a failed write does not
 				// leak a local reference.
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, access_jfieldId, jnew);
+					JNIEnv.SetField (Handle, access_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -52,11 +52,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (accessSubtype_jfieldId == IntPtr.Zero)
 					accessSubtype_jfieldId = JNIEnv.GetFieldID (class_ref, "accessSubtype", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, accessSubtype_jfieldId, jnew);
+					JNIEnv.SetField (Handle, accessSubtype_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -76,11 +76,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (appKey_jfieldId == IntPtr.Zero)
 					appKey_jfieldId = JNIEnv.GetFieldID (class_ref, "appKey", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, appKey_jfieldId, jnew);
+					JNIEnv.SetField (Handle, appKey_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -100,11 +100,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (appName_jfieldId == IntPtr.Zero)
 					appName_jfieldId = JNIEnv.GetFieldID (class_ref, "appName", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, appName_jfieldId, jnew);
+					JNIEnv.SetField (Handle, appName_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -121,11 +121,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (appVersion_jfieldId == IntPtr.Zero)
 					appVersion_jfieldId = JNIEnv.GetFieldID (class_ref, "appVersion", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, appVersion_jfieldId, jnew);
+					JNIEnv.SetField (Handle, appVersion_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -142,11 +142,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (carrier_jfieldId == IntPtr.Zero)
 					carrier_jfieldId = JNIEnv.GetFieldID (class_ref, "carrier", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, carrier_jfieldId, jnew);
+					JNIEnv.SetField (Handle, carrier_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -163,11 +163,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (deviceId_jfieldId == IntPtr.Zero)
 					deviceId_jfieldId = JNIEnv.GetFieldID (class_ref, "deviceId", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, deviceId_jfieldId, jnew);
+					JNIEnv.SetField (Handle, deviceId_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -184,11 +184,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (ip_jfieldId == IntPtr.Zero)
 					ip_jfieldId = JNIEnv.GetFieldID (class_ref, "ip", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, ip_jfieldId, jnew);
+					JNIEnv.SetField (Handle, ip_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -205,11 +205,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (ttid_jfieldId == IntPtr.Zero)
 					ttid_jfieldId = JNIEnv.GetFieldID (class_ref, "ttid", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, ttid_jfieldId, jnew);
+					JNIEnv.SetField (Handle, ttid_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -226,11 +226,11 @@ namespace Com.Ixvonex.Tcms.Track {
 			set {
 				if (version_jfieldId == IntPtr.Zero)
 					version_jfieldId = JNIEnv.GetFieldID (class_ref, "version", "Ljava/lang/String;");
-				IntPtr jnew = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (Handle, version_jfieldId, jnew);
+					JNIEnv.SetField (Handle, version_jfieldId, native_value);
 				} finally {
-					JNIEnv.DeleteLocalRef (jnew);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
