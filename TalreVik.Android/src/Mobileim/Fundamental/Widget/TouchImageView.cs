@@ -590,33 +590,33 @@ namespace Com.Ixvonex.Mobileim.Fundamental.Widget
                 // The delegate is copied to a local before the null check. If another thread
                 // removes the last handler between the check and the call, the invocation still
                 // does not throw a NullReferenceException.
-                EventHandler _h = OnDoubleTapHandler;
-                if (_h != null)
-                    _h (sender, new EventArgs ());
+                EventHandler __h = OnDoubleTapHandler;
+                if (__h != null)
+                    __h (sender, new EventArgs ());
             }
 
             public EventHandler OnDoubleTapHandler;
             public void OnLongTouch ()
             {
-                EventHandler _h = OnLongTouchHandler;
-                if (_h != null)
-                    _h (sender, new EventArgs ());
+                EventHandler __h = OnLongTouchHandler;
+                if (__h != null)
+                    __h (sender, new EventArgs ());
             }
 
             public EventHandler OnLongTouchHandler;
             public void OnScaleBegin ()
             {
-                EventHandler _h = OnScaleBeginHandler;
-                if (_h != null)
-                    _h (sender, new EventArgs ());
+                EventHandler __h = OnScaleBeginHandler;
+                if (__h != null)
+                    __h (sender, new EventArgs ());
             }
 
             public EventHandler OnScaleBeginHandler;
             public void OnSingleTouch ()
             {
-                EventHandler _h = OnSingleTouchHandler;
-                if (_h != null)
-                    _h (sender, new EventArgs ());
+                EventHandler __h = OnSingleTouchHandler;
+                if (__h != null)
+                    __h (sender, new EventArgs ());
             }
 
             public EventHandler OnSingleTouchHandler;
