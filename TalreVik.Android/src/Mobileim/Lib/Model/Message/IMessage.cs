@@ -22,7 +22,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// Resolved once per type and used only by Validate, so the instance-of test runs against
 		/// the interface itself.
 		/// </summary>
-		static IntPtr java_class_ = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/IMessage");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/IMessage");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
@@ -42,7 +42,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_))
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.lib.model.message.IMessage"));
 			return handle;

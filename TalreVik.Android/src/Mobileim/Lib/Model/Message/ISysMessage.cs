@@ -18,7 +18,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// </summary>
 		IntPtr class_ref;
 
-		static IntPtr java_class_ = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/ISysMessage");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/ISysMessage");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
@@ -38,7 +38,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_))
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.lib.model.message.ISysMessage"));
 			return handle;

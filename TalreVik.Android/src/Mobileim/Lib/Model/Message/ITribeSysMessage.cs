@@ -21,7 +21,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// <summary>
 		/// Looked up once for the type and used only to check handles in Validate.
 		/// </summary>
-		static IntPtr java_class_ = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/ITribeSysMessage");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/ixvonex/mobileim/lib/model/message/ITribeSysMessage");
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}
@@ -41,7 +41,7 @@ namespace Com.Ixvonex.Mobileim.Lib.Model.Message
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_))
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "com.ixvonex.mobileim.lib.model.message.ITribeSysMessage"));
 			return handle;
