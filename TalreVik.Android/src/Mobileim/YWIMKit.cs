@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using X = Android.Runtime;
 using Com.Ixvonex.Mobileim.Utils;
 using Com.Ixvonex.Mobileim.Conversation;
 using System.Collections.Generic;
@@ -44,7 +43,7 @@ namespace Com.Ixvonex.Mobileim {
 
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_;
 		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
-		protected unsafe YWIMKit (string p0, string p1) : base (IntPtr.Zero, X.JniHandleOwnership.DoNotTransfer)
+		protected unsafe YWIMKit (string p0, string p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have attached a Java peer; creating a second
 			// one here would orphan it.
