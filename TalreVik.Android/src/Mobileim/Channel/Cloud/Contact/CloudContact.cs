@@ -161,15 +161,15 @@ public class CloudContact : Java.Lang.Object, ICloudContact, IJavaObject, global
 		{
 			id_setTime_J = JNIEnv.GetMethodID(class_ref, "setTime", "(J)V");
 		}
-		JValue* ptr = stackalloc JValue[1];
-		ptr[0] = new JValue(p0);
+		JValue* __args = stackalloc JValue[1];
+		__args[0] = new JValue(p0);
 		if (GetType() == ThresholdType)
 		{
-			JNIEnv.CallVoidMethod(base.Handle, id_setTime_J, ptr);
+			JNIEnv.CallVoidMethod(base.Handle, id_setTime_J, __args);
 		}
 		else
 		{
-			JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTime", "(J)V"), ptr);
+			JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTime", "(J)V"), __args);
 		}
 	}
 
@@ -200,25 +200,25 @@ public class CloudContact : Java.Lang.Object, ICloudContact, IJavaObject, global
 		}
 		// A new Java string local reference is created for the argument. A null managed string
 		// gives a null reference.
-		IntPtr intPtr = JNIEnv.NewString(p0);
+		IntPtr native_p0 = JNIEnv.NewString(p0);
 		try
 		{
-			JValue* ptr = stackalloc JValue[1];
-			ptr[0] = new JValue(intPtr);
+			JValue* __args = stackalloc JValue[1];
+			__args[0] = new JValue(native_p0);
 			if (GetType() == ThresholdType)
 			{
-				JNIEnv.CallVoidMethod(base.Handle, id_setUserId_Ljava_lang_String_, ptr);
+				JNIEnv.CallVoidMethod(base.Handle, id_setUserId_Ljava_lang_String_, __args);
 			}
 			else
 			{
-				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setUserId", "(Ljava/lang/String;)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setUserId", "(Ljava/lang/String;)V"), __args);
 			}
 		}
 		finally
 		{
 			// Runs in finally so the local reference is freed even if the Java call throws.
 			// Repeated calls would otherwise exhaust the JNI local reference table.
-			JNIEnv.DeleteLocalRef(intPtr);
+			JNIEnv.DeleteLocalRef(native_p0);
 		}
 	}
 }

@@ -100,15 +100,15 @@ public class CloudSyncRequestTimeDuration : Java.Lang.Object, ISerializable, IJa
 			}
 			// Java long maps to JNI jlong, so one JValue slot on the stack carries the argument.
 			// Nothing has to be freed afterwards.
-			JValue* ptr = stackalloc JValue[1];
-			ptr[0] = new JValue(value);
+			JValue* __args = stackalloc JValue[1];
+			__args[0] = new JValue(value);
 			if (GetType() == ThresholdType)
 			{
-				JNIEnv.CallVoidMethod(base.Handle, id_setEndTime_J, ptr);
+				JNIEnv.CallVoidMethod(base.Handle, id_setEndTime_J, __args);
 			}
 			else
 			{
-				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setEndTime", "(J)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setEndTime", "(J)V"), __args);
 			}
 		}
 	}
@@ -163,15 +163,15 @@ public class CloudSyncRequestTimeDuration : Java.Lang.Object, ISerializable, IJa
 			{
 				id_setStartTime_J = JNIEnv.GetMethodID(class_ref, "setStartTime", "(J)V");
 			}
-			JValue* ptr = stackalloc JValue[1];
-			ptr[0] = new JValue(value);
+			JValue* __args = stackalloc JValue[1];
+			__args[0] = new JValue(value);
 			if (GetType() == ThresholdType)
 			{
-				JNIEnv.CallVoidMethod(base.Handle, id_setStartTime_J, ptr);
+				JNIEnv.CallVoidMethod(base.Handle, id_setStartTime_J, __args);
 			}
 			else
 			{
-				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setStartTime", "(J)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setStartTime", "(J)V"), __args);
 			}
 		}
 	}
@@ -189,11 +189,11 @@ public class CloudSyncRequestTimeDuration : Java.Lang.Object, ISerializable, IJa
 		// check avoids creating a second Java object if a handle was already attached.
 		if (!(base.Handle != IntPtr.Zero))
 		{
-			JValue* ptr = stackalloc JValue[2];
+			JValue* __args = stackalloc JValue[2];
 			// The first long is passed as the first Java constructor argument, the second as the
 			// second. The shown code does not check their order or range.
-			ptr[0] = new JValue(p0);
-			ptr[1] = new JValue(p1);
+			__args[0] = new JValue(p0);
+			__args[1] = new JValue(p1);
 			// A managed subclass must construct its own generated Java peer type through the (JJ)V
 			// signature rather than this class directly. Otherwise callbacks to overridden members
 			// would never reach it.
@@ -202,16 +202,16 @@ public class CloudSyncRequestTimeDuration : Java.Lang.Object, ISerializable, IJa
 				// Start/Finish is split so the managed peer is registered before the Java
 				// constructor body runs. Any virtual call made from the Java constructor then
 				// finds it.
-				SetHandle(JNIEnv.StartCreateInstance(GetType(), "(JJ)V", ptr), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance(base.Handle, "(JJ)V", ptr);
+				SetHandle(JNIEnv.StartCreateInstance(GetType(), "(JJ)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance(base.Handle, "(JJ)V", __args);
 				return;
 			}
 			if (id_ctor_JJ == IntPtr.Zero)
 			{
 				id_ctor_JJ = JNIEnv.GetMethodID(class_ref, "<init>", "(JJ)V");
 			}
-			SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_JJ, ptr), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_JJ, ptr);
+			SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_JJ, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_JJ, __args);
 		}
 	}
 

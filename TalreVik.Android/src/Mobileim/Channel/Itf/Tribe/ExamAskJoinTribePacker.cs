@@ -155,8 +155,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 		{
 			ExamAskJoinTribePacker examAskJoinTribePacker = GetObject<ExamAskJoinTribePacker>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer because the argument's local reference belongs to the Java caller.
-			string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			examAskJoinTribePacker.SetInfo(p);
+			string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			examAskJoinTribePacker.SetInfo(p0);
 		}
 
 		[Register("setInfo", "(Ljava/lang/String;)V", "GetSetInfo_Ljava_lang_String_Handler")]
@@ -167,25 +167,25 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 				id_setInfo_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setInfo", "(Ljava/lang/String;)V");
 			}
 			// A null p0 gives a zero handle, which is passed to Java as null.
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(intPtr);
+				JValue* __args = stackalloc JValue[1];
+				*__args = new JValue(native_p0);
 				if (GetType() == ThresholdType)
 				{
-					JNIEnv.CallVoidMethod(Handle, id_setInfo_Ljava_lang_String_, ptr);
+					JNIEnv.CallVoidMethod(Handle, id_setInfo_Ljava_lang_String_, __args);
 				}
 				else
 				{
-					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setInfo", "(Ljava/lang/String;)V"), ptr);
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setInfo", "(Ljava/lang/String;)V"), __args);
 				}
 			}
 			finally
 			{
 				// Freed in finally so a Java exception does not leak the local reference; too many
 				// local refs overflow the JNI local table.
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 
@@ -201,8 +201,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 		private static void n_SetLongUserId_Ljava_lang_String_(nint jnienv, nint native__this, nint native_p0)
 		{
 			ExamAskJoinTribePacker examAskJoinTribePacker = GetObject<ExamAskJoinTribePacker>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			examAskJoinTribePacker.SetLongUserId(p);
+			string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			examAskJoinTribePacker.SetLongUserId(p0);
 		}
 
 		[Register("setLongUserId", "(Ljava/lang/String;)V", "GetSetLongUserId_Ljava_lang_String_Handler")]
@@ -212,23 +212,23 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 			{
 				id_setLongUserId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setLongUserId", "(Ljava/lang/String;)V");
 			}
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(intPtr);
+				JValue* __args = stackalloc JValue[1];
+				*__args = new JValue(native_p0);
 				if (GetType() == ThresholdType)
 				{
-					JNIEnv.CallVoidMethod(Handle, id_setLongUserId_Ljava_lang_String_, ptr);
+					JNIEnv.CallVoidMethod(Handle, id_setLongUserId_Ljava_lang_String_, __args);
 				}
 				else
 				{
-					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLongUserId", "(Ljava/lang/String;)V"), ptr);
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLongUserId", "(Ljava/lang/String;)V"), __args);
 				}
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 
@@ -253,15 +253,15 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 			{
 				id_setTid_J = JNIEnv.GetMethodID(class_ref, "setTid", "(J)V");
 			}
-			JValue* ptr = stackalloc JValue[1];
-			*ptr = new JValue(p0);
+			JValue* __args = stackalloc JValue[1];
+			*__args = new JValue(p0);
 			if (GetType() == ThresholdType)
 			{
-				JNIEnv.CallVoidMethod(Handle, id_setTid_J, ptr);
+				JNIEnv.CallVoidMethod(Handle, id_setTid_J, __args);
 			}
 			else
 			{
-				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTid", "(J)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTid", "(J)V"), __args);
 			}
 		}
 
@@ -286,15 +286,15 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 			{
 				id_setType_I = JNIEnv.GetMethodID(class_ref, "setType", "(I)V");
 			}
-			JValue* ptr = stackalloc JValue[1];
-			*ptr = new JValue(p0);
+			JValue* __args = stackalloc JValue[1];
+			*__args = new JValue(p0);
 			if (GetType() == ThresholdType)
 			{
-				JNIEnv.CallVoidMethod(Handle, id_setType_I, ptr);
+				JNIEnv.CallVoidMethod(Handle, id_setType_I, __args);
 			}
 			else
 			{
-				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setType", "(I)V"), ptr);
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setType", "(I)V"), __args);
 			}
 		}
 
@@ -310,8 +310,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 		private static int n_UnpackData_Ljava_lang_String_(nint jnienv, nint native__this, nint native_p0)
 		{
 			ExamAskJoinTribePacker examAskJoinTribePacker = GetObject<ExamAskJoinTribePacker>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			return examAskJoinTribePacker.UnpackData(p);
+			string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			return examAskJoinTribePacker.UnpackData(p0);
 		}
 
 		[Register("unpackData", "(Ljava/lang/String;)I", "GetUnpackData_Ljava_lang_String_Handler")]
@@ -321,18 +321,18 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 			{
 				id_unpackData_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "unpackData", "(Ljava/lang/String;)I");
 			}
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(intPtr);
+				JValue* __args = stackalloc JValue[1];
+				*__args = new JValue(native_p0);
 				// Returns the int from Java's unpackData as it is; the wrapper gives it no
 				// meaning.
-				return (GetType() == ThresholdType) ? JNIEnv.CallIntMethod(Handle, id_unpackData_Ljava_lang_String_, ptr) : JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "unpackData", "(Ljava/lang/String;)I"), ptr);
+				return (GetType() == ThresholdType) ? JNIEnv.CallIntMethod(Handle, id_unpackData_Ljava_lang_String_, __args) : JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "unpackData", "(Ljava/lang/String;)I"), __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 	}

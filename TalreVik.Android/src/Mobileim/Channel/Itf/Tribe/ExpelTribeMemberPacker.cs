@@ -154,15 +154,15 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 				{
 					id_setTid_J = JNIEnv.GetMethodID(class_ref, "setTid", "(J)V");
 				}
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(value);
+				JValue* __args = stackalloc JValue[1];
+				*__args = new JValue(value);
 				if (GetType() == ThresholdType)
 				{
-					JNIEnv.CallVoidMethod(Handle, id_setTid_J, ptr);
+					JNIEnv.CallVoidMethod(Handle, id_setTid_J, __args);
 				}
 				else
 				{
-					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTid", "(J)V"), ptr);
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTid", "(J)V"), __args);
 				}
 			}
 		}
@@ -226,23 +226,23 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 					id_setUsers_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setUsers", "(Ljava/lang/String;)V");
 				}
 				// The local reference is released in finally whether or not setUsers throws.
-				IntPtr intPtr = JNIEnv.NewString(value);
+				IntPtr native_value = JNIEnv.NewString(value);
 				try
 				{
-					JValue* ptr = stackalloc JValue[1];
-					*ptr = new JValue(intPtr);
+					JValue* __args = stackalloc JValue[1];
+					*__args = new JValue(native_value);
 					if (GetType() == ThresholdType)
 					{
-						JNIEnv.CallVoidMethod(Handle, id_setUsers_Ljava_lang_String_, ptr);
+						JNIEnv.CallVoidMethod(Handle, id_setUsers_Ljava_lang_String_, __args);
 					}
 					else
 					{
-						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setUsers", "(Ljava/lang/String;)V"), ptr);
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setUsers", "(Ljava/lang/String;)V"), __args);
 					}
 				}
 				finally
 				{
-					JNIEnv.DeleteLocalRef(intPtr);
+					JNIEnv.DeleteLocalRef(native_value);
 				}
 			}
 		}
@@ -287,8 +287,8 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 		private static int n_UnpackData_Ljava_lang_String_(nint jnienv, nint native__this, nint native_p0)
 		{
 			ExpelTribeMemberPacker expelTribeMemberPacker = GetObject<ExpelTribeMemberPacker>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			return expelTribeMemberPacker.UnpackData(p);
+			string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			return expelTribeMemberPacker.UnpackData(p0);
 		}
 
 		[Register("unpackData", "(Ljava/lang/String;)I", "GetUnpackData_Ljava_lang_String_Handler")]
@@ -298,18 +298,18 @@ namespace Com.Ixvonex.Mobileim.Channel.Itf.Tribe
 			{
 				id_unpackData_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "unpackData", "(Ljava/lang/String;)I");
 			}
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
-				JValue* ptr = stackalloc JValue[1];
-				*ptr = new JValue(intPtr);
+				JValue* __args = stackalloc JValue[1];
+				*__args = new JValue(native_p0);
 				// The status int from Java's unpackData is returned without change; a null p0
 				// reaches Java as null.
-				return (GetType() == ThresholdType) ? JNIEnv.CallIntMethod(Handle, id_unpackData_Ljava_lang_String_, ptr) : JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "unpackData", "(Ljava/lang/String;)I"), ptr);
+				return (GetType() == ThresholdType) ? JNIEnv.CallIntMethod(Handle, id_unpackData_Ljava_lang_String_, __args) : JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "unpackData", "(Ljava/lang/String;)I"), __args);
 			}
 			finally
 			{
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 	}
