@@ -9,8 +9,6 @@ namespace Android.Runtime {
 
 	public static class JNIEnv {
 
-		public static IntPtr Handle => IntPtr.Zero;
-
 		// ---- classes, ids, references ----
 
 		public static IntPtr FindClass (string classname)
@@ -50,13 +48,10 @@ namespace Android.Runtime {
 		public static string GetClassNameFromInstance (IntPtr jobject) => Host.ClassOf (jobject)?.Replace ('/', '.');
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// ---- strings ----
 
@@ -121,16 +116,6 @@ namespace Android.Runtime {
 			return array == null ? IntPtr.Zero : Host.NewArrayOf (array);
 		}
 
-		public static IntPtr NewArray (Array array, Type elementType)
-		{
-			return array == null ? IntPtr.Zero : Host.NewArrayOf (array);
-		}
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			return Host.Get (array_ptr)?.Value is Array a ? a.Length : 0;
-		}
-
 		public static T [] GetArray<T> (IntPtr array_ptr)
 		{
 			return (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
@@ -160,22 +145,6 @@ namespace Android.Runtime {
 				return;
 			for (int i = 0; i < Math.Min (src.Length, stored.Length); i++)
 				stored.SetValue (stored.GetType ().GetElementType () == typeof (IntPtr) ? ToJni (src [i]) : (object) src [i], i);
-		}
-
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			if (dest == null || !(Host.Get (src)?.Value is Array stored))
-				return;
-			for (int i = 0; i < Math.Min (dest.Length, stored.Length); i++)
-				dest.SetValue (FromJni (stored.GetValue (i), elementType), i);
-		}
-
-		public static void CopyArray (Array src, Type elementType, IntPtr dest)
-		{
-			if (src == null || !(Host.Get (dest)?.Value is Array stored))
-				return;
-			for (int i = 0; i < Math.Min (src.Length, stored.Length); i++)
-				stored.SetValue (stored.GetType ().GetElementType () == typeof (IntPtr) ? ToJni (src.GetValue (i)) : src.GetValue (i), i);
 		}
 
 		internal static object FromJni (object stored, Type type)
@@ -236,33 +205,18 @@ namespace Android.Runtime {
 
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) { return CallByteMethod (jobject, jmethod, (JValue*) null); }
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallByteMethod (jobject, jmethod, p); } }
 		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualByteMethod (jobject, jclass, jmethod, (JValue*) null); }
-		public static unsafe sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualByteMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticByteMethod (jclass, jmethod, (JValue*) null); }
-		public static unsafe sbyte CallStaticByteMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticByteMethod (jclass, jmethod, p); } }
 
 		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return '\0'; }
 		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) { return CallCharMethod (jobject, jmethod, (JValue*) null); }
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallCharMethod (jobject, jmethod, p); } }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return '\0'; }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualCharMethod (jobject, jclass, jmethod, (JValue*) null); }
-		public static unsafe char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualCharMethod (jobject, jclass, jmethod, p); } }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return '\0'; }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticCharMethod (jclass, jmethod, (JValue*) null); }
-		public static unsafe char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticCharMethod (jclass, jmethod, p); } }
 
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) { return CallShortMethod (jobject, jmethod, (JValue*) null); }
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallShortMethod (jobject, jmethod, p); } }
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualShortMethod (jobject, jclass, jmethod, (JValue*) null); }
-		public static unsafe short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualShortMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticShortMethod (jclass, jmethod, (JValue*) null); }
-		public static unsafe short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticShortMethod (jclass, jmethod, p); } }
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return CallIntMethod (jobject, jmethod, (JValue*) null); }
@@ -286,23 +240,15 @@ namespace Android.Runtime {
 
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return CallFloatMethod (jobject, jmethod, (JValue*) null); }
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallFloatMethod (jobject, jmethod, p); } }
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualFloatMethod (jobject, jclass, jmethod, (JValue*) null); }
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualFloatMethod (jobject, jclass, jmethod, p); } }
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
-		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticFloatMethod (jclass, jmethod, (JValue*) null); }
 		public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticFloatMethod (jclass, jmethod, p); } }
 
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { Host.Record ("call", IntPtr.Zero, jmethod, parms, jobject); return 0; }
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return CallDoubleMethod (jobject, jmethod, (JValue*) null); }
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallDoubleMethod (jobject, jmethod, p); } }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("nonvirtual", jclass, jmethod, parms, jobject); return 0; }
 		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return CallNonvirtualDoubleMethod (jobject, jclass, jmethod, (JValue*) null); }
-		public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallNonvirtualDoubleMethod (jobject, jclass, jmethod, p); } }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { Host.Record ("static", jclass, jmethod, parms); return 0; }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) { return CallStaticDoubleMethod (jclass, jmethod, (JValue*) null); }
-		public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) { return CallStaticDoubleMethod (jclass, jmethod, p); } }
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { Host.SetField (jobject, jfieldID, val); }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { Host.SetStaticField (jfieldID, val); }
@@ -310,18 +256,8 @@ namespace Android.Runtime {
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is bool v ? v : false; }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { Host.SetField (jobject, jfieldID, val); }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { Host.SetStaticField (jfieldID, val); }
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is sbyte v ? v : (sbyte) 0; }
 		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is sbyte v ? v : (sbyte) 0; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { Host.SetField (jobject, jfieldID, val); }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, sbyte val) { Host.SetStaticField (jfieldID, val); }
-		public static char GetCharField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is char v ? v : '\0'; }
-		public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is char v ? v : '\0'; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) { Host.SetField (jobject, jfieldID, val); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, char val) { Host.SetStaticField (jfieldID, val); }
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is short v ? v : (short) 0; }
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is short v ? v : (short) 0; }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) { Host.SetField (jobject, jfieldID, val); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val) { Host.SetStaticField (jfieldID, val); }
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is int v ? v : 0; }
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is int v ? v : 0; }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { Host.SetField (jobject, jfieldID, val); }
@@ -331,13 +267,9 @@ namespace Android.Runtime {
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { Host.SetField (jobject, jfieldID, val); }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) { Host.SetStaticField (jfieldID, val); }
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is float v ? v : 0f; }
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is float v ? v : 0f; }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { Host.SetField (jobject, jfieldID, val); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { Host.SetStaticField (jfieldID, val); }
 		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) { return Host.GetField (jobject, jfieldID) is double v ? v : 0d; }
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) { return Host.GetStaticField (jfieldID) is double v ? v : 0d; }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { Host.SetField (jobject, jfieldID, val); }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { Host.SetStaticField (jfieldID, val); }
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
 		{
 			return Host.GetField (jobject, jfieldID) is IntPtr v ? v : IntPtr.Zero;
