@@ -8,6 +8,5 @@ namespace Android.Runtime {
 	public partial class AnnotationAttribute : Attribute {
 		public AnnotationAttribute (string javaAnnotation) { JavaAnnotation = javaAnnotation; }
 		public string JavaAnnotation { get; }
-		public string JavaName { get; }
 	}
 }

@@ -18,8 +18,5 @@ namespace Android.Views {
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
 		public float RawX { get; private set; }
 		public float RawY { get; private set; }
-		public float GetX () => RawX;
-		public float GetY () => RawY;
-		public void Recycle () { }
 	}
 }

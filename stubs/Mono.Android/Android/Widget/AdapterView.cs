@@ -14,7 +14,6 @@ namespace Android.Widget {
 		public partial interface IOnItemSelectedListener : IJavaObject {
 		}
 		public AdapterView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-		public const int InvalidPosition = -1;
 		public const int ItemViewTypeHeaderOrFooter = -2;
 		public event EventHandler<ItemClickEventArgs> ItemClick;
 		public virtual bool PerformItemClick (View view, int position, long id)

@@ -25,7 +25,6 @@ namespace Android.Widget {
 
 		public int HeadersCount => headers.Count;
 		public int FootersCount => footers.Count;
-		public IListAdapter WrappedAdapter => adapter;
 
 		public virtual int Count => HeadersCount + FootersCount + (adapter?.Count ?? 0);
 		public virtual int ViewTypeCount => adapter?.ViewTypeCount ?? 1;

@@ -25,7 +25,6 @@ namespace Android.Support.V7.Widget {
 		public const int NoPosition = -1;
 		public const int ScrollStateIdle = 0;
 		public const int ScrollStateDragging = 1;
-		public const int ScrollStateSettling = 2;
 		internal const int RowHeight = 200;
 
 		Adapter adapter;
