@@ -7,7 +7,6 @@ namespace Android.Content {
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : Java.Lang.Object {
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		protected BroadcastReceiver () { }
 		public virtual void OnReceive (Android.Content.Context context, Android.Content.Intent intent) { }
 	}
 }

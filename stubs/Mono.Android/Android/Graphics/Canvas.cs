@@ -7,6 +7,5 @@ namespace Android.Graphics {
 	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
 	public partial class Canvas : Java.Lang.Object {
 		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Canvas () { }
 	}
 }

@@ -12,8 +12,6 @@ namespace Android.Hardware {
 		[Register ("android/hardware/Camera$Face", DoNotGenerateAcw = true)]
 		public partial class Face : Java.Lang.Object {
 
-			public Face () { }
-
 			protected Face (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}

@@ -7,7 +7,6 @@ namespace Android.OS {
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
 	public abstract partial class AsyncTask : Java.Lang.Object {
 		protected AsyncTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		protected AsyncTask () { }
 		protected virtual Java.Lang.Object DoInBackground (params Java.Lang.Object [] native_parms) { return null; }
 	}
 }

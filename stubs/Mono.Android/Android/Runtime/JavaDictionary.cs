@@ -66,7 +66,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
 	public class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V> {
 
-		public JavaDictionary () { }
 		public JavaDictionary (IDictionary<K, V> items) { if (items != null) foreach (var e in items) Map [e.Key] = e.Value; }
 		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

@@ -65,7 +65,6 @@ namespace Android.Runtime {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
 	public class JavaList<T> : JavaList, IList<T> {
 
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) : base (items) { }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

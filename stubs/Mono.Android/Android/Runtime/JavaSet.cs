@@ -56,7 +56,6 @@ namespace Android.Runtime {
 	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
 	public class JavaSet<T> : JavaSet, ICollection<T> {
 
-		public JavaSet () { }
 		public JavaSet (IEnumerable<T> items) : base (items) { }
 		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 

@@ -7,6 +7,5 @@ namespace Android.Views {
 	[Register ("android/view/InputEvent", DoNotGenerateAcw = true)]
 	public abstract partial class InputEvent : Java.Lang.Object {
 		protected InputEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		protected InputEvent () { }
 	}
 }

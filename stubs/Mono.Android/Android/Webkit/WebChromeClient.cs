@@ -8,6 +8,5 @@ namespace Android.Webkit {
 	public partial class WebChromeClient : Java.Lang.Object {
 
 		protected WebChromeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public WebChromeClient () { }
 	}
 }

@@ -7,6 +7,5 @@ namespace Android.Webkit {
 	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
 	public partial class WebViewClient : Java.Lang.Object {
 		protected WebViewClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public WebViewClient () { }
 	}
 }

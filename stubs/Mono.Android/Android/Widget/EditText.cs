@@ -7,8 +7,5 @@ namespace Android.Widget {
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
 	public partial class EditText : global::Android.Widget.TextView {
 		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public EditText (global::Android.Content.Context context) : base (context) { }
-		public EditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (context, attrs) { }
-		public EditText (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 }

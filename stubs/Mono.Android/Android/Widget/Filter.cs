@@ -9,7 +9,6 @@ namespace Android.Widget {
 
 		protected Filter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Filter () { }
 		protected virtual Android.Widget.Filter.FilterResults PerformFiltering (Java.Lang.ICharSequence constraint) { return null; }
 		protected virtual void PublishResults (Java.Lang.ICharSequence constraint, Android.Widget.Filter.FilterResults results) { }
 

@@ -2,7 +2,6 @@
 using System;
 using Android.Runtime;
 using Android.Content;
-using Android.Util;
 using Android.Views;
 
 namespace Android.Widget {
@@ -11,6 +10,5 @@ namespace Android.Widget {
 	public partial class LinearLayout : Android.Views.ViewGroup {
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public LinearLayout (Context context) : base (context) { }
-		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 }

@@ -1,6 +1,5 @@
 // Host stand-in (not Android): a busy indicator.
 using System;
-using Android.Content;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
@@ -11,7 +10,5 @@ namespace Android.Widget {
 	public partial class ProgressBar : View {
 
 		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public ProgressBar (Context context) : base (context) { }
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Widget {
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
 	public partial class TextView : global::Android.Views.View {
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public TextView (global::Android.Content.Context context) : base (context) { }
-		public TextView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (context, attrs) { }
-		public TextView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 	}
 }

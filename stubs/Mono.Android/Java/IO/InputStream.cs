@@ -9,8 +9,6 @@ namespace Java.IO {
 
 		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		protected InputStream () { }
-
 		public abstract int Read ();
 	}
 }

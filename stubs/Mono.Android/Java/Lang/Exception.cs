@@ -7,7 +7,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Java.Lang.Throwable {
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Exception () { }
 		public Exception (string message) : base (message) { }
 	}
 }

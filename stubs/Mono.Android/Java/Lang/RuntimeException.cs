@@ -9,7 +9,6 @@ namespace Java.Lang {
 
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 	}
 }

@@ -8,6 +8,5 @@ namespace Java.Util {
 	public partial class LinkedHashMap : Java.Lang.Object {
 
 		protected LinkedHashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public LinkedHashMap () { }
 	}
 }

@@ -7,6 +7,5 @@ namespace Java.Util {
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
 	public partial class Properties : Java.Lang.Object {
 		protected Properties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Properties () { }
 	}
 }

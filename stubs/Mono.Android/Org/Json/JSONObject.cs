@@ -7,6 +7,5 @@ namespace Org.Json {
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public partial class JSONObject : Java.Lang.Object {
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public JSONObject () { }
 	}
 }

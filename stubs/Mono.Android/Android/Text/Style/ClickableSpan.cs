@@ -9,7 +9,6 @@ namespace Android.Text.Style {
 
 		protected ClickableSpan (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		protected ClickableSpan () { }
 		public virtual void OnClick (Android.Views.View widget) { }
 	}
 }

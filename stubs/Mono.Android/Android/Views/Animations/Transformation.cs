@@ -8,7 +8,5 @@ namespace Android.Views.Animations {
 	public partial class Transformation : Java.Lang.Object {
 
 		protected Transformation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Transformation () { }
 	}
 }

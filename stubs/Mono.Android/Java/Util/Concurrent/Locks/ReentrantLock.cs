@@ -8,6 +8,5 @@ namespace Java.Util.Concurrent.Locks {
 	public partial class ReentrantLock : Java.Lang.Object {
 
 		protected ReentrantLock (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public ReentrantLock () { }
 	}
 }

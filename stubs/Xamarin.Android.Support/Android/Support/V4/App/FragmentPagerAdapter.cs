@@ -9,7 +9,6 @@ namespace Android.Support.V4.App {
 
 		protected FragmentPagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		protected FragmentPagerAdapter (Android.Support.V4.App.FragmentManager fm) : base () { }
 		public virtual Android.Support.V4.App.Fragment GetItem (int position) { return null; }
 	}
 }

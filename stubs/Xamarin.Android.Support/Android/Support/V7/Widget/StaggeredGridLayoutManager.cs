@@ -11,8 +11,6 @@ namespace Android.Support.V7.Widget {
 
 		protected StaggeredGridLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public StaggeredGridLayoutManager (int spanCount, int orientation) { SpanCount = spanCount; }
-
 		public int SpanCount { get; set; }
 
 		internal override int Spans => SpanCount;
