@@ -151,7 +151,7 @@ namespace YanZhi {
 			} else {
 				login.ShowLogin (activity, callback);
 				// The sign-in service is not here: its stand-in refuses.
-				Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", 10004, "login refused: no sign-in service");
+				Host.CallBack (callback, "onFailure", "(ILjava/lang/String;)V", Com.Ixvonex.Sdk.Android.System.Message.SystemMessageConstants.RequestInitServerException, "login refused: no sign-in service");
 			}
 			Console.WriteLine ($"{what} call-back: {callback.Outcome}");
 			Console.WriteLine ($"login session: {(login.Session == null ? "none" : "present")}");
