@@ -44,7 +44,7 @@ namespace YanZhi {
 				WidthPercent = Val (Program.Arg (input, 2, "50%w")),
 				HeightPercent = Val (Program.Arg (input, 3, "30%sh")),
 			};
-			var child = new PercentParams (-1, -2) { PercentLayoutInfo = info };
+			var child = new PercentParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) { PercentLayoutInfo = info };
 
 			const int exactly = 1 << 30; // View.MeasureSpec EXACTLY
 			helper.AdjustChildren (width | exactly, height | exactly);

@@ -213,8 +213,8 @@ namespace YanZhi {
 			protected override View InflateViewForHolder (ViewGroup parent, int viewType, IMvxAndroidBindingContext bindingContext)
 			{
 				var row = new RowView (parent.Context);
-				row.AddView (new View (parent.Context) { Id = BgId, LayoutParameters = new ViewGroup.LayoutParams (300, -1) });
-				row.AddView (new View (parent.Context) { Id = FgId, LayoutParameters = new ViewGroup.LayoutParams (-1, -1) });
+				row.AddView (new View (parent.Context) { Id = BgId, LayoutParameters = new ViewGroup.LayoutParams (300, ViewGroup.LayoutParams.MatchParent) });
+				row.AddView (new View (parent.Context) { Id = FgId, LayoutParameters = new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent) });
 				return row;
 			}
 

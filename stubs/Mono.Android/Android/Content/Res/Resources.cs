@@ -36,9 +36,9 @@ namespace Android.Content.Res {
 			if (string.IsNullOrEmpty (value))
 				return fallback;
 			if (value == "match_parent" || value == "fill_parent")
-				return -1;
+				return Android.Views.ViewGroup.LayoutParams.MatchParent;
 			if (value == "wrap_content")
-				return -2;
+				return Android.Views.ViewGroup.LayoutParams.WrapContent;
 			var density = System.DisplayMetrics.Density;
 			if (value.EndsWith ("dp") || value.EndsWith ("dip"))
 				return (int) (float.Parse (value.TrimEnd ('d', 'i', 'p'), global::System.Globalization.CultureInfo.InvariantCulture) * density + 0.5f);

@@ -22,7 +22,7 @@ namespace Android.Support.V7.Widget {
 		internal override int SpanSizeOf (int position) => lookup?.GetSpanSize (position) ?? 1;
 		internal override RecyclerView.LayoutParams LayoutParamsFor (RecyclerView.LayoutParams current, int spanIndex, int spanSize)
 		{
-			var lp = current as LayoutParams ?? new LayoutParams (-1, -2);
+			var lp = current as LayoutParams ?? new LayoutParams (LayoutParams.MatchParent, LayoutParams.WrapContent);
 			lp.SpanIndex = spanIndex;
 			lp.SpanSize = spanSize;
 			return lp;

@@ -16,7 +16,7 @@ namespace Android.Support.V7.Widget {
 		internal override int Spans => SpanCount;
 		internal override RecyclerView.LayoutParams LayoutParamsFor (RecyclerView.LayoutParams current, int spanIndex, int spanSize)
 		{
-			var lp = current as LayoutParams ?? new LayoutParams (-1, -2);
+			var lp = current as LayoutParams ?? new LayoutParams (LayoutParams.MatchParent, LayoutParams.WrapContent);
 			lp.SpanIndex = spanIndex;
 			return lp;
 		}
