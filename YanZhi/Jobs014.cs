@@ -27,7 +27,6 @@ namespace YanZhi {
 			bool oval = bool.Parse (Program.Arg (input, 3, "false"));
 			var scale = Program.Arg (input, 4, "center_crop") == "fit_xy" ? ImageView.ScaleType.FitXy : ImageView.ScaleType.CenterCrop;
 
-			var builder = new RoundedTransformationBuilder ();
 			var steps = new (string name, Func<RoundedTransformationBuilder, RoundedTransformationBuilder> step) [] {
 				($"cornerRadiusDp({radius})", b => b.CornerRadiusDp (radius)),
 				($"borderWidthDp({border})", b => b.BorderWidthDp (border)),
@@ -35,7 +34,7 @@ namespace YanZhi {
 				($"oval({oval})", b => b.Oval (oval)),
 				("scaleType(" + Program.Arg (input, 4, "center_crop") + ")", b => b.ScaleType (scale)),
 			};
-			var current = builder;
+			var current = new RoundedTransformationBuilder ();
 			foreach (var (name, step) in steps) {
 				var next = step (current);
 				lines.Add ($"{name} -> {(next == null ? "null (no Java builder here), chain goes on with the same builder" : "builder")}");
