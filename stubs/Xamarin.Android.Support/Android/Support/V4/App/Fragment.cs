@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the support library's fragment.
+// Support library stand-in (not Android): the support v4 fragment.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the support library's fragment state pager adapter.
+// Support library stand-in (not Android): the support v4 fragment state pager adapter.
 using System;
 using Android.Runtime;
 

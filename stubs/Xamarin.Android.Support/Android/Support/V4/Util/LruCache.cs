@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the support library's LRU cache.
+// Support library stand-in (not Android): the support v4 LRU cache.
 using System;
 using Android.Runtime;
 

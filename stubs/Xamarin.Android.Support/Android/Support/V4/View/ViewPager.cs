@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the support library's view pager.
+// Support library stand-in (not Android): the support v4 view pager.
 using System;
 using Android.Runtime;
 
