@@ -1,4 +1,5 @@
 // Host stand-in (not Android): a view animation; started on a view it runs at once through its frames (one
+// each 50 ms of its duration, linear), then raises AnimationEnd.
 using System;
 using Android.Runtime;
 
