@@ -1,4 +1,4 @@
-// Host stand-in (not Android): the support library's fragment pager adapter.
+// Support library stand-in (not Android): the support v4 fragment pager adapter.
 using System;
 using Android.Runtime;
 
@@ -9,7 +9,6 @@ namespace Android.Support.V4.App {
 
 		protected FragmentPagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		protected FragmentPagerAdapter (Android.Support.V4.App.FragmentManager fm) : base () { }
 		public virtual Android.Support.V4.App.Fragment GetItem (int position) { return null; }
 	}
 }

@@ -11,14 +11,12 @@ namespace Android.Support.V7.Widget {
 
 		protected StaggeredGridLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public StaggeredGridLayoutManager (int spanCount, int orientation) { SpanCount = spanCount; }
-
 		public int SpanCount { get; set; }
 
 		internal override int Spans => SpanCount;
 		internal override RecyclerView.LayoutParams LayoutParamsFor (RecyclerView.LayoutParams current, int spanIndex, int spanSize)
 		{
-			var lp = current as LayoutParams ?? new LayoutParams (-1, -2);
+			var lp = current as LayoutParams ?? new LayoutParams (LayoutParams.MatchParent, LayoutParams.WrapContent);
 			lp.SpanIndex = spanIndex;
 			return lp;
 		}
