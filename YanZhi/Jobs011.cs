@@ -184,7 +184,7 @@ namespace YanZhi {
 
 		static string Kind (int viewType)
 		{
-			if (viewType < int.MinValue + 1000)
+			if (viewType < 0)
 				return $"header/footer type {viewType}";
 			return $"item type {viewType - int.MaxValue / 2} (+MaxValue/2)";
 		}

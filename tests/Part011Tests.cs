@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Cynovio.MvvmCross.Droid.Views.ListView;
 using Cynovio.MvvmCross.Droid.Views.RecycleView;
 using MvvmCross.Binding.Droid.BindingContext;
@@ -69,7 +71,7 @@ namespace YanZhi.Tests {
 			Host.Reset ();
 			Assert.Equal (0, Jobs011.Recycler (new [] { "0", "1", "1", "500" }));
 			Assert.True (Printed ("position 0: header/footer type -2147483648 header=True footer=False"));
-			Assert.True (Printed ("position 1: header/footer type -2147483647 header=False footer=True"));
+			Assert.True (Printed ("position 1: header/footer type -1073741824 header=False footer=True"));
 		}
 
 		[Fact]
@@ -115,6 +117,22 @@ namespace YanZhi.Tests {
 			var adapter = new MvxHeaderFooterRecyclerViewAdapter (MvxAndroidBindingContextHelpers.Current (), inner);
 			var e = Assert.Throws<Exception> (() => adapter.GetItemViewType (0));
 			Assert.Contains ("Integer.MAX_VALUE / 2", e.Message);
+		}
+
+		[Fact]
+		public void SecondHeaderAndFirstFooterKeepTheirOwnViews ()
+		{
+			Host.Reset ();
+			var context = Host.Boot ();
+			var adapter = new MvxHeaderFooterRecyclerViewAdapter (MvxAndroidBindingContextHelpers.Current (), new MvxRecyclerAdapter { ItemsSource = new [] { "a" } });
+			View first = new View (context), second = new View (context), footer = new View (context);
+			adapter.AddHeaderView (first);
+			adapter.AddHeaderView (second);
+			adapter.AddFooterView (footer);
+			var parent = new FrameLayout (context);
+			Assert.Same (second, adapter.OnCreateViewHolder (parent, adapter.GetItemViewType (1)).ItemView);
+			Assert.Same (footer, adapter.OnCreateViewHolder (parent, adapter.GetItemViewType (3)).ItemView);
+			Assert.True (adapter.IsHeader (1));
 		}
 
 		[Fact]

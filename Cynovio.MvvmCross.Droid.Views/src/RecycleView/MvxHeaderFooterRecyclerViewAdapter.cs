@@ -113,12 +113,12 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
             }
         }
         /// <summary>
-        /// Header and footer types are offset from the same base, so a second header would share a
-        /// type with the first footer; the utilities keep at most one of each.
+        /// Header types count up from MinValue and footer types from MinValue / 2, so headers and
+        /// footers never share a type.
         /// </summary>
         private static int TYPE_HEADER_VIEW = int.MinValue;
 
-        private static int TYPE_FOOTER_VIEW = int.MinValue + 1;
+        private static int TYPE_FOOTER_VIEW = int.MinValue / 2;
 
         public override int GetItemViewType(int position)
         {
@@ -284,17 +284,17 @@ namespace Cynovio.MvvmCross.Droid.Views.RecycleView
         }
 
         /// <summary>
-        /// Only position 0 is treated as a header, matching the single header the utilities allow.
+        /// Every position before the inner items is a header, and every one after them a footer.
         /// </summary>
         public bool IsHeader(int position)
         {
-            return HeaderViewsCount > 0 && position == 0;
+            return position < HeaderViewsCount;
         }
 
         public bool IsFooter(int position)
         {
             int lastPosition = ItemCount - 1;
-            return FooterViewsCount > 0 && position == lastPosition;
+            return position > lastPosition - FooterViewsCount;
         }
 
         /// <summary>
